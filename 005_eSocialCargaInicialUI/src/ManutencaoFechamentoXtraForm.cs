@@ -185,8 +185,8 @@ namespace eSocialCargaInicial.UI
             List<string> eventos = TabelasControle.ListarEventos().ConvertAll<string>(p => p.ToLower());
             var statusEventos = this.TabelaEmpregadorBLL.BuscarStatusControleEventos(eventos, this.IdEmpregador);
 
-            if ((StatusControleEvento)statusEventos["s1200a"] == StatusControleEvento.EventoTransmitidoEConsistidoComSucesso ||
-                (StatusControleEvento)statusEventos["s1200a"] == StatusControleEvento.EventoNaoAplicavel)
+            if ((StatusControleEvento)statusEventos["s1200a"] == StatusControleEvento.Sucesso ||
+                (StatusControleEvento)statusEventos["s1200a"] == StatusControleEvento.None)
             {
                 this.IndicativoRemuneracaoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -200,8 +200,8 @@ namespace eSocialCargaInicial.UI
             this.IndicativoComercializacaoComboBoxEdit.Properties.Items.Add("N");
             this.IndicativoServicosAvulsoComboBoxEdit.Properties.Items.Add("N");
 
-            if ((StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.EventoTransmitidoEConsistidoComSucesso ||
-                (StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.EventoNaoAplicavel)
+            if ((StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.Sucesso ||
+                (StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.None)
             {
                 this.IndicativoDesoneracaoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -251,12 +251,12 @@ namespace eSocialCargaInicial.UI
             List<string> eventos = TabelasControle.ListarEventos().ConvertAll<string>(p => p.ToLower());
             var statusEventos = this.TabelaEmpregadorBLL.BuscarStatusControleEventos(eventos, this.IdEmpregador);
 
-            if (!((StatusControleEvento)statusEventos["s1200"] != StatusControleEvento.EventoTransmitidoEConsistidoComSucesso &&
-                (StatusControleEvento)statusEventos["s1200"] != StatusControleEvento.EventoNaoAplicavel &&
-                (StatusControleEvento)statusEventos["s2299"] != StatusControleEvento.EventoTransmitidoEConsistidoComSucesso &&
-                (StatusControleEvento)statusEventos["s2299"] != StatusControleEvento.EventoNaoAplicavel &&
-                (StatusControleEvento)statusEventos["s2399"] != StatusControleEvento.EventoTransmitidoEConsistidoComSucesso) ||
-                (StatusControleEvento)statusEventos["s2399"] == StatusControleEvento.EventoNaoAplicavel)
+            if (!((StatusControleEvento)statusEventos["s1200"] != StatusControleEvento.Sucesso &&
+                (StatusControleEvento)statusEventos["s1200"] != StatusControleEvento.None &&
+                (StatusControleEvento)statusEventos["s2299"] != StatusControleEvento.Sucesso &&
+                (StatusControleEvento)statusEventos["s2299"] != StatusControleEvento.None &&
+                (StatusControleEvento)statusEventos["s2399"] != StatusControleEvento.Sucesso) ||
+                (StatusControleEvento)statusEventos["s2399"] == StatusControleEvento.None)
             {
                 this.IndicativoRemuneracaoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -266,8 +266,8 @@ namespace eSocialCargaInicial.UI
                 this.IndicativoRemuneracaoComboBoxEdit.Properties.Items.Add("S");
             }
 
-            if ((StatusControleEvento)statusEventos["s1210"] == StatusControleEvento.EventoTransmitidoEConsistidoComSucesso ||
-                (StatusControleEvento)statusEventos["s1210"] == StatusControleEvento.EventoNaoAplicavel)
+            if ((StatusControleEvento)statusEventos["s1210"] == StatusControleEvento.Sucesso ||
+                (StatusControleEvento)statusEventos["s1210"] == StatusControleEvento.None)
             {
                 this.IndicativoPagamentoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -277,8 +277,8 @@ namespace eSocialCargaInicial.UI
                 this.IndicativoPagamentoComboBoxEdit.Properties.Items.Add("S");
             }
 
-            if ((StatusControleEvento)statusEventos["s1260"] == StatusControleEvento.EventoTransmitidoEConsistidoComSucesso ||
-                (StatusControleEvento)statusEventos["s1260"] == StatusControleEvento.EventoNaoAplicavel)
+            if ((StatusControleEvento)statusEventos["s1260"] == StatusControleEvento.Sucesso ||
+                (StatusControleEvento)statusEventos["s1260"] == StatusControleEvento.None)
             {
                 this.IndicativoComercializacaoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -292,8 +292,8 @@ namespace eSocialCargaInicial.UI
                 this.IndicativoComercializacaoComboBoxEdit.Properties.Items.Add("N");
             }
 
-            if ((StatusControleEvento)statusEventos["s1270"] == StatusControleEvento.EventoTransmitidoEConsistidoComSucesso || 
-                (StatusControleEvento)statusEventos["s1270"] == StatusControleEvento.EventoNaoAplicavel)
+            if ((StatusControleEvento)statusEventos["s1270"] == StatusControleEvento.Sucesso || 
+                (StatusControleEvento)statusEventos["s1270"] == StatusControleEvento.None)
             {
                 this.IndicativoServicosAvulsoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -303,8 +303,8 @@ namespace eSocialCargaInicial.UI
                 this.IndicativoServicosAvulsoComboBoxEdit.Properties.Items.Add("S");
             }
 
-            if ((StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.EventoTransmitidoEConsistidoComSucesso ||
-                (StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.EventoNaoAplicavel)
+            if ((StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.Sucesso ||
+                (StatusControleEvento)statusEventos["s1280"] == StatusControleEvento.None)
             {
                 this.IndicativoDesoneracaoComboBoxEdit.Properties.Items.Add("S");
             }
@@ -378,7 +378,7 @@ namespace eSocialCargaInicial.UI
             }
             else
             {
-                mensagemConfirmacaoFechamento = $"<b>Lembrete:</b> Para transmitir o evento de fechamento do empregador, é necessário que <b>todos</b> seus estabelecimentos tenham enviado \r\nseus eventos periódicos com sucesso, <b>inclusive</b> os que estão em outra base de dados.\r\n\r\nConfirma a transmissão do evento de fechamento mensal referente a competência <b>{Mascara.Aplicar(TipoMascara.MesAno, Parametro.Competencia)}</b> mediante a condição acima?";
+                mensagemConfirmacaoFechamento = $"<b>Lembrete:</b> Para transmitir o evento de fechamento do empregador, é necessário que <b>todos</b> seus estabelecimentos tenham enviado \r\nseus eventos periódicos com sucesso, <b>inclusive</b> os que estão em outra base de dados.\r\n\r\nConfirma a transmissão do evento de fechamento mensal referente a competência <b>{Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia)}</b> mediante a condição acima?";
             }
 
             var resultado = DevExpress.XtraEditors.XtraMessageBox.Show(mensagemConfirmacaoFechamento, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);

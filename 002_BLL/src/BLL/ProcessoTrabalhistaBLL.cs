@@ -281,7 +281,7 @@ namespace eSocial.BLL
                 {
                     IdEmpregador = inIdempregador,
                     NumeroProcesso = inNumeroProcesso,
-                    CpfFuncionario = Mascara.Aplicar(TipoMascara.Cpf, row.Values[0].ToString()),
+                    CpfFuncionario = Mascara.Aplicar(TipoMascara.CPF, row.Values[0].ToString()),
                     Nome = row.Values[1].ToString(),
                     Status = row.Values[2].ToString().ToStatusBuddy(),
                     IncluiuEsocial = Convert.ToInt32(row.Values[3].ToString())
@@ -858,7 +858,7 @@ namespace eSocial.BLL
                     CodigoReceita = inCodigoReceita,
                     AdvogadoID = Convert.ToInt32(row.Values[0].ToString()),
                     TipoInscricao = row.Values[1].ToString(),
-                    NumeroInscricao = Mascara.Aplicar(row.Values[1].ToString() == "1" ? TipoMascara.Cnpj : TipoMascara.Cpf, row.Values[2].ToString()),
+                    NumeroInscricao = Mascara.Aplicar(row.Values[1].ToString() == "1" ? TipoMascara.CNPJ : TipoMascara.CPF, row.Values[2].ToString()),
                     Nome = row.Values[3].ToString(),
                     ValorDespesa = !string.IsNullOrEmpty(row.Values[4].ToString()) ? Convert.ToDouble(row.Values[4].ToString()) : (double?) null
                 };
@@ -882,7 +882,7 @@ namespace eSocial.BLL
                     CodigoReceita = inCodigoReceita,
                     DeducaoPensaoID = Convert.ToInt32(row.Values[0].ToString()),
                     TipoRendimento = row.Values[1].ToString().ToTipoRendimento(),
-                    CpfDependente = Mascara.Aplicar(TipoMascara.Cpf, row.Values[2].ToString()),
+                    CpfDependente = Mascara.Aplicar(TipoMascara.CPF, row.Values[2].ToString()),
                     NomeDependente = row.Values[3].ToString(),
                     ValorDeducao = !string.IsNullOrEmpty(row.Values[4].ToString()) ? Convert.ToDouble(row.Values[4].ToString()) : (double?) null,
                     ValorPensao = !string.IsNullOrEmpty(row.Values[5].ToString()) ? Convert.ToDouble(row.Values[5].ToString()) : (double?) null
@@ -982,7 +982,7 @@ namespace eSocial.BLL
                     IndicativoApuracao = inIndicativoApuracao,
                     DeducaoSuspensaID = inDeducaoSuspensaID,
                     BeneficiarioID = Convert.ToInt32(row.Values[0].ToString()),
-                    CpfDependente = Mascara.Aplicar(TipoMascara.Cpf, row.Values[1].ToString()),
+                    CpfDependente = Mascara.Aplicar(TipoMascara.CPF, row.Values[1].ToString()),
                     Nome = row.Values[2].ToString(),
                     ValorDeducao = !string.IsNullOrEmpty(row.Values[3].ToString()) ? Convert.ToDouble(row.Values[3].ToString()) : (double?) null
                 };

@@ -42,19 +42,19 @@ namespace eSocial.BLL
           for (int i = 0; i < estabelecimentos.GetLongLength(0); i++)
           {
             Estabelecimento estab = new Estabelecimento();
-            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 0]);
+            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 0]);
             estab.RazaoSocial = estabelecimentos[i, 1] == null ? string.Empty : estabelecimentos[i, 1];
 
             if (estabelecimentos[i, 2] == null)
               estab.NumeroInscricao = string.Empty;
             else
               estab.NumeroInscricao = empregador.Id.Length == 10
-                ? Mascara.Aplicar(TipoMascara.Cnpj, estabelecimentos[i, 2])
-                : Mascara.Aplicar(TipoMascara.Cei, estabelecimentos[i, 2]);
+                ? Mascara.Aplicar(TipoMascara.CNPJ, estabelecimentos[i, 2])
+                : Mascara.Aplicar(TipoMascara.CAEPF, estabelecimentos[i, 2]);
 
             estab.IndicativoMatriz = estabelecimentos[i, 3].ToIndicativoMatriz();
-            estab.Matriz = estabelecimentos[i, 4] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 4]);
-            estab.InicioEsocial = estabelecimentos[i, 5] == null ? string.Empty : Mascara.Aplicar(TipoMascara.CompetenciaEsocial, estabelecimentos[i, 5].ToString());
+            estab.Matriz = estabelecimentos[i, 4] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 4]);
+            estab.InicioEsocial = estabelecimentos[i, 5] == null ? string.Empty : Mascara.Aplicar(TipoMascara.Competencia, estabelecimentos[i, 5].ToString());
             estab.DataAberturaReceita = estabelecimentos[i, 6] == null ? string.Empty : Convert.ToDateTime(estabelecimentos[i, 6]).ToString("dd/MM/yyyy");
             estab.GrupoFaseamento = estabelecimentos[i, 7].ToGrupoFaseamento();
             empregador.Estabelecimentos.Add(estab);
@@ -93,7 +93,7 @@ namespace eSocial.BLL
       foreach (SelectStatementResultRow r in resultRows)
       {
         EmpregadorFiltro filtro = new EmpregadorFiltro();
-        filtro.IdEmpresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, r.Values[0].ToString());
+        filtro.IdEmpresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, r.Values[0].ToString());
         filtro.Id = Mascara.IdEmpregador(r.Values[1].ToString());
         filtro.RazaoSocial = r.Values[2].ToString();
 
@@ -128,19 +128,19 @@ namespace eSocial.BLL
           for (int i = 0; i < estabelecimentos.GetLongLength(0); i++)
           {
             Estabelecimento estab = new Estabelecimento();
-            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 0]);
+            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 0]);
             estab.RazaoSocial = estabelecimentos[i, 1] == null ? string.Empty : estabelecimentos[i, 1];
 
             if (estabelecimentos[i, 2] == null)
               estab.NumeroInscricao = string.Empty;
             else
               estab.NumeroInscricao = empregador.Id.Length == 10
-                ? Mascara.Aplicar(TipoMascara.Cnpj, estabelecimentos[i, 2])
-                : Mascara.Aplicar(TipoMascara.Cei, estabelecimentos[i, 2]);
+                ? Mascara.Aplicar(TipoMascara.CNPJ, estabelecimentos[i, 2])
+                : Mascara.Aplicar(TipoMascara.CAEPF, estabelecimentos[i, 2]);
 
             estab.IndicativoMatriz = estabelecimentos[i, 3].ToIndicativoMatriz();
-            estab.Matriz = estabelecimentos[i, 4] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 4]);
-            estab.InicioEsocial = estabelecimentos[i, 5] == null ? string.Empty : Mascara.Aplicar(TipoMascara.CompetenciaEsocial, estabelecimentos[i, 5].ToString());
+            estab.Matriz = estabelecimentos[i, 4] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 4]);
+            estab.InicioEsocial = estabelecimentos[i, 5] == null ? string.Empty : Mascara.Aplicar(TipoMascara.Competencia, estabelecimentos[i, 5].ToString());
             estab.DataAberturaReceita = estabelecimentos[i, 6] == null ? string.Empty : Convert.ToDateTime(estabelecimentos[i, 6]).ToString("dd/MM/yyyy");
             estab.GrupoFaseamento = estabelecimentos[i, 7].ToGrupoFaseamento();
             empregador.Estabelecimentos.Add(estab);
@@ -170,7 +170,7 @@ namespace eSocial.BLL
       foreach (SelectStatementResultRow r in resultRows)
       {
         EmpregadorFiltro filtro = new EmpregadorFiltro();
-        filtro.IdEmpresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, r.Values[0].ToString());
+        filtro.IdEmpresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, r.Values[0].ToString());
         filtro.Id = Mascara.IdEmpregador(r.Values[1].ToString());
         filtro.RazaoSocial = r.Values[2].ToString();
 
@@ -208,18 +208,18 @@ namespace eSocial.BLL
           for (int i = 0; i < estabelecimentos.GetLongLength(0); i++)
           {
             Estabelecimento estab = new Estabelecimento();
-            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 0]);
+            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 0]);
             estab.RazaoSocial = estabelecimentos[i, 1] == null ? string.Empty : estabelecimentos[i, 1];
 
             if (estabelecimentos[i, 2] == null)
               estab.NumeroInscricao = string.Empty;
             else
               estab.NumeroInscricao = empregador.Id.Length == 10
-                ? Mascara.Aplicar(TipoMascara.Cnpj, estabelecimentos[i, 2])
-                : Mascara.Aplicar(TipoMascara.Cei, estabelecimentos[i, 2]);
+                ? Mascara.Aplicar(TipoMascara.CNPJ, estabelecimentos[i, 2])
+                : Mascara.Aplicar(TipoMascara.CAEPF, estabelecimentos[i, 2]);
 
             estab.IndicativoMatriz = estabelecimentos[i, 3].ToIndicativoMatriz();
-            estab.Matriz = estabelecimentos[i, 4] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 4]);
+            estab.Matriz = estabelecimentos[i, 4] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 4]);
             estab.DataAberturaReceita = estabelecimentos[i, 5] == null ? string.Empty : Convert.ToDateTime(estabelecimentos[i, 5]).ToString("dd/MM/yyyy");
             estab.CompetenciaBloqueada = estabelecimentos[i, 6] == null ? string.Empty : estabelecimentos[i, 6];
             estab.GrupoFaseamento = estabelecimentos[i, 7].ToGrupoFaseamento();
@@ -242,15 +242,15 @@ namespace eSocial.BLL
 
     public bool EmpregadorLiberadoTransmitirFechamento(IndicativoEmpregador inIndicativoEmpregador, StatusControleFechamento inStatusControleFechamento)
     {
-      return (inIndicativoEmpregador == IndicativoEmpregador.Matriz
-          && (inStatusControleFechamento == StatusControleFechamento.PendenteCompetencia ||
-          inStatusControleFechamento == StatusControleFechamento.RetificacaoPendenteCompetencia))
+      return (inIndicativoEmpregador == IndicativoEmpregador.TodosEstabelecimentosBase
+          && (inStatusControleFechamento == StatusControleFechamento.FechamentoPendente ||
+          inStatusControleFechamento == StatusControleFechamento.FechamentoComFalha))
         ||
-        (inIndicativoEmpregador == IndicativoEmpregador.FilialProdutorRural
-        && (inStatusControleFechamento == StatusControleFechamento.PendenteCompetencia ||
-        inStatusControleFechamento == StatusControleFechamento.RetificacaoPendenteCompetencia ||
-        inStatusControleFechamento == StatusControleFechamento.RetificacaoPendenteEnvio ||
-        inStatusControleFechamento == StatusControleFechamento.CadastradoDeletado));
+        (inIndicativoEmpregador == IndicativoEmpregador.EstabelecimentoForaBase
+        && (inStatusControleFechamento == StatusControleFechamento.FechamentoPendente ||
+        inStatusControleFechamento == StatusControleFechamento.FechamentoComFalha ||
+        inStatusControleFechamento == StatusControleFechamento.PeriodoReaberto ||
+        inStatusControleFechamento == StatusControleFechamento.PendenteConcluirPeriodicos));
     }
 
     public List<EmpregadorFiltro> BuscarEmpregadoresFiltroControleFechamento(IndicativoEmpregador inIndicativoEmpregador)
@@ -265,7 +265,7 @@ namespace eSocial.BLL
       foreach (SelectStatementResultRow r in resultRows)
       {
         EmpregadorFiltro filtro = new EmpregadorFiltro();
-        filtro.IdEmpresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, r.Values[0].ToString());
+        filtro.IdEmpresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, r.Values[0].ToString());
         filtro.Id = Mascara.IdEmpregador(r.Values[1].ToString());
         filtro.RazaoSocial = r.Values[2].ToString();
 
@@ -277,15 +277,15 @@ namespace eSocial.BLL
 
     public void ConfigurarIndicativoMatriz(EmpregadorCargaInicial inEmpregadorCargaInicial, Estabelecimento inEstabelecimento)
     {
-      IndicativoMatriz indicativoMatriz = IndicativoMatriz.Nenhum;
+      IndicativoMatriz indicativoMatriz = IndicativoMatriz.None;
 
-      if (inEstabelecimento.IndicativoMatriz == IndicativoMatriz.Livre || (inEstabelecimento.IndicativoMatriz == IndicativoMatriz.OrgaoPublico))
+      if (inEstabelecimento.IndicativoMatriz == IndicativoMatriz.Matriz || (inEstabelecimento.IndicativoMatriz == IndicativoMatriz.MatrizComFilialFora))
       {
         indicativoMatriz = IndicativoMatriz.Filial;
       }
-      else if (inEstabelecimento.IndicativoMatriz == IndicativoMatriz.ProdutorRural)
+      else if (inEstabelecimento.IndicativoMatriz == IndicativoMatriz.FilialComMatrizForaComProcuracao)
       {
-        indicativoMatriz = IndicativoMatriz.FilialProdutorRural;
+        indicativoMatriz = IndicativoMatriz.FilialComMatrizFora;
       }
       else
       {
@@ -310,7 +310,7 @@ namespace eSocial.BLL
 
       GrupoFaseamento grupoFaseMatriz = inEstabelecimento.GrupoFaseamento;
 
-      if (grupoFaseMatriz == GrupoFaseamento.Faseamento2)
+      if (grupoFaseMatriz == GrupoFaseamento.Grupo8)
       {
         TabelaEmpregadorDAL.AtualizarGrupoFaseamento(inEmpregadorCargaInicial);
       }
@@ -323,7 +323,7 @@ namespace eSocial.BLL
           {
             if (dtInic > dtCorte)
             {
-              s.GrupoFaseamento = GrupoFaseamento.Faseamento2;
+              s.GrupoFaseamento = GrupoFaseamento.Grupo8;
             }
             else
             {
@@ -351,14 +351,14 @@ namespace eSocial.BLL
       }
 
       List<Estabelecimento> matrizes = inEmpregadorCargaInicial.Estabelecimentos.FindAll(estab =>
-                estab.IndicativoMatriz == IndicativoMatriz.Livre ||
-                estab.IndicativoMatriz == IndicativoMatriz.OrgaoPublico ||
-                estab.IndicativoMatriz == IndicativoMatriz.ProdutorRural);
+                estab.IndicativoMatriz == IndicativoMatriz.Matriz ||
+                estab.IndicativoMatriz == IndicativoMatriz.MatrizComFilialFora ||
+                estab.IndicativoMatriz == IndicativoMatriz.FilialComMatrizForaComProcuracao);
       List<Estabelecimento> inconsistentes = inEmpregadorCargaInicial.Estabelecimentos.FindAll(estab => string.IsNullOrEmpty(estab.Id) ||
                                                                                                      string.IsNullOrEmpty(estab.RazaoSocial) ||
                                                                                                      string.IsNullOrEmpty(estab.NumeroInscricao) ||
-                                                                                                     estab.IndicativoMatriz == IndicativoMatriz.Nenhum ||
-                                                                                                     string.IsNullOrEmpty(estab.DataAberturaReceita) || estab.GrupoFaseamento == GrupoFaseamento.Nenhum);
+                                                                                                     estab.IndicativoMatriz == IndicativoMatriz.None ||
+                                                                                                     string.IsNullOrEmpty(estab.DataAberturaReceita) || estab.GrupoFaseamento == GrupoFaseamento.None);
 
       if (matrizes.Count == 1 && inconsistentes.Count == 0)
       {
@@ -368,8 +368,8 @@ namespace eSocial.BLL
         inEmpregadorCargaInicial.DataAberturaReceitaEstabelecimentoMatriz = matrizes[0].DataAberturaReceita;
         inEmpregadorCargaInicial.GrupoEstabelecimentoMatriz = matrizes[0].GrupoFaseamento;
 
-        bool tipoAmbEmpregadorRestrito = inEmpregadorCargaInicial.TipoAmbiente == TipoAmbiente.Restrito;
-        bool tipoAmbParametroRestrito = Parametro.TipoAmbiente == TipoAmbiente.Restrito;
+        bool tipoAmbEmpregadorRestrito = inEmpregadorCargaInicial.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
+        bool tipoAmbParametroRestrito = Parametro.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
         if ((tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && !tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito))
           inEmpregadorCargaInicial.Configurado = true;
       }
@@ -379,7 +379,7 @@ namespace eSocial.BLL
         inEmpregadorCargaInicial.RazaoSocialMatriz = string.Empty;
         inEmpregadorCargaInicial.NumeroInscricaoEstabelecimentoMatriz = string.Empty;
         inEmpregadorCargaInicial.DataAberturaReceitaEstabelecimentoMatriz = string.Empty;
-        inEmpregadorCargaInicial.GrupoEstabelecimentoMatriz = GrupoFaseamento.Nenhum;
+        inEmpregadorCargaInicial.GrupoEstabelecimentoMatriz = GrupoFaseamento.None;
         inEmpregadorCargaInicial.Configurado = false;
       }
     }
@@ -399,14 +399,14 @@ namespace eSocial.BLL
       }
 
       List<Estabelecimento> matrizes = inEmpregadorMensageria.Estabelecimentos.FindAll(estab =>
-                      estab.IndicativoMatriz == IndicativoMatriz.Livre ||
-                      estab.IndicativoMatriz == IndicativoMatriz.OrgaoPublico ||
-                      estab.IndicativoMatriz == IndicativoMatriz.ProdutorRural);
+                      estab.IndicativoMatriz == IndicativoMatriz.Matriz ||
+                      estab.IndicativoMatriz == IndicativoMatriz.MatrizComFilialFora ||
+                      estab.IndicativoMatriz == IndicativoMatriz.FilialComMatrizForaComProcuracao);
       List<Estabelecimento> inconsistentes = inEmpregadorMensageria.Estabelecimentos.FindAll(estab => string.IsNullOrEmpty(estab.Id) ||
                                                                                                      string.IsNullOrEmpty(estab.RazaoSocial) ||
                                                                                                      string.IsNullOrEmpty(estab.NumeroInscricao) ||
-                                                                                                     estab.IndicativoMatriz == IndicativoMatriz.Nenhum ||
-                                                                                                     string.IsNullOrEmpty(estab.DataAberturaReceita) || estab.GrupoFaseamento == GrupoFaseamento.Nenhum);
+                                                                                                     estab.IndicativoMatriz == IndicativoMatriz.None ||
+                                                                                                     string.IsNullOrEmpty(estab.DataAberturaReceita) || estab.GrupoFaseamento == GrupoFaseamento.None);
 
       if (matrizes.Count == 1 && inconsistentes.Count == 0)
       {
@@ -416,8 +416,8 @@ namespace eSocial.BLL
         inEmpregadorMensageria.DataAberturaReceitaEstabelecimentoMatriz = matrizes[0].DataAberturaReceita;
         inEmpregadorMensageria.GrupoEstabelecimentoMatriz = matrizes[0].GrupoFaseamento;
 
-        bool tipoAmbEmpregadorRestrito = inEmpregadorMensageria.TipoAmbiente == TipoAmbiente.Restrito;
-        bool tipoAmbParametroRestrito = Parametro.TipoAmbiente == TipoAmbiente.Restrito;
+        bool tipoAmbEmpregadorRestrito = inEmpregadorMensageria.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
+        bool tipoAmbParametroRestrito = Parametro.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
         if ((tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && !tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito))
           inEmpregadorMensageria.Configurado = true;
       }
@@ -427,7 +427,7 @@ namespace eSocial.BLL
         inEmpregadorMensageria.RazaoSocialMatriz = string.Empty;
         inEmpregadorMensageria.NumeroInscricaoEstabelecimentoMatriz = string.Empty;
         inEmpregadorMensageria.DataAberturaReceitaEstabelecimentoMatriz = string.Empty;
-        inEmpregadorMensageria.GrupoEstabelecimentoMatriz = GrupoFaseamento.Nenhum;
+        inEmpregadorMensageria.GrupoEstabelecimentoMatriz = GrupoFaseamento.None;
         inEmpregadorMensageria.Configurado = false;
       }
     }
@@ -447,14 +447,14 @@ namespace eSocial.BLL
       }
 
       List<Estabelecimento> matrizes = inEmpregadorControleFechamento.Estabelecimentos.FindAll(estab =>
-                                    estab.IndicativoMatriz == IndicativoMatriz.Livre ||
-                                    estab.IndicativoMatriz == IndicativoMatriz.OrgaoPublico ||
-                                    estab.IndicativoMatriz == IndicativoMatriz.ProdutorRural);
+                                    estab.IndicativoMatriz == IndicativoMatriz.Matriz ||
+                                    estab.IndicativoMatriz == IndicativoMatriz.MatrizComFilialFora ||
+                                    estab.IndicativoMatriz == IndicativoMatriz.FilialComMatrizForaComProcuracao);
       List<Estabelecimento> inconsistentes = inEmpregadorControleFechamento.Estabelecimentos.FindAll(estab => string.IsNullOrEmpty(estab.Id) ||
                                                                                                                string.IsNullOrEmpty(estab.RazaoSocial) ||
                                                                                                                string.IsNullOrEmpty(estab.NumeroInscricao) ||
-                                                                                                               estab.IndicativoMatriz == IndicativoMatriz.Nenhum ||
-                                                                                                               string.IsNullOrEmpty(estab.DataAberturaReceita) || estab.GrupoFaseamento == GrupoFaseamento.Nenhum);
+                                                                                                               estab.IndicativoMatriz == IndicativoMatriz.None ||
+                                                                                                               string.IsNullOrEmpty(estab.DataAberturaReceita) || estab.GrupoFaseamento == GrupoFaseamento.None);
 
       if (matrizes.Count == 1 && inconsistentes.Count == 0)
       {
@@ -471,7 +471,7 @@ namespace eSocial.BLL
         inEmpregadorControleFechamento.RazaoSocialMatriz = string.Empty;
         inEmpregadorControleFechamento.NumeroInscricaoEstabelecimentoMatriz = string.Empty;
         inEmpregadorControleFechamento.DataAberturaReceitaEstabelecimentoMatriz = string.Empty;
-        inEmpregadorControleFechamento.GrupoEstabelecimentoMatriz = GrupoFaseamento.Nenhum;
+        inEmpregadorControleFechamento.GrupoEstabelecimentoMatriz = GrupoFaseamento.None;
         inEmpregadorControleFechamento.Configurado = false;
       }
     }
@@ -542,44 +542,44 @@ namespace eSocial.BLL
         {
           case "S1000":
             registro.CodigoEvento = "S-1000";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
             new eSocial.Model.Eventos.Classes.evtInfoEmpregador.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1005":
             registro.CodigoEvento = "S-1005";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Departamento = (t["departamento"].ToString() == "-") ? "N/A" : Mascara.Aplicar(TipoMascara.CodigoDepartamento, t["departamento"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Departamento = (t["departamento"].ToString() == "-") ? "N/A" : Mascara.Aplicar(TipoMascara.Departamento, t["departamento"].ToString());
             new eSocial.Model.Eventos.Classes.evtTabEstab.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1010":
             registro.CodigoEvento = "S-1010";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
             registro.CodigoRubrica = (int)t["eventogd"];
             new eSocial.Model.Eventos.Classes.evtTabRubrica.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1020":
             registro.CodigoEvento = "S-1020";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
             registro.CodigoLotacao = t["codigolotacao"].ToString();
             registro.IdentificacaoLotacao = t["identificacao"].ToString();
             new eSocial.Model.Eventos.Classes.evtTabLotacao.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1030":
             registro.CodigoEvento = "S-1030";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
             registro.CodigoCargo = (int)t["funcao"];
             new eSocial.Model.Eventos.Classes.evtTabCargo.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1050":
             registro.CodigoEvento = "S-1050";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
             registro.CodigoHorario = (int)t["horario"];
             new eSocial.Model.Eventos.Classes.evtTabHorTur.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1070":
             registro.CodigoEvento = "S-1070";
-            registro.InicioValidade = Mascara.Aplicar(TipoMascara.CompetenciaEsocial, t["iniciovalidade"].ToString());
+            registro.InicioValidade = Mascara.Aplicar(TipoMascara.Competencia, t["iniciovalidade"].ToString());
             string tipoProcesso = t["tipoprocesso"].ToString();
             string numeroProcesso = t["numeroprocesso"].ToString();
 
@@ -595,7 +595,7 @@ namespace eSocial.BLL
                 break;
               case "3":
                 registro.TipoProcesso = "Número Benefício INSS";
-                registro.NumeroProcesso = Mascara.Aplicar(TipoMascara.ProcessonNumeroBeneficioINSS, numeroProcesso);
+                registro.NumeroProcesso = Mascara.Aplicar(TipoMascara.ProcessoBeneficioINSS, numeroProcesso);
                 break;
               case "4":
                 registro.TipoProcesso = "Processo de FAP";
@@ -607,23 +607,23 @@ namespace eSocial.BLL
           case "S1200":
           case "S1200A":
             registro.CodigoEvento = "S-1200";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
 
             string funcionario = t["funcionario"].ToString();
             switch (funcionario.Length)
             {
               case 6:
-                registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, funcionario);
+                registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, funcionario);
                 break;
               case 11:
-                registro.Funcionario = Mascara.Aplicar(TipoMascara.CpfFuncionario, funcionario);
+                registro.Funcionario = Mascara.Aplicar(TipoMascara.CPF, funcionario);
                 break;
               default:
                 registro.Funcionario = funcionario;
                 break;
             }
 
-            registro.Cpf = Mascara.Aplicar(TipoMascara.Cpf, t["cpf"].ToString());
+            registro.Cpf = Mascara.Aplicar(TipoMascara.CPF, t["cpf"].ToString());
             registro.IndicativoApuracao = t["indicativoapuracao"].ToString().ToIndicativoApuracao();
             registro.PeriodoApuracao = t["periodoapuracao"].ToString();
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
@@ -633,23 +633,23 @@ namespace eSocial.BLL
             break;
           case "S1210":
             registro.CodigoEvento = "S-1210";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
 
             string funcionario1210 = t["funcionario"].ToString();
             switch (funcionario1210.Length)
             {
               case 6:
-                registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, funcionario1210);
+                registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, funcionario1210);
                 break;
               case 11:
-                registro.Funcionario = Mascara.Aplicar(TipoMascara.CpfFuncionario, funcionario1210);
+                registro.Funcionario = Mascara.Aplicar(TipoMascara.CPF, funcionario1210);
                 break;
               default:
                 registro.Funcionario = funcionario1210;
                 break;
             }
 
-            registro.Cpf = Mascara.Aplicar(TipoMascara.Cpf, t["cpf"].ToString());
+            registro.Cpf = Mascara.Aplicar(TipoMascara.CPF, t["cpf"].ToString());
             registro.IndicativoApuracao = t["indicativoapuracao"].ToString().ToIndicativoApuracao();
             registro.PeriodoApuracao = t["periodoapuracao"].ToString();
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
@@ -658,14 +658,14 @@ namespace eSocial.BLL
             break;
           case "S1250":
             registro.CodigoEvento = "S-1250";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
             registro.IndicativoApuracao = t["indicativoapuracao"].ToString().ToIndicativoApuracao();
             registro.PeriodoApuracao = t["periodoapuracao"].ToString();
             new eSocial.Model.Eventos.Classes.evtAqProd.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S1260":
             registro.CodigoEvento = "S-1260";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
             registro.IndicativoApuracao = t["indicativoapuracao"].ToString().ToIndicativoApuracao();
             registro.PeriodoApuracao = t["periodoapuracao"].ToString();
             new eSocial.Model.Eventos.Classes.evtComProd.eSocial().TratarMensagens(registro.Ocorrencias);
@@ -723,8 +723,8 @@ namespace eSocial.BLL
             break;
           case "S2190":
             registro.CodigoEvento = "S-2190";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Cpf = Mascara.Aplicar(TipoMascara.Cpf, t["cpf"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Cpf = Mascara.Aplicar(TipoMascara.CPF, t["cpf"].ToString());
             registro.DataAdmissao = Convert.ToDateTime(t["dataadmissao"].ToString());
             registro.Matricula = t["matricula"].ToString();
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
@@ -732,32 +732,32 @@ namespace eSocial.BLL
             break;
           case "S2200":
             registro.CodigoEvento = "S-2200";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtAdmissao.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2205":
             registro.CodigoEvento = "S-2205";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtAltCadastral.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2206":
             registro.CodigoEvento = "S-2206";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtAltContratual.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2210":
             registro.CodigoEvento = "S-2210";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataAcidente = Convert.ToDateTime(t["dataacidente"].ToString());
-            registro.HoraAcidente = Mascara.Aplicar(TipoMascara.HoraCat, t["horaacidente"].ToString());
+            registro.HoraAcidente = Mascara.Aplicar(TipoMascara.Hora, t["horaacidente"].ToString());
             string tipoCAT = t["tipocat"].ToString();
             switch (tipoCAT)
             {
@@ -775,8 +775,8 @@ namespace eSocial.BLL
             break;
           case "S2220":
             registro.CodigoEvento = "S-2220";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataAso = Convert.ToDateTime(t["dataaso"].ToString());
             string resultadoAso = t["resultadoaso"].ToString();
@@ -796,16 +796,16 @@ namespace eSocial.BLL
             break;
           case "S2221":
             registro.CodigoEvento = "S-2221";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataExame = Convert.ToDateTime(t["dataexame"].ToString());
             new eSocial.Model.Eventos.Classes.evtToxic.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2230":
             registro.CodigoEvento = "S-2230";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataAfastamento = Convert.ToDateTime(t["dataafastamento"].ToString());
             registro.MotivoAfastamento = t["motivoafastamento"].ToString().ToMotivoAfastamento();
@@ -817,16 +817,16 @@ namespace eSocial.BLL
             break;
           case "S2240":
             registro.CodigoEvento = "S-2240";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataInicioCondicao = Convert.ToDateTime(t["datainiciocondicao"].ToString());
             new eSocial.Model.Eventos.Classes.evtExpRisco.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2250":
             registro.CodigoEvento = "S-2250";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.NumeroAvisoPrevio = t["numeroavisoprevio"].ToString();
             string tipoEvento = t["tipoeventoavisoprevio"].ToString();
@@ -843,23 +843,23 @@ namespace eSocial.BLL
             break;
           case "S2260":
             registro.CodigoEvento = "S-2260";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.Convocacao = t["convocacao"].ToString();
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtConvInterm.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2298":
             registro.CodigoEvento = "S-2298";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtReintegr.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2299":
             registro.CodigoEvento = "S-2299";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataDesligamento = Convert.ToDateTime(t["datadesligamento"].ToString());
             registro.EventoInfoCS = DeserializarEventoRetorno(t, "basetrab", $"Empresa: {registro.Empresa}\r\nFuncionário: {registro.Funcionario} - {registro.NomeFuncionario}");
@@ -868,22 +868,22 @@ namespace eSocial.BLL
             break;
           case "S2300":
             registro.CodigoEvento = "S-2300";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtTSVInicio.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2306":
             registro.CodigoEvento = "S-2306";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             new eSocial.Model.Eventos.Classes.evtTSVAltContr.eSocial().TratarMensagens(registro.Ocorrencias);
             break;
           case "S2399":
             registro.CodigoEvento = "S-2399";
-            registro.Empresa = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["empresa"].ToString());
-            registro.Funcionario = Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, t["funcionario"].ToString());
+            registro.Empresa = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["empresa"].ToString());
+            registro.Funcionario = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, t["funcionario"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.DataDesligamento = Convert.ToDateTime(t["datadesligamento"].ToString());
             registro.EventoInfoCS = DeserializarEventoRetorno(t, "basetrab", $"Empresa: {registro.Empresa}\r\nFuncionário: {registro.Funcionario} - {registro.NomeFuncionario}");
@@ -893,7 +893,7 @@ namespace eSocial.BLL
           case "S2500":
             registro.CodigoEvento = "S-2500";
             registro.NumeroProcesso = MascaraRegex.MascaraProcessoTrabalhista(t["nrprocesso"].ToString());
-            registro.Cpf = Mascara.Aplicar(TipoMascara.Cpf, t["cpf"].ToString());
+            registro.Cpf = Mascara.Aplicar(TipoMascara.CPF, t["cpf"].ToString());
             registro.NomeFuncionario = t["nomefuncionario"].ToString();
             registro.EventoInfoFGTS = DeserializarEventoRetorno(t, "fgtsproctrab", $"Processo: {registro.NumeroProcesso}\r\nFuncionário: {registro.Cpf} - {registro.NomeFuncionario}");
             new eSocial.Model.Eventos.Classes.evtProcTrab.eSocial().TratarMensagens(registro.Ocorrencias);
@@ -1004,13 +1004,13 @@ namespace eSocial.BLL
         return;
       }
 
-      bool eventosComErro = inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.ErroDuplicidade ||
-        inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.ErroDuplicidade ||
-        inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.ErroDuplicidade ||
-        inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.ErroDuplicidade ||
-        inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.ErroDuplicidade ||
-        inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.ErroDuplicidade ||
-        inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.ErroDuplicidade;
+      bool eventosComErro = inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Falha ||
+        inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.Falha ||
+        inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.Falha ||
+        inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.Falha ||
+        inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.Falha ||
+        inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Falha ||
+        inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Falha;
       if (eventosComErro)
       {
         inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.ErroEnvioEvento;
@@ -1018,64 +1018,64 @@ namespace eSocial.BLL
         return;
       }
 
-      bool eventosPendentes = inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Pendente ||
-          inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.Pendente ||
-          inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.Pendente ||
-          inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.Pendente ||
-          inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.Pendente ||
-          inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Pendente ||
-          inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Pendente;
+      bool eventosPendentes = inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.NaoEnviado ||
+          inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.NaoEnviado ||
+          inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.NaoEnviado ||
+          inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.NaoEnviado ||
+          inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.NaoEnviado ||
+          inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.NaoEnviado ||
+          inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.NaoEnviado;
       if (eventosPendentes)
       {
-        inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.EmpregadorInconsistentePendente;
+        inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.EnviadaParcialmente;
         TabelaEmpregadorDAL.AtualizarStatusCargaInicial(inEmpregadorCargaInicial.StatusCargaInicial, idEmpregador);
         return;
       }
 
-      bool eventosTabelaValidos = (inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Retificacao) &&
-          (inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.Retificacao) &&
-          (inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.Retificacao) &&
-          (inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.Retificacao) &&
-          (inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.Retificacao);
+      bool eventosTabelaValidos = (inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia) &&
+          (inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.SucessoComAdvertencia) &&
+          (inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.SucessoComAdvertencia) &&
+          (inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.SucessoComAdvertencia) &&
+          (inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.SucessoComAdvertencia);
 
       if (!eventosTabelaValidos)
       {
-        inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.EmpregadorInconsistentePendente;
+        inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.EnviadaParcialmente;
         TabelaEmpregadorDAL.AtualizarStatusCargaInicial(inEmpregadorCargaInicial.StatusCargaInicial, idEmpregador);
         return;
       }
 
       bool eventosAdmissaoBloqueados = inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Bloqueado && inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Bloqueado;
 
-      bool eventosTabelaRetificacao = inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Retificacao ||
-        inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.Retificacao ||
-        inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.Retificacao ||
-        inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.Retificacao ||
-        inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.Retificacao;
+      bool eventosTabelaRetificacao = inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia ||
+        inEmpregadorCargaInicial.StatusControleS1005 == StatusControleEvento.SucessoComAdvertencia ||
+        inEmpregadorCargaInicial.StatusControleS1010 == StatusControleEvento.SucessoComAdvertencia ||
+        inEmpregadorCargaInicial.StatusControleS1020 == StatusControleEvento.SucessoComAdvertencia ||
+        inEmpregadorCargaInicial.StatusControleS1070 == StatusControleEvento.SucessoComAdvertencia;
 
       if (eventosTabelaValidos && eventosAdmissaoBloqueados)
       {
-        inEmpregadorCargaInicial.StatusCargaInicial = eventosTabelaRetificacao ? StatusCargaInicial.RetificarCargaInicial : StatusCargaInicial.TransmitirEventoPeriodico;
+        inEmpregadorCargaInicial.StatusCargaInicial = eventosTabelaRetificacao ? StatusCargaInicial.ConcluidaFaseamento1ComAdvertencia : StatusCargaInicial.ConcluidaFaseamento1;
         TabelaEmpregadorDAL.AtualizarStatusCargaInicial(inEmpregadorCargaInicial.StatusCargaInicial, idEmpregador);
         return;
       }
 
       bool eventosAdmissao = eventosTabelaValidos &&
-        (inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Retificacao) &&
-        (inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Validado || inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Retificacao);
+        (inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.SucessoComAdvertencia) &&
+        (inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.SucessoComAdvertencia);
 
       if (!eventosAdmissao)
       {
-        inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.EmpregadorInconsistentePendente;
+        inEmpregadorCargaInicial.StatusCargaInicial = StatusCargaInicial.EnviadaParcialmente;
         TabelaEmpregadorDAL.AtualizarStatusCargaInicial(inEmpregadorCargaInicial.StatusCargaInicial, idEmpregador);
         return;
       }
 
       bool eventosRetificacao = eventosTabelaRetificacao ||
-        inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.Retificacao ||
-        inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.Retificacao;
+        inEmpregadorCargaInicial.StatusControleS2200 == StatusControleEvento.SucessoComAdvertencia ||
+        inEmpregadorCargaInicial.StatusControleS2300 == StatusControleEvento.SucessoComAdvertencia;
 
-      inEmpregadorCargaInicial.StatusCargaInicial = eventosRetificacao ? StatusCargaInicial.CargaInicialRetificada : StatusCargaInicial.CargaInicialConcluida;
+      inEmpregadorCargaInicial.StatusCargaInicial = eventosRetificacao ? StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia : StatusCargaInicial.ConcluidaFaseamento2;
       TabelaEmpregadorDAL.AtualizarStatusCargaInicial(inEmpregadorCargaInicial.StatusCargaInicial, idEmpregador);
     }
 
@@ -1083,7 +1083,7 @@ namespace eSocial.BLL
     {
       if (string.IsNullOrEmpty(inIdEmpregador)) return;
 
-      if (Parametro.TelaCargaInicial == TelaCargaInicial.TelaCargaInicial)
+      if (Parametro.TelaCargaInicial == TelaCargaInicial.CargaInicial)
         ConsistirCargaInicial(new List<string>() { inIdEmpregador });
       else
         ConsistirStatusEventosMensageria(($"'{inIdEmpregador}'"));
@@ -1129,8 +1129,8 @@ namespace eSocial.BLL
       {
         foreach (var estabelecimento in empregador.Estabelecimentos)
         {
-          if (empregador.StatusCargaInicial != StatusCargaInicial.CargaInicialConcluida &&
-              empregador.StatusCargaInicial != StatusCargaInicial.CargaInicialRetificada &&
+          if (empregador.StatusCargaInicial != StatusCargaInicial.ConcluidaFaseamento2 &&
+              empregador.StatusCargaInicial != StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia &&
               TabelaEmpregadorDAL.EmpresaInexistenteCompetencia(TratamentoRegex.RgxNaoNumericos.Replace(estabelecimento.Id, string.Empty)))
           {
             idsEmpresasComInconsistencia.Add(estabelecimento.Id);
@@ -1162,7 +1162,7 @@ namespace eSocial.BLL
             evento,
             tipoEvento,
             "1",
-            StatusEvento.Cadastrado,
+            StatusEvento.NaoEnviado,
             0)
         };
 
@@ -1220,7 +1220,7 @@ namespace eSocial.BLL
           for (int i = 0; i < estabelecimentos.GetLongLength(0); i++)
           {
             Estabelecimento estab = new Estabelecimento();
-            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EstabelecimentoVarejista, estabelecimentos[i, 0]);
+            estab.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 0]);
             empregador.Estabelecimentos.Add(estab);
           }
         }
@@ -1248,7 +1248,7 @@ namespace eSocial.BLL
 
     public bool HabilitarReabertura(IndicativoEmpregador inIndicativoEmpregador, string inIdEmpregador, string inPeriodoApuracao)
     {
-      return AmbienteEmpregadorValido(inIdEmpregador) && (inIndicativoEmpregador == IndicativoEmpregador.Matriz
+      return AmbienteEmpregadorValido(inIdEmpregador) && (inIndicativoEmpregador == IndicativoEmpregador.TodosEstabelecimentosBase
         ? TabelaEmpregadorDAL.HabilitarReaberturaEstabelecimentosBase(inIdEmpregador, inPeriodoApuracao)
         : TabelaEmpregadorDAL.EmpregadorObrigadoTransmitirEventosPeriodicos(inIdEmpregador));
     }
@@ -1283,7 +1283,7 @@ namespace eSocial.BLL
         .ThenBy(x => x.Funcionario ?? string.Empty)
         .ThenBy(x => x.Evento ?? string.Empty).ToList();
 
-      return new FolhaPendenteEnvio(inIdEmpregador, inRazaoSocialMatriz, Mascara.Aplicar(TipoMascara.CompetenciaEsocial, Parametro.Competencia), identificacoes);
+      return new FolhaPendenteEnvio(inIdEmpregador, inRazaoSocialMatriz, Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia), identificacoes);
     }
 
     public FolhaPendenteEnvio BuscarFolhasPendentesAnualEmpregador(string inIdEmpregador, string inRazaoSocialMatriz, List<string> inIdsEmpresas)
@@ -1392,7 +1392,7 @@ namespace eSocial.BLL
       evt.Status = StatusEvento.Sucesso;
       evt.Id = Evento.GerarId(inIdEmpregador, inTipoPessoa, "S1000", 0).Name.Replace(".xml", string.Empty);
       evt.ValoresChave = ", '" + Parametro.Competencia + "'";
-      evt.RetornoEvento = RetornoEvento.Enviado;
+      evt.RetornoEvento = RetornoEvento.Sucesso;
       evt.DescRetornoEvento = "Evento enviado pela matriz.";
 
       List<Evento> eventos = new List<Evento>();
@@ -1400,7 +1400,7 @@ namespace eSocial.BLL
 
       Transmissao trans = new Transmissao(eventos)
       {
-        RetornoEnvioLoteEventos = RetornoEnvioLoteEventos.Enviado,
+        RetornoEnvioLoteEventos = RetornoEnvioLoteEventos.Sucesso,
         DescRetornoEnvioLoteEventos = "Evento enviado pela matriz."
       };
 

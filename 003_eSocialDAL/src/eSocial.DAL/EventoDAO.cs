@@ -81,7 +81,7 @@ namespace eSocial.DAL
                                 TratamentoJson.BuscarTag<JObject>(evento, "metadados"), "operacao", chaveContingencia);
 
                             // não registra novo evento se o lote já foi excluído do eSocial e a geração foi cancelada
-                            if (statusEvento == StatusEvento.Excluido && tipoEvento == "S1200" &&
+                            if (statusEvento == StatusEvento.AguardandoReenvio && tipoEvento == "S1200" &&
                                 !EnvioFolhaValido(notificacao.IdentificacaoEvento, "S1200"))
                             {
                                 FilaEnvioDAL.ExcluirEventoContingenciaLote(notificacao.IdentificacaoEvento, "S1200",
@@ -90,7 +90,7 @@ namespace eSocial.DAL
                                 continue;
                             }
 
-                            if (statusEvento == StatusEvento.Excluido && tipoEvento == "S1210" &&
+                            if (statusEvento == StatusEvento.AguardandoReenvio && tipoEvento == "S1210" &&
                                 !EnvioFolhaValido(notificacao.IdentificacaoEvento, "S1210"))
                             {
                                 FilaEnvioDAL.ExcluirEventoContingenciaLote(notificacao.IdentificacaoEvento, "S1210",
@@ -99,7 +99,7 @@ namespace eSocial.DAL
                                 continue;
                             }
 
-                            if (statusEvento == StatusEvento.Excluido && tipoEvento == "S2230" &&
+                            if (statusEvento == StatusEvento.AguardandoReenvio && tipoEvento == "S2230" &&
                                 !EnvioAfastamentoValido(chaveContingencia))
                             {
                                 FilaEnvioDAL.ExcluirEventoContingencia(chaveContingencia, StringConexao);
@@ -194,7 +194,7 @@ namespace eSocial.DAL
         {
             Evento evento = null;
 
-            if (inStatusEvento != StatusEvento.Transmitido)
+            if (inStatusEvento != StatusEvento.Processando)
             {
                 evento = GerarEscreverEvento(inJObject, inTipoEvento, inOperacao, inStatusEvento, inDigitoId);
             }
@@ -206,8 +206,8 @@ namespace eSocial.DAL
                 if (evento == null)
                     return null;
 
-                if (evento.Status.Equals(StatusEvento.Rejeitado) ||
-                    evento.Status.Equals(StatusEvento.NaoTransmitido))
+                if (evento.Status.Equals(StatusEvento.Falha) ||
+                    evento.Status.Equals(StatusEvento.AguardandoReenvio))
                 {
                     evento = GerarEscreverEvento(inJObject, inTipoEvento, inOperacao, evento.Status, inDigitoId);
                 }
@@ -267,7 +267,7 @@ namespace eSocial.DAL
             var certificado = Parametro.Certificado;
             var ideTransmissor = Parametro.IdeTransmissor;
 
-            if (Parametro.Modulo == Modulo.Servidor)
+            if (Parametro.Modulo == Modulo.Mensageria)
             {
                 var certificadoEmpregador = new CertificadoDAL().BuscarConstruirCertificadoAtivoEmpregador(
                     inIdEmpregador, StringConexao);
@@ -279,8 +279,8 @@ namespace eSocial.DAL
 
             var transmissor = new Transmissor(inTipoAmbiente, certificado);
 
-            var eventosComErroLeiaute = inEventos.FindAll(p => p.Status == StatusEvento.Transmitido || p.Status == StatusEvento.Processado);
-            var eventosSemErroLeiaute = inEventos.FindAll(p => p.Status != StatusEvento.Transmitido && p.Status != StatusEvento.Processado);
+            var eventosComErroLeiaute = inEventos.FindAll(p => p.Status == StatusEvento.Processando || p.Status == StatusEvento.Sucesso);
+            var eventosSemErroLeiaute = inEventos.FindAll(p => p.Status != StatusEvento.Processando && p.Status != StatusEvento.Sucesso);
             var listaEvento = eventosSemErroLeiaute.Take(50).ToList();
 
             try
@@ -457,8 +457,8 @@ namespace eSocial.DAL
                     ev.Ocorrencias = validador.Validar(new FileInfo(ev.DiretorioEvento.FullName.Replace("Evento", "Evento Assinado")));
                     if (ev.Ocorrencias.Count > 0)
                     {
-                        ev.Status = StatusEvento.Rejeitado;
-                        ev.RetornoEvento = RetornoEvento.Outros;
+                        ev.Status = StatusEvento.Falha;
+                        ev.RetornoEvento = RetornoEvento.FalhaValidacao;
                         ev.DescRetornoEvento = "Falha de validação.";
 
                         validador.TratarMensagens(ev.Ocorrencias);
@@ -472,7 +472,7 @@ namespace eSocial.DAL
         {
             if (inEventos == null || inEventos.Count == 0) return null;
 
-            var eventos = inEventos.FindAll(p => p.RetornoEvento != RetornoEvento.Outros);
+            var eventos = inEventos.FindAll(p => p.RetornoEvento != RetornoEvento.FalhaValidacao);
             if (eventos.Count == 0) return null;
 
             var envio = new eSocial.Model.Comunicacao.EnvioLoteEventos.eSocial()
@@ -563,18 +563,18 @@ namespace eSocial.DAL
 
         public void ConsistirTransmissao(Transmissao inTransmissao, TipoAmbiente inTipoAmbiente)
         {
-            if (inTransmissao.RetornoEnvioLoteEventos == RetornoEnvioLoteEventos.EventosWEBRecebidos)
+            if (inTransmissao.RetornoEnvioLoteEventos == RetornoEnvioLoteEventos.Sucesso)
             {
-                ConsistirStatusEventos(inTransmissao, StatusEvento.Transmitido);
+                ConsistirStatusEventos(inTransmissao, StatusEvento.Processando);
             }
-            else if (inTransmissao.RetornoEnvioLoteEventos == RetornoEnvioLoteEventos.ErroNaoTratado ||
+            else if (inTransmissao.RetornoEnvioLoteEventos == RetornoEnvioLoteEventos.None ||
                      (int)inTransmissao.RetornoEnvioLoteEventos == 404)
             {
-                ConsistirStatusEventos(inTransmissao, StatusEvento.NaoTransmitido);
+                ConsistirStatusEventos(inTransmissao, StatusEvento.AguardandoReenvio);
             }
             else
             {
-                ConsistirStatusEventos(inTransmissao, StatusEvento.Rejeitado);
+                ConsistirStatusEventos(inTransmissao, StatusEvento.Falha);
             }
 
             GravarRetornoEnvio(inTransmissao, inTipoAmbiente);
@@ -582,15 +582,15 @@ namespace eSocial.DAL
 
         public void ConsistirConsulta(Transmissao inTransmissao, TipoAmbiente inTipoAmbiente)
         {
-            if (inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.TimeOut ||
+            if (inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.None ||
                 (int)inTransmissao.RetornoProcessamentoLoteEventos == 69 ||
                 (int)inTransmissao.RetornoProcessamentoLoteEventos == 501)
             {
-                ConsistirStatusEventos(inTransmissao, StatusEvento.NaoTransmitido);
+                ConsistirStatusEventos(inTransmissao, StatusEvento.AguardandoReenvio);
             }
-            else if (inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.ErroProcessamento)
+            else if (inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.LoteAguardandoProcessamento)
             {
-                ConsistirStatusEventos(inTransmissao, StatusEvento.Transmitido);
+                ConsistirStatusEventos(inTransmissao, StatusEvento.Processando);
             }
 
             GravarRetornoProcessamento(inTransmissao, inTipoAmbiente);
@@ -600,7 +600,7 @@ namespace eSocial.DAL
         {
             foreach (var ev in inTransmissao.Eventos)
             {
-                if (ev.RetornoEvento == RetornoEvento.Outros) continue;
+                if (ev.RetornoEvento == RetornoEvento.FalhaValidacao) continue;
 
                 if (inTransmissao.Metodo == Metodo.ConsultarLoteEventos)
                 {
@@ -622,14 +622,14 @@ namespace eSocial.DAL
                      inTransmissao.DescRetornoProcessamentoLoteEventos.Contains("301.23") ||
                      inTransmissao.DescRetornoProcessamentoLoteEventos.Contains("301.24")))
                 {
-                    ev.Status = StatusEvento.NaoTransmitido;
+                    ev.Status = StatusEvento.AguardandoReenvio;
                 }
                 else
                 {
                     ev.Status = inStatusEvento;
                 }
 
-                if (inStatusEvento == StatusEvento.Transmitido)
+                if (inStatusEvento == StatusEvento.Processando)
                     ev.Protocolo = inTransmissao.Protocolo;
             }
         }
@@ -637,8 +637,8 @@ namespace eSocial.DAL
         public void GravarRetornoEnvio(Transmissao inTransmissao, TipoAmbiente inTipoAmbiente)
         {
             var excecoes = new List<Exception>();
-            var modulo = Parametro.Modulo == Modulo.Servidor
-                         || Parametro.TelaCargaInicial == TelaCargaInicial.App
+            var modulo = Parametro.Modulo == Modulo.Mensageria
+                         || Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria
                 ? "2"
                 : "1";
 
@@ -653,7 +653,7 @@ namespace eSocial.DAL
                     var retornoEnvioLoteEventos = ((int)inTransmissao.RetornoEnvioLoteEventos).ToString("d");
                     var descRetornoEnvioLoteEventos = inTransmissao.DescRetornoEnvioLoteEventos;
 
-                    if (ev.RetornoEvento == RetornoEvento.Outros)
+                    if (ev.RetornoEvento == RetornoEvento.FalhaValidacao)
                     {
                         retornoEnvioLoteEventos = ((int)ev.RetornoEvento).ToString("d");
                         descRetornoEnvioLoteEventos = ev.DescRetornoEvento;
@@ -740,7 +740,7 @@ namespace eSocial.DAL
         {
             var excecoes = new List<Exception>();
 
-            foreach (var ev in inTransmissao.Eventos.Where(p => p.RetornoEvento != RetornoEvento.Outros))
+            foreach (var ev in inTransmissao.Eventos.Where(p => p.RetornoEvento != RetornoEvento.FalhaValidacao))
             {
                 try
                 {
@@ -755,7 +755,7 @@ namespace eSocial.DAL
                         GravarRetornoProcessamento(ev, TabelasControle.TabelaPorEvento[ev.TipoEvento],
                                                    StringConexao);
 
-                        if (ev.Status == StatusEvento.Processado && ev.TipoEvento != "S3000" && ev.TipoEvento != "S3500")
+                        if (ev.Status == StatusEvento.Sucesso && ev.TipoEvento != "S3000" && ev.TipoEvento != "S3500")
                             GravarTot(ev.Id, ev.RetornoEvento, ev.XmlRetorno,
                                       TabelasControle.TabelaPorEvento[ev.TipoEvento], StringConexao);
                     }
@@ -772,8 +772,8 @@ namespace eSocial.DAL
                     // há casos de transmissão de eventos em que o controle é atualizado por outras notificações
                     // devido a diversos fatores, como parâmetro diferente ou tela do app
                     // então assegura a consistência do status de controle em relação ao que foi transmitido
-                    if (Parametro.Modulo == Modulo.Servidor
-                        || Parametro.TelaCargaInicial == TelaCargaInicial.App)
+                    if (Parametro.Modulo == Modulo.Mensageria
+                        || Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
                     {
                         new TabelaEmpregadorDAL().ConsistirStatusControleEvento(ev.TipoEvento.ToLower(),
                                                                                 ev.TipoEvento,
@@ -850,8 +850,8 @@ namespace eSocial.DAL
             string inTabelaEvento, string inStringConexao = null)
         {
             if (string.IsNullOrEmpty(inIdEvento) || string.IsNullOrEmpty(inTabelaEvento)) return;
-            if (inRetornoEvento != RetornoEvento.CompletoGeradoSucessoAntesProcessamentoEvento &&
-                inRetornoEvento != RetornoEvento.CompletoGeradoSucessoAposProcessamentoEvento) return;
+            if (inRetornoEvento != RetornoEvento.Sucesso &&
+                inRetornoEvento != RetornoEvento.SucessoComAdvertencia) return;
             if (inRetornoProcessamento == null) return;
 
             var nodes = inRetornoProcessamento.GetElementsByTagName("tot");
@@ -915,7 +915,7 @@ namespace eSocial.DAL
 
             foreach (var evento in inTransmissao.Eventos)
             {
-                if (evento.Status == StatusEvento.Processado) continue;
+                if (evento.Status == StatusEvento.Sucesso) continue;
 
                 GravarErrosAmbiente(evento.Id, excecao.Message, excecao.GetType().Name, StringConexao);
                 if (string.IsNullOrEmpty(evento.DescRetornoEvento))
@@ -924,13 +924,13 @@ namespace eSocial.DAL
 
             if (inTransmissao.Metodo == Metodo.EnviarLoteEventos)
             {
-                inTransmissao.RetornoEnvioLoteEventos = RetornoEnvioLoteEventos.ErroNaoTratado;
+                inTransmissao.RetornoEnvioLoteEventos = RetornoEnvioLoteEventos.None;
                 inTransmissao.DescRetornoEnvioLoteEventos = descricao;
                 ConsistirTransmissao(inTransmissao, inTipoAmbiente);
             }
             else if (inTransmissao.Metodo == Metodo.ConsultarLoteEventos)
             {
-                inTransmissao.RetornoProcessamentoLoteEventos = RetornoProcessamentoLoteEventos.ErroProcessamento;
+                inTransmissao.RetornoProcessamentoLoteEventos = RetornoProcessamentoLoteEventos.LoteAguardandoProcessamento;
                 inTransmissao.DescRetornoProcessamentoLoteEventos = descricao;
                 ConsistirConsulta(inTransmissao, inTipoAmbiente);
             }

@@ -100,12 +100,12 @@ namespace eSocial.DAL
             var inf = new eSocialDAO().Query(comando.ToString());
             if (inf.ResultSet[1] == null)
             {
-                return StatusEvento.Nenhum;
+                return StatusEvento.None;
             }
 
             if (inf.ResultSet[1].Rows.Count() == 0)
             {
-                return StatusEvento.Nenhum;
+                return StatusEvento.None;
             }
 
             return ((object[])inf.ResultSet[1].Rows[0].Values)[0].ToString().ToStatusEvento();
@@ -115,7 +115,7 @@ namespace eSocial.DAL
         {
             AtualizarStatusContingencia(inEvento.ChaveContingencia, inEvento.Status, inStringConexao);
 
-            if (inEvento.Status == StatusEvento.Validado || inEvento.Status == StatusEvento.Rejeitado)
+            if (inEvento.Status == StatusEvento.Sucesso || inEvento.Status == StatusEvento.Falha)
             {
                 ExcluirEventoContingencia(inEvento.ChaveContingencia, inStringConexao);
             }
@@ -185,7 +185,7 @@ namespace eSocial.DAL
 
         public static void ConsistirContingenciaLote(Evento inEvento, string inStringConexao)
         {
-            if (inEvento.Status == StatusEvento.Validado || inEvento.Status == StatusEvento.Rejeitado)
+            if (inEvento.Status == StatusEvento.Sucesso || inEvento.Status == StatusEvento.Falha)
             {
                 ExcluirEventoContingenciaLote(inEvento.Identificacao, inEvento.TipoEvento, inStringConexao);
 
@@ -290,7 +290,7 @@ namespace eSocial.DAL
                 }
 
                 var existeEventoPendenteLote = (bool)dt.Rows[0].ItemArray[0];
-                AtualizarStatusContingenciaReferenteLote(existeEventoPendenteLote ? StatusEvento.ProcGrupo : StatusEvento.Grupo, inLoteOrigem, inStringConexao);
+                AtualizarStatusContingenciaReferenteLote(existeEventoPendenteLote ? StatusEvento.Processando : StatusEvento.EnvioInterrompido, inLoteOrigem, inStringConexao);
             }
         }
 

@@ -88,18 +88,18 @@ namespace eSocial.DAL
                                     {
                                         string lAuxiliarIsCsp = lProvedoresDigitais.Find(p => p == keyInfo.ProviderName);
                                         lCertificado.Status = String.IsNullOrEmpty(lAuxiliarIsCsp) ?
-                                            StatusCertificado.ProvedorNaoHomologado :
-                                            StatusCertificado.Valido;
+                                            StatusCertificado.AlgoritmoInvalido :
+                                            StatusCertificado.Ok;
                                     }
                                     else
                                     {
-                                        lCertificado.Status = StatusCertificado.ProvedorNaoHomologado;
+                                        lCertificado.Status = StatusCertificado.AlgoritmoInvalido;
                                     }
                                 }
                             }
                             catch (CryptographicException ex)
                             {
-                                lCertificado.Status = StatusCertificado.Excecao;
+                                lCertificado.Status = StatusCertificado.ChaveInacessivel;
                                 lCertificado.Excecao = ex;
                             }
                         }

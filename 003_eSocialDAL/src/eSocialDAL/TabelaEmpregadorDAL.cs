@@ -31,7 +31,7 @@ namespace eSocial.DAL
         {
             #region BUSCAR EMPREGADORES
 
-            int inOrigemInicioEsocial = Parametro.OrigemInicioEsocial == eSocial.Model.Enumeraveis.OrigemInicioEsocial.Faseamento ? -1 : 0;
+            int inOrigemInicioEsocial = Parametro.OrigemInicioEsocial == eSocial.Model.Enumeraveis.OrigemInicioEsocial.IniciouOutraBaseDados ? -1 : 0;
 
             StringBuilder comando = new StringBuilder();
 
@@ -107,7 +107,7 @@ namespace eSocial.DAL
         {
             #region BUSCAR EMPREGADORES
 
-            int inOrigemInicioEsocial = Parametro.OrigemInicioEsocial == eSocial.Model.Enumeraveis.OrigemInicioEsocial.Faseamento ? -1 : 0;
+            int inOrigemInicioEsocial = Parametro.OrigemInicioEsocial == eSocial.Model.Enumeraveis.OrigemInicioEsocial.IniciouOutraBaseDados ? -1 : 0;
 
             StringBuilder comando = new StringBuilder();
 
@@ -343,7 +343,7 @@ namespace eSocial.DAL
             comando.AppendLine($"select case when fn_esocialretornatipoambiente('{inIdEmpregador}') = {Parametro.TipoAmbienteString} then fn_esocialconsistestatusfechamento('{inIdEmpregador}', {inIndicativoApuracao}, '{Parametro.Competencia}') else 1 end;");
 
             SelectedData dadosComando = eSocialDAO.Query(comando.ToString());
-            if (dadosComando.ResultSet[1] == null) return eSocial.Model.Enumeraveis.StatusControleFechamento.Gerar;
+            if (dadosComando.ResultSet[1] == null) return eSocial.Model.Enumeraveis.StatusControleFechamento.None;
             return eSocial.Model.Enumeraveis.ConvertModel.ToStatusControleFechamento(dadosComando.ResultSet[1].Rows[0].Values[0].ToString());
 
             #endregion
@@ -689,7 +689,7 @@ namespace eSocial.DAL
                 "s2245", "s2250", "s2260"  // EVENTOS RELACIONADOS S2240
             };
 
-            if (tiposEventos.Contains(inCampo)) return eSocial.Model.Enumeraveis.StatusControleEvento.NaoTransmitido;
+            if (tiposEventos.Contains(inCampo)) return eSocial.Model.Enumeraveis.StatusControleEvento.NaoEnviado;
 
             if (inTipoEvento == "S1200" && inEvento.ValorPorChave["indicativoapuracao"] == "2")
                 inCampo = "s1200a";
@@ -697,7 +697,7 @@ namespace eSocial.DAL
             string tabela = TabelasControle.TabelaPorEvento[inTipoEvento];
             string camposChave = TabelasControle.CamposPorEvento[inTipoEvento];
             string tipoAmbiente = string.IsNullOrEmpty(inTipoAmbiente) ? Parametro.TipoAmbienteString : inTipoAmbiente;
-            string modulo = Parametro.Modulo == Enumeraveis.Modulo.Assistente || Parametro.TelaCargaInicial == Enumeraveis.TelaCargaInicial.ListagemEmpregadores ? "2" : "1";
+            string modulo = Parametro.Modulo == Enumeraveis.Modulo.Mensageria || Parametro.TelaCargaInicial == Enumeraveis.TelaCargaInicial.ConsultaMensageria ? "2" : "1";
 
             RemoverCamposChaves(ref camposChave);
 
@@ -737,7 +737,7 @@ namespace eSocial.DAL
             }
 
             DataTable dados = eSocialDAO.Query(comando.ToString(), inStringConexao);
-            Enumeraveis.StatusControleEvento statusControleEvento = Enumeraveis.StatusControleEvento.Pendente;
+            Enumeraveis.StatusControleEvento statusControleEvento = Enumeraveis.StatusControleEvento.NaoEnviado;
 
             foreach (DataRow dado in dados.Rows)
             {
@@ -746,21 +746,21 @@ namespace eSocial.DAL
 
                 switch (statusBanco)
                 {
-                    case Enumeraveis.StatusEvento.Transmitido:
+                    case Enumeraveis.StatusEvento.Sucesso:
                         {
-                            statusControleEvento = Enumeraveis.StatusControleEvento.Transmitido;
+                            statusControleEvento = Enumeraveis.StatusControleEvento.Sucesso;
                             break;
                         }
 
-                    case Enumeraveis.StatusEvento.Pendente:
+                    case Enumeraveis.StatusEvento.Processando:
                         {
-                            statusControleEvento = Enumeraveis.StatusControleEvento.TransmitidoPendente;
+                            statusControleEvento = Enumeraveis.StatusControleEvento.Processando;
                             break;
                         }
 
                     default:
                         {
-                            statusControleEvento = Enumeraveis.StatusControleEvento.Invalidado;
+                            statusControleEvento = Enumeraveis.StatusControleEvento.Falha;
                             break;
                         }
                 }
@@ -768,12 +768,12 @@ namespace eSocial.DAL
                 // INDICATIVO DE RETIFICAÇÃO 1299
                 if (cdRespostaProcessamento == "202")
                 {
-                    statusControleEvento = Enumeraveis.StatusControleEvento.TransmitidoEspecial;
+                    statusControleEvento = Enumeraveis.StatusControleEvento.SucessoComAdvertencia;
                     break;
                 }
 
                 // PEGAR O CASO POSSIVEL MAIS CRITICO COM BASE EM SUA IMPORTANCIA NA TABELA EXCEL
-                if (statusControleEvento == Enumeraveis.StatusControleEvento.Invalidado || statusControleEvento == Enumeraveis.StatusControleEvento.TransmitidoPendente)
+                if (statusControleEvento == Enumeraveis.StatusControleEvento.Falha || statusControleEvento == Enumeraveis.StatusControleEvento.Processando)
                     break;
             }
 
@@ -1467,7 +1467,7 @@ namespace eSocial.DAL
             comando.Clear();
             if ((long)dadosComando.ResultSet[1].Rows[0].Values[0] == 0)
             {
-                comando.Append(string.Format("update esocialcontroleeventos set s1070c = {0} where idempregador = '{1}'", (int)Enumeraveis.StatusControleEvento.Dispensado, inIdEmpregador));
+                comando.Append(string.Format("update esocialcontroleeventos set s1070c = {0} where idempregador = '{1}'", (int)Enumeraveis.StatusControleEvento.Sucesso, inIdEmpregador));
                 eSocialDAO.NonQuery(comando.ToString());
 
                 return false;
@@ -1545,7 +1545,7 @@ namespace eSocial.DAL
             {
                 if (inFaseamento2)
                 {
-                    comando.Append(string.Format("update esocialcontroleeventos set s2200c = {0} where idempregador = '{1}'", (int)Enumeraveis.StatusControleEvento.Dispensado, inIdEmpregador));
+                    comando.Append(string.Format("update esocialcontroleeventos set s2200c = {0} where idempregador = '{1}'", (int)Enumeraveis.StatusControleEvento.Sucesso, inIdEmpregador));
                     eSocialDAO.NonQuery(comando.ToString());
                 }
                 return false;
@@ -1606,7 +1606,7 @@ namespace eSocial.DAL
             {
                 if (inFaseamento2)
                 {
-                    comando.Append(string.Format("update esocialcontroleeventos set s2300c = {0} where idempregador = '{1}'", (int)Enumeraveis.StatusControleEvento.Dispensado, inIdEmpregador));
+                    comando.Append(string.Format("update esocialcontroleeventos set s2300c = {0} where idempregador = '{1}'", (int)Enumeraveis.StatusControleEvento.Sucesso, inIdEmpregador));
                     eSocialDAO.NonQuery(comando.ToString());
                 }
                 return false;
@@ -1653,7 +1653,7 @@ namespace eSocial.DAL
         {
             #region Preencher Inicio eSocial
 
-            if (inStatusEvento == Enumeraveis.StatusEvento.Transmitido)
+            if (inStatusEvento == Enumeraveis.StatusEvento.Sucesso)
             {
                 //PREENCHER O INICIO DO ESOCIAL QUANDO O S-1000 FOR TRANSMITIDO
                 StringBuilder comando = new StringBuilder();

@@ -235,7 +235,11 @@ namespace eSocial.Model.Enumeraveis
         [Display(Name = "Concluída Fase 1 Advertência")]
         ConcluidaFaseamento1ComAdvertencia = 7,
         [Display(Name = "Concluída Fase 2 Advertência")]
-        ConcluidaFaseamento2ComAdvertencia = 8     
+        ConcluidaFaseamento2ComAdvertencia = 8,
+        [Display(Name = "Empregador bloqueado")]
+        EmpregadorBloqueado = 9,
+        [Display(Name = "Erro no envio de evento")]
+        ErroEnvioEvento = 10
     }
 
     public enum StatusCertificado
@@ -255,7 +259,8 @@ namespace eSocial.Model.Enumeraveis
         Falha = 2,
         Sucesso = 3,
         Processando = 4,
-        SucessoComAdvertencia = 5
+        SucessoComAdvertencia = 5,
+        Bloqueado = 6
     }
 
     public enum StatusControleFechamento

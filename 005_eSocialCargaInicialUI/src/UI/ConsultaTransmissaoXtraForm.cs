@@ -38,7 +38,7 @@ namespace eSocialCargaInicial.UI
         {
             List<string> tabelas = null;
 
-            if( Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.S1000 )
+            if( Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.CargaInicial )
             {
                 tabelas = new List<string>() { "s1000c", "s1005c", "s1010c", "s1020c", "s1030c", "s1050c", "s1070c", "s2200c", "s2300c" };
             }
@@ -54,7 +54,7 @@ namespace eSocialCargaInicial.UI
                 return;
             }
 
-            bool faseamentoAposTeste = Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.S1000;
+            bool faseamentoAposTeste = Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.CargaInicial;
 
             var status = new List<StatusControleEvento>
             {
@@ -64,51 +64,51 @@ namespace eSocialCargaInicial.UI
                 faseamentoAposTeste ? (StatusControleEvento)statusControle["s1020c"] : (StatusControleEvento)statusControle["s1020"],
                 faseamentoAposTeste ? (StatusControleEvento)statusControle["s1030c"] : (StatusControleEvento)statusControle["s1030"],
                 faseamentoAposTeste ? (StatusControleEvento)statusControle["s1050c"] : (StatusControleEvento)statusControle["s1050"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1060"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1060"],
                 faseamentoAposTeste ? (StatusControleEvento)statusControle["s1070c"] : (StatusControleEvento)statusControle["s1070"],
 
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1200"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1200a"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1210"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1250"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1260"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1270"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1280"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1295"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1298"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1299"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s1300"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1200"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1200a"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1210"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1250"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1260"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1270"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1280"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1295"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1298"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1299"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s1300"],
 
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2190"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2190"],
                 faseamentoAposTeste ? (StatusControleEvento)statusControle["s2200c"] : (StatusControleEvento)statusControle["s2200"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2205"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2206"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2210"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2220"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2221"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2230"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2240"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2245"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2250"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2260"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2298"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2299"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2205"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2206"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2210"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2220"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2221"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2230"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2240"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2245"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2250"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2260"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2298"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2299"],
                 faseamentoAposTeste ? (StatusControleEvento)statusControle["s2300c"] : (StatusControleEvento)statusControle["s2300"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2306"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2399"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2306"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2399"],
 
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2500"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s2501"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s3000"],
-                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.AssinadoTransmitido : (StatusControleEvento)statusControle["s3500"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2500"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s2501"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s3000"],
+                faseamentoAposTeste ? (StatusControleEvento)StatusControleEvento.None : (StatusControleEvento)statusControle["s3500"],
             };
 
-            if( Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.S1000 )
+            if( Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.CargaInicial )
             {
-                bool exibirS2200 = ( status[0] == StatusControleEvento.Enviado || status[0] == StatusControleEvento.SucessoComAdvertencia ) &&
-                                   ( status[1] == StatusControleEvento.Enviado || status[1] == StatusControleEvento.SucessoComAdvertencia ) &&
-                                   ( status[3] == StatusControleEvento.Enviado || status[3] == StatusControleEvento.SucessoComAdvertencia ) &&
-                                   ( status[4] != StatusControleEvento.Erro && status[5] != StatusControleEvento.Erro && status[7] != StatusControleEvento.Erro ) &&
+                bool exibirS2200 = ( status[0] == StatusControleEvento.Sucesso || status[0] == StatusControleEvento.SucessoComAdvertencia ) &&
+                                   ( status[1] == StatusControleEvento.Sucesso || status[1] == StatusControleEvento.SucessoComAdvertencia ) &&
+                                   ( status[3] == StatusControleEvento.Sucesso || status[3] == StatusControleEvento.SucessoComAdvertencia ) &&
+                                   ( status[4] != StatusControleEvento.Falha && status[5] != StatusControleEvento.Falha && status[7] != StatusControleEvento.Falha ) &&
                                    Faseamento2;
 
                 S2200AccordionControlElement.Enabled = exibirS2200;
@@ -127,13 +127,13 @@ namespace eSocialCargaInicial.UI
 
                 switch( status )
                 {
-                    case StatusControleEvento.AguardandoRetorno:
+                    case StatusControleEvento.Processando:
                         control.Image = Image.FromStream( Assembly.GetExecutingAssembly().GetManifestResourceStream( "eSocialCargaInicial.UI.Resources.Time2Purple_16x16.png" ) );
                         break;
-                    case StatusControleEvento.Erro:
+                    case StatusControleEvento.Falha:
                         control.Image = DevExpress.Images.ImageResourceCache.Default.GetImage( $"images/actions/cancel_16x16.png" );
                         break;
-                    case StatusControleEvento.Enviado:
+                    case StatusControleEvento.Sucesso:
                         control.Image = DevExpress.Images.ImageResourceCache.Default.GetImage( $"images/actions/apply_16x16.png" );
                         break;
                     case StatusControleEvento.SucessoComAdvertencia:
@@ -273,7 +273,7 @@ namespace eSocialCargaInicial.UI
             var imageCombo = new RepositoryItemImageComboBox();
             imageCombo.GlyphAlignment = HorzAlignment.Center;
             imageCombo.SmallImages = imageCollection;
-            imageCombo.Items.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( "Sucesso com advertência", StatusEvento.SucessoComAdvertencia, 0 ) );
+            imageCombo.Items.Add( new DevExpress.XtraEditors.Controls.ImageComboBoxItem( "Sucesso com advertência", StatusEvento.Sucesso, 0 ) );
 
             inConsultaGridView.CustomRowCellEdit += ( sender, e ) =>
             {

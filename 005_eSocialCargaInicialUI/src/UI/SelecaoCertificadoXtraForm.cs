@@ -75,11 +75,11 @@ namespace eSocialCargaInicial.UI
 
                 switch (CertificadoSelecionado.Status)
                 {
-                    case StatusCertificado.CertificadoChavePrivadaIndisponivel:
+                    case StatusCertificado.ChaveInacessivel:
                         XtraMessageBox.Show("Não foi possível acessar a chave privada do certificado selecionado.\r\nPor favor entre em contato com a emissora do certificado solicitando a instalação da chave privada do certificado selecionado.\r\nDetalhes do erro: " + CertificadoSelecionado.Excecao.Message, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
 
-                    case StatusCertificado.CertificadoAlgoritimoCryptoIncompativel:
+                    case StatusCertificado.AlgoritmoInvalido:
                         XtraMessageBox.Show("O certificado selecionado não suporta o algoritmo de criptografia solicitado pelo eSocial.\r\nPor favor entre em contato com a emissora do certificado solicitando a atualização do algoritmo de criptografia para SHA256.", Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                 };

@@ -14,7 +14,7 @@ namespace eSocialCargaInicial.UI
     {
         private void EmpregadoresGridView_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (IndicativoEmpregador == IndicativoEmpregador.Basico)
+            if (IndicativoEmpregador == IndicativoEmpregador.TodosEstabelecimentosBase)
                 return;
 
             DevExpress.XtraGrid.Views.Grid.GridView EmpregadoresGridView = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
@@ -75,7 +75,7 @@ namespace eSocialCargaInicial.UI
 
                 ChecarPossuiFolhasPendentes(empregadores);
 
-                List<eSocial.Model.Eventos.Suporte.Fechamento> fechamentos = IndicativoEmpregador == IndicativoEmpregador.Fora
+                List<eSocial.Model.Eventos.Suporte.Fechamento> fechamentos = IndicativoEmpregador == IndicativoEmpregador.EstabelecimentoForaBase
                     ? GerarFechamentoEstabelecimentosFora(empregadores[0])
                     : GerarFechamentoEstabelecimentosBase(empregadores);
 
@@ -149,8 +149,8 @@ namespace eSocialCargaInicial.UI
             if (IndicativoApuracao == IndicativoApuracao.Mensal)
             {
                 pergunta = inEmpregadores.Count > 1
-                        ? $"Confirma a transmissão do evento de fechamento mensal referente a competência <b>{Mascara.Aplicar(TipoMascara.CompetenciaMensal, Parametro.Competencia)}</b> para os {inEmpregadores.Count} empregadores selecionados?"
-                        : $"Confirma a transmissão do evento de fechamento mensal referente a competência <b>{Mascara.Aplicar(TipoMascara.CompetenciaMensal, Parametro.Competencia)}</b> para o empregador selecionado?";
+                        ? $"Confirma a transmissão do evento de fechamento mensal referente a competência <b>{Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia)}</b> para os {inEmpregadores.Count} empregadores selecionados?"
+                        : $"Confirma a transmissão do evento de fechamento mensal referente a competência <b>{Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia)}</b> para o empregador selecionado?";
             }
             else
             {
@@ -218,12 +218,12 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarMarcarTodosSimpleButton()
         {
-            MarcarTodosLayoutControlItem.Visibility = IndicativoEmpregador == IndicativoEmpregador.Basico ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            MarcarTodosLayoutControlItem.Visibility = IndicativoEmpregador == IndicativoEmpregador.TodosEstabelecimentosBase ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
         private void HabilitarDesmarcarTodosSimpleButton()
         {
-            DesmarcarTodosLayoutControlItem.Visibility = IndicativoEmpregador == IndicativoEmpregador.Basico ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            DesmarcarTodosLayoutControlItem.Visibility = IndicativoEmpregador == IndicativoEmpregador.TodosEstabelecimentosBase ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
         protected override void Dispose(bool disposing)

@@ -37,7 +37,7 @@ namespace eSocial.BLL
                 softwarehouse.RazaoSocialMatrizEmpregador = inRazaoSocialMatriz;
                 softwarehouse.IdEstabelecimentoMatriz = inIdEstabelecimentoMatriz;
 
-                softwarehouse.Cnpj = Mascara.Aplicar(TipoMascara.Cnpj, selectStatementResult.Values[0].ToString());
+                softwarehouse.Cnpj = Mascara.Aplicar(TipoMascara.CNPJ, selectStatementResult.Values[0].ToString());
                 softwarehouse.RazaoSocial = selectStatementResult.Values[1].ToString();
                 softwarehouse.Contato = selectStatementResult.Values[2].ToString();
                  
@@ -46,11 +46,11 @@ namespace eSocial.BLL
 
                 if(telefone.Length==12)
                 {
-                    softwarehouse.Telefone = Mascara.Aplicar(TipoMascara.CelPhone, telefone);
+                    softwarehouse.Telefone = Mascara.Aplicar(TipoMascara.Telefone, telefone);
                 }
                 else if(telefone.Length == 13)
                 {
-                    softwarehouse.Telefone = Mascara.Aplicar(TipoMascara.CelPhone, telefone);
+                    softwarehouse.Telefone = Mascara.Aplicar(TipoMascara.Telefone, telefone);
                 }
 
                 softwarehouse.Email = selectStatementResult.Values[4].ToString();

@@ -35,17 +35,17 @@ namespace eSocial.BLL
                 if (!Faseamento2)
                 {
                     #region S-1000
-                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Transmitido && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Retificar)
+                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Sucesso && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia)
                     {
                         SplashScreenManager.SetWaitFormCaption("S-1000 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1000CargaInicial(empregadorCargaInicial);
                     }
                     #endregion
 
-                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Transmitido && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Retificar) return;
+                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Sucesso && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia) return;
 
                     #region S-1070
-                    if (empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.Retificar)
+                    if (empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.SucessoComAdvertencia)
                     {
                         SplashScreenManager.SetWaitFormCaption("S-1070 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1070CargaInicial(empregadorCargaInicial);
@@ -54,18 +54,18 @@ namespace eSocial.BLL
                     #endregion
 
                     #region S-1005
-                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Retificar)
+                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia)
                     {
                         SplashScreenManager.SetWaitFormCaption("S-1005 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1005CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) return;
                     }
 
-                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Retificar && ((Model.Empregadores.Empregador)empregadorCargaInicial).TipoPessoa == 2) return;
+                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia && ((Model.Empregadores.Empregador)empregadorCargaInicial).TipoPessoa == 2) return;
                     #endregion
 
                     #region S-1010
-                    if (empregadorCargaInicial.StatusControleS1010 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS1010 != StatusControleEvento.Retificar)
+                    if (empregadorCargaInicial.StatusControleS1010 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1010 != StatusControleEvento.SucessoComAdvertencia)
                     { 
                         SplashScreenManager.SetWaitFormCaption("S-1010 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1010CargaInicial(empregadorCargaInicial);
@@ -74,7 +74,7 @@ namespace eSocial.BLL
                     #endregion
 
                     #region S-1020
-                    if (empregadorCargaInicial.StatusControleS1020 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS1020 != StatusControleEvento.Retificar)
+                    if (empregadorCargaInicial.StatusControleS1020 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1020 != StatusControleEvento.SucessoComAdvertencia)
                     { 
                         SplashScreenManager.SetWaitFormCaption("S-1020 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1020CargaInicial(empregadorCargaInicial);
@@ -85,7 +85,7 @@ namespace eSocial.BLL
                 else
                 {
                     #region S-2200
-                    if (empregadorCargaInicial.StatusControleS2200 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS2200 != StatusControleEvento.Retificar)
+                    if (empregadorCargaInicial.StatusControleS2200 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS2200 != StatusControleEvento.SucessoComAdvertencia)
                     {
                         SplashScreenManager.SetWaitFormCaption("S-2200 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S2200CargaInicial(empregadorCargaInicial);
@@ -94,7 +94,7 @@ namespace eSocial.BLL
                     #endregion
 
                     #region S-2300
-                    if (empregadorCargaInicial.StatusControleS2300 != StatusControleEvento.Transmitido && empregadorCargaInicial.StatusControleS2300 != StatusControleEvento.Retificar)
+                    if (empregadorCargaInicial.StatusControleS2300 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS2300 != StatusControleEvento.SucessoComAdvertencia)
                     {
                         SplashScreenManager.SetWaitFormCaption("S-2300 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S2300CargaInicial(empregadorCargaInicial);
@@ -105,7 +105,7 @@ namespace eSocial.BLL
 
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(empregadorCargaInicial);
 
-                if (empregadorCargaInicial.StatusCargaInicial == StatusCargaInicial.TransmitidoSucesso || empregadorCargaInicial.StatusCargaInicial == StatusCargaInicial.TransmitidoAvisos)
+                if (empregadorCargaInicial.StatusCargaInicial == StatusCargaInicial.ConcluidaFaseamento2 || empregadorCargaInicial.StatusCargaInicial == StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia)
                 {
                     TabelaEmpregadorDAL.GerarEventosNaoPeriodicosEmAtraso(((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                 }
@@ -132,7 +132,7 @@ namespace eSocial.BLL
                 ((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1000c", "S1000", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
 
-                if (((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 == StatusControleEvento.Transmitido || ((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 == StatusControleEvento.Retificar)
+                if (((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 == StatusControleEvento.Sucesso || ((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia)
                 {
                     TabelaEmpregadorBLL.PreencherInicioeSocial(eventos[0].Status, RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
                 }
@@ -151,7 +151,7 @@ namespace eSocial.BLL
                 bool existeProcesso = TabelaEmpregadorBLL.VerificarExistenciaProcesso(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
                 if (!existeProcesso)
                 {
-                    inEmpregadorCargaInicial.StatusControleS1070 = StatusControleEvento.Transmitido;
+                    inEmpregadorCargaInicial.StatusControleS1070 = StatusControleEvento.Sucesso;
                     return;
                 }
 
@@ -259,7 +259,7 @@ namespace eSocial.BLL
                 bool existeFuncionario = TabelaEmpregadorBLL.VerificarExistenciaFuncionario(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty), Faseamento2);
                 if (!existeFuncionario)
                 {
-                    inEmpregadorCargaInicial.StatusControleS2200 = StatusControleEvento.Transmitido;
+                    inEmpregadorCargaInicial.StatusControleS2200 = StatusControleEvento.Sucesso;
                     return;
                 }
 
@@ -292,7 +292,7 @@ namespace eSocial.BLL
                 bool existeFuncionarioSemVinculo = TabelaEmpregadorBLL.VerificarExistenciaFuncionarioSemVinculo(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty), Faseamento2);
                 if (!existeFuncionarioSemVinculo)
                 {
-                    inEmpregadorCargaInicial.StatusControleS2300 = StatusControleEvento.Transmitido;
+                    inEmpregadorCargaInicial.StatusControleS2300 = StatusControleEvento.Sucesso;
                     return;
                 }
 

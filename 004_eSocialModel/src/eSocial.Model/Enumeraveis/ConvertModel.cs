@@ -934,6 +934,10 @@ namespace eSocial.Model.Enumeraveis
                     return StatusCargaInicial.ConcluidaFaseamento1ComAdvertencia;
                 case "8":
                     return StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia;
+                case "9":
+                    return StatusCargaInicial.EmpregadorBloqueado;
+                case "10":
+                    return StatusCargaInicial.ErroEnvioEvento;
             }
 
             return StatusCargaInicial.NaoIniciada;
@@ -960,6 +964,8 @@ namespace eSocial.Model.Enumeraveis
                     return StatusControleEvento.Processando;
                 case "5":
                     return StatusControleEvento.SucessoComAdvertencia;
+                case "6":
+                    return StatusControleEvento.Bloqueado;
             }
 
             return StatusControleEvento.NaoEnviado;

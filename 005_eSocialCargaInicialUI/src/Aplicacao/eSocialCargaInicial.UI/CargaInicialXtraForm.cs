@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using System.Collections.Generic;
 using eSocialCargaInicial.UI.CustomizacaoControles;
-using static eSocial.Model.Enumeraveis;
+using eSocial.Model.Enumeraveis;
 using eSocial.BLL;
 using System.Diagnostics;
 using static eSocial.Model.TratamentoRegex;
@@ -26,7 +26,7 @@ namespace eSocialCargaInicial.UI
 
         private void VerificarEmpregadoresInvalidosFaseamento1(List<EmpregadorCargaInicial> inEmpregadoresSelecionados)
         {
-            if (Faseamento1CheckEdit.Checked && Parametro.OrigemInicioEsocial == OrigemInicioEsocial.EscrituracaoFiscal && Parametro.TipoAmbiente == TipoAmbiente.Producao)
+            if (Faseamento1CheckEdit.Checked && Parametro.OrigemInicioEsocial == OrigemInicioEsocial.IniciouNessaBaseDados && Parametro.TipoAmbiente == TipoAmbiente.Producao)
             {
                 List<EmpregadorCargaInicial> empregadoresInvalidos = inEmpregadoresSelecionados.FindAll(p => !TabelaEmpregadorBLL.EmpregadorPessoaFisicaMEI(p.IdEstabelecimentoMatriz) && !CronogramaBLL.CompetenciaValidaTransmitirFaseamento1(p.DataAberturaReceitaEstabelecimentoMatriz, p.GrupoEstabelecimentoMatriz));
                 if (empregadoresInvalidos.Count > 0)
@@ -81,11 +81,11 @@ namespace eSocialCargaInicial.UI
                 List<string> empregadoresAlterarStatus = new List<string>();
                 foreach (EmpregadorCargaInicial empregador in inEmpregadores)
                 {
-                    if (empregador.TipoAmbiente == TipoAmbiente.Homologacao)
+                    if (empregador.TipoAmbiente == TipoAmbiente.ProducaoRestrita)
                     {
                         empregadoresMudarStatus.Add(empregador);
                     }
-                    else if (empregador.TipoAmbiente == TipoAmbiente.Indefinido)
+                    else if (empregador.TipoAmbiente == TipoAmbiente.None)
                     {
                         empregadoresAlterarStatus.Add(empregador.Id);
                     }
@@ -140,8 +140,8 @@ namespace eSocialCargaInicial.UI
                 .FindAll(empSelecionado => empregadoresLimparBase.Any(empLimpo => empLimpo.Id == empSelecionado.Id))
                 .ForEach(empSelecionado =>
                 {
-                    empSelecionado.TipoAmbiente = TipoAmbiente.Indefinido;
-                    empSelecionado.StatusControleS1000 = StatusControleEvento.TransmissaoPendente;
+                    empSelecionado.TipoAmbiente = TipoAmbiente.None;
+                    empSelecionado.StatusControleS1000 = StatusControleEvento.NaoEnviado;
                 });
         }
 
@@ -160,12 +160,12 @@ namespace eSocialCargaInicial.UI
 
         private bool ExisteFilialAutorizada(EmpregadorCargaInicial inEmpregador)
         {
-            return inEmpregador.Estabelecimentos.Find(p => p.IndicativoMatriz == IndicativoMatriz.EstabelecimentoAutorizado) != null;
+            return inEmpregador.Estabelecimentos.Find(p => p.IndicativoMatriz == IndicativoMatriz.FilialComMatrizForaComProcuracao) != null;
         }
 
         private bool PrimeiroEnvio(EmpregadorCargaInicial inEmpregador)
         {
-            return inEmpregador.StatusControleS1000 != StatusControleEvento.TransmissaoSucesso && inEmpregador.StatusControleS1000 != StatusControleEvento.EventoLimpo;
+            return inEmpregador.StatusControleS1000 != StatusControleEvento.Sucesso && inEmpregador.StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia;
         }
 
         #endregion

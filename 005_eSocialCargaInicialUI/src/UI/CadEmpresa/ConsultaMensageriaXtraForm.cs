@@ -194,14 +194,14 @@ namespace eSocialCargaInicial.UI
                 return inEmpregadoresExibidos.Where(p =>
                                                     (p.StatusMensageria == (NaoIniciadaCheckEdit.Checked ? StatusMensageria.NaoIniciada : 0) ||
                                                     p.StatusMensageria == (ProcessandoCheckEdit.Checked ? StatusMensageria.Processando : 0) ||
-                                                    p.StatusMensageria == (ComInconsistenciaCheckEdit.Checked ? StatusMensageria.ProcessadaComInconsistencia : 0) ||
-                                                    p.StatusMensageria == (ComAdvertenciaCheckEdit.Checked ? StatusMensageria.ProcessadaComAdvertencia : 0) ||
-                                                    p.StatusMensageria == (SemInconsistenciaCheckEdit.Checked ? StatusMensageria.ProcessadaSemInconsistencia : 0)) &&
+                                                    p.StatusMensageria == (ComInconsistenciaCheckEdit.Checked ? StatusMensageria.ComInconsistencia : 0) ||
+                                                    p.StatusMensageria == (ComAdvertenciaCheckEdit.Checked ? StatusMensageria.ComAdvertencia : 0) ||
+                                                    p.StatusMensageria == (SemInconsistenciaCheckEdit.Checked ? StatusMensageria.SemInconsistencia : 0)) &&
                                                     (p.GrupoEstabelecimentoMatriz == (Grupo1CheckEdit.Checked ? GrupoFaseamento.Grupo1 : 0) ||
                                                     p.GrupoEstabelecimentoMatriz == (Grupo2CheckEdit.Checked ? GrupoFaseamento.Grupo2 : 0) ||
                                                     p.GrupoEstabelecimentoMatriz == (Grupo3CheckEdit.Checked ? GrupoFaseamento.Grupo3 : 0) ||
                                                     p.GrupoEstabelecimentoMatriz == (Grupo8CheckEdit.Checked ? GrupoFaseamento.Grupo8 : 0) ||
-                                                    p.GrupoEstabelecimentoMatriz == GrupoFaseamento.Padrao)).ToList();
+                                                    p.GrupoEstabelecimentoMatriz == GrupoFaseamento.None)).ToList();
         }
 
         private void CheckEdits_CheckedChanged(object sender, EventArgs e)
@@ -357,16 +357,16 @@ namespace eSocialCargaInicial.UI
                 {
                     switch (objEmpregador.StatusMensageria)
                     {
-                        case StatusMensageria.ProcessadaComAdvertencia:
+                        case StatusMensageria.ComAdvertencia:
                             e.Appearance.ForeColor = Color.Orange;
                             break;
                         case StatusMensageria.Processando:
                             e.Appearance.ForeColor = Color.Purple;
                             break;
-                        case StatusMensageria.ProcessadaSemInconsistencia:
+                        case StatusMensageria.SemInconsistencia:
                             e.Appearance.ForeColor = Color.Green;
                             break;
-                        case StatusMensageria.ProcessadaComInconsistencia:
+                        case StatusMensageria.ComInconsistencia:
                             e.Appearance.ForeColor = Color.Red;
                             break;
                         case StatusMensageria.NaoIniciada:

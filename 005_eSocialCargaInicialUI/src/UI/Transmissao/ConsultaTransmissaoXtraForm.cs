@@ -162,11 +162,11 @@ namespace eSocialCargaInicial.UI
             TipoPessoa = inEmpregador.TipoPessoa;
             StatusControleS1000 = inEmpregador.StatusControleS1000;
             IndicativoMatriz indicativoMatriz = inEmpregador.Estabelecimentos.Find(p => p.Id == inEmpregador.IdEstabelecimentoMatriz).IndicativoMatriz;
-            IndicativoEmpregador = indicativoMatriz == IndicativoMatriz.MatrizDesobrigada ? IndicativoEmpregador.MatrizDesobrigada : IndicativoEmpregador.MatrizObrigada;
+            IndicativoEmpregador = indicativoMatriz == IndicativoMatriz.MatrizComFilialFora ? IndicativoEmpregador.EstabelecimentoForaBase : IndicativoEmpregador.TodosEstabelecimentosBase;
             IdsEstabelecimentos = inEmpregador.Estabelecimentos.Select(p => TratamentoRegex.RgxNaoNumericos.Replace(p.Id, string.Empty)).ToList();
-            Text = $"{Text} - {Mascara.IdEmpregador(IdEmpregador)} - {RazaoSocialMatriz} - {Mascara.Aplicar(TipoMascara.AnoMes, Parametro.Competencia)}";
+            Text = $"{Text} - {Mascara.IdEmpregador(IdEmpregador)} - {RazaoSocialMatriz} - {Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia)}";
 
-            bool mensageria = Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.SoMensageria;
+            bool mensageria = Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria;
             SstRibbonPage.Visible = mensageria;
             HabilitarEventosMensageria(mensageria);
         }
@@ -177,7 +177,7 @@ namespace eSocialCargaInicial.UI
             Faseamento2 = inFaseamento2;
             TelaCargaInicial = inTelaCargaInicial;
 
-            HabilitarEventosCargaInicial(StatusControleS1000 == StatusControleEvento.EveAssinado || StatusControleS1000 == StatusControleEvento.EncEncerrado);
+            HabilitarEventosCargaInicial(StatusControleS1000 == StatusControleEvento.Sucesso || StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia);
         }
 
         private void ConsultaTransmissaoXtraForm_Load(object sender, EventArgs e)

@@ -188,7 +188,7 @@ namespace eSocialCargaInicial.UI
 
                 #endregion
 
-                ManutencaoEventoXtraForm manutencaoEvento = new ManutencaoEventoXtraForm(TipoManutencaoEvento.Manual, this.EventoTabbedView.ActiveDocument.Caption, this.IdEmpregador);
+                ManutencaoEventoXtraForm manutencaoEvento = new ManutencaoEventoXtraForm(TipoManutencaoEvento.IncluirEvento, this.EventoTabbedView.ActiveDocument.Caption, this.IdEmpregador);
 
                 manutencaoEvento.ShowDialog();
 
@@ -286,7 +286,7 @@ namespace eSocialCargaInicial.UI
 
                 #endregion
 
-                ManutencaoEventoXtraForm manutencaoEvento = new ManutencaoEventoXtraForm(TipoManutencaoEvento.Recibo, evento.CodigoEvento.Replace("-", String.Empty), this.IdEmpregador, evento.IdEvento, evento.Recibo);
+                ManutencaoEventoXtraForm manutencaoEvento = new ManutencaoEventoXtraForm(TipoManutencaoEvento.InformarRecibo, evento.CodigoEvento.Replace("-", String.Empty), this.IdEmpregador, evento.IdEvento, evento.Recibo);
 
                 manutencaoEvento.ShowDialog();
 
@@ -390,7 +390,7 @@ namespace eSocialCargaInicial.UI
 
                 #endregion
 
-                ManutencaoEventoXtraForm manutencaoEvento = new ManutencaoEventoXtraForm(TipoManutencaoEvento.Novo, this.EventoTabbedView.ActiveDocument.Caption, this.IdEmpregador);
+                ManutencaoEventoXtraForm manutencaoEvento = new ManutencaoEventoXtraForm(TipoManutencaoEvento.ForcarEvento, this.EventoTabbedView.ActiveDocument.Caption, this.IdEmpregador);
 
                 manutencaoEvento.ShowDialog();
 
@@ -433,7 +433,7 @@ namespace eSocialCargaInicial.UI
 
                 #endregion
 
-                if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.Nova)
+                if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.CargaInicial)
                 {
                     EventoBLL.MarcarPraConsulta(listaConsultas, TabelasControle.TabelaPorEvento[codigoEvento]);
                     this.AtualizarBarButtonItem.PerformClick();
@@ -548,7 +548,7 @@ namespace eSocialCargaInicial.UI
         {
             XtraMessageBox.AllowHtmlText = true;
 
-            Fechamento fechamento = (IndicativoEmpregador == IndicativoEmpregador.Superior ? GerarFechamentoEstabelecimentosFora(inIndicativoApuracao) : GerarFechamentoEstabelecimentosBase(inIndicativoApuracao));
+            Fechamento fechamento = (IndicativoEmpregador == IndicativoEmpregador.EstabelecimentoForaBase ? GerarFechamentoEstabelecimentosFora(inIndicativoApuracao) : GerarFechamentoEstabelecimentosBase(inIndicativoApuracao));
 
             this.NotificarFechamento(fechamento);
         }
@@ -634,7 +634,7 @@ namespace eSocialCargaInicial.UI
             XtraMessageBox.AllowHtmlText = true;
 
             string message = $"<b>Lembrete:</b> Este evento só deve ser transmitido quando o período de apuração já se encontra fechado e há a necessidade ";
-            message += IndicativoEmpregador == IndicativoEmpregador.Superior ? @"de reabertura para as filiais da outra base de dados tratarem suas pendências." : "de reabertura manual, pois o mesmo já é enviado automaticamente quando necessário ao desbloquear a competência.";
+            message += IndicativoEmpregador == IndicativoEmpregador.EstabelecimentoForaBase ? @"de reabertura para as filiais da outra base de dados tratarem suas pendências." : "de reabertura manual, pois o mesmo já é enviado automaticamente quando necessário ao desbloquear a competência.";
             message += inIndicativoApuracao == IndicativoApuracao.Mensal ? "\r\n\r\nConfirma a transmissão do evento de reabertura mensal referente a competência <b>" + Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia) + "</b>?" :
                                                                            $"\r\n\r\nConfirma a transmissão do evento de reabertura anual referente ao <b>13º salário</b> do exercício <b>{Parametro.Exercicio}</b>?";
 

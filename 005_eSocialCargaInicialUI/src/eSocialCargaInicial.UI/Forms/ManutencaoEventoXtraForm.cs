@@ -79,7 +79,7 @@ namespace eSocialCargaInicial.UI
                     this.Text = "Incluir";
                     OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = isEvento0 ? "Inclusão" : "Original", Value = "1" });
 
-                    if (Parametro.TelaCargaInicial == TelaCargaInicial.Movimento && TipoEvento != "S1295" && TipoEvento != "S1298" && TipoEvento != "S1299")
+                    if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria && TipoEvento != "S1295" && TipoEvento != "S1298" && TipoEvento != "S1299")
                     {
                         OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = isEvento0 ? "Alteração" : "Retificação", Value = "2" });
                     }
@@ -542,25 +542,25 @@ namespace eSocialCargaInicial.UI
                 case "NumeroProcesso":
 
                     list = TabelaEmpregadorBLL.BuscarNumerosProcessos(IdEmpregador, inOpcaoSelecionada);
-                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = inOpcaoSelecionada == "2" ? Mascara.Aplicar(TipoMascara.NumeroProcessoCNPJUniao, p) : p, Value = p }));
+                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = inOpcaoSelecionada == "2" ? Mascara.Aplicar(TipoMascara.ProcessoJudicial, p) : p, Value = p }));
                     break;
 
                 case "Obra":
 
                     list = TabelaEmpregadorBLL.BuscarCodigosObras(inOpcaoSelecionada);
-                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = (p == "-") ? "N/A" : Mascara.Aplicar(TipoMascara.ObraDepartamento, p), Value = p }));
+                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = (p == "-") ? "N/A" : Mascara.Aplicar(TipoMascara.Departamento, p), Value = p }));
                     break;
 
                 case "Departamento":
 
                     list = TabelaEmpregadorBLL.BuscarCodigosDepartamentos(inOpcaoSelecionada);
-                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = (p == "-") ? "N/A" : Mascara.Aplicar(TipoMascara.ObraDepartamento, p), Value = p }));
+                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = (p == "-") ? "N/A" : Mascara.Aplicar(TipoMascara.Departamento, p), Value = p }));
                     break;
 
                 case "CpfAdmissao":
 
                     list = TabelaEmpregadorBLL.BuscarCpfsAdmissoesPreliminares(inOpcaoSelecionada);
-                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = Mascara.Aplicar(TipoMascara.Cpf, p), Value = p }));
+                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = Mascara.Aplicar(TipoMascara.CPF, p), Value = p }));
                     break;
 
                 case "DataAdmissao":
@@ -572,7 +572,7 @@ namespace eSocialCargaInicial.UI
                 case "Funcionario":
 
                     list = TabelaEmpregadorBLL.BuscarCodigosFuncionarios(TipoEvento, inOpcaoSelecionada);
-                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = Mascara.Aplicar((p.Length == 6) ? TipoMascara.IdentificacaoLotacao : TipoMascara.EmpregadoMatricula, p), Value = p }));
+                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = Mascara.Aplicar((p.Length == 6) ? TipoMascara.EmpresaFuncionario : TipoMascara.CPF, p), Value = p }));
                     break;
 
                 case "DataAfastamento":
@@ -634,7 +634,7 @@ namespace eSocialCargaInicial.UI
                 case "HoraAcidente":
 
                     list = TabelaEmpregadorBLL.BuscarHorasAcidente(BuscarValorCampo("Empresa"), BuscarValorCampo("Funcionario"), inOpcaoSelecionada);
-                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = Mascara.Aplicar(TipoMascara.HoraMinuto, p), Value = p }));
+                    list.ForEach(p => comboBox.Properties.Items.Add(new ItemComboBoxEdit { Text = Mascara.Aplicar(TipoMascara.Hora, p), Value = p }));
                     break;
 
                 case "TipoCat":

@@ -39,7 +39,7 @@ namespace eSocialCargaInicial.UI.Relatorios
 
         private void ValorEmpresaXrLabel_BeforePrint(object sender, CancelEventArgs e)
         {
-            ((XRControl)sender).Text = Mascara.Aplicar(TipoMascara.Cnpj, ((XRControl)sender).Text);
+            ((XRControl)sender).Text = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, ((XRControl)sender).Text);
         }
 
         private void ValorFuncionarioXrLabel_BeforePrint(object sender, CancelEventArgs e)
@@ -47,11 +47,11 @@ namespace eSocialCargaInicial.UI.Relatorios
             switch (((XRControl)sender).Text.Length)
             {
                 case 6:
-                    ((XRControl)sender).Text = Mascara.Aplicar(TipoMascara.Cnpj, ((XRControl)sender).Text);
+                    ((XRControl)sender).Text = Mascara.Aplicar(TipoMascara.EmpresaFuncionario, ((XRControl)sender).Text);
                     break;
 
                 case 11:
-                    ((XRControl)sender).Text = Mascara.Aplicar(TipoMascara.Cpf, ((XRControl)sender).Text);
+                    ((XRControl)sender).Text = Mascara.Aplicar(TipoMascara.CPF, ((XRControl)sender).Text);
                     break;
             }
         }

@@ -312,15 +312,15 @@ namespace eSocialCargaInicial.UI
                 images.AddImage(ImageResourceCache.Default.GetImage("images/status/warning_16x16.png"));
 
                 ric.SmallImages = images;
-                ric.Items.Add(new ImageComboBoxItem("Sem Status", Enumeraveis.StatusEvento.SemStatus, 0));
+                ric.Items.Add(new ImageComboBoxItem("Sem Status", Enumeraveis.StatusEvento.None, 0));
                 ric.Items.Add(new ImageComboBoxItem("Não Enviado", Enumeraveis.StatusEvento.NaoEnviado, 0));
-                ric.Items.Add(new ImageComboBoxItem("Aguardando 1º Envio", Enumeraveis.StatusEvento.PreparandoEnvio, 0));
-                ric.Items.Add(new ImageComboBoxItem("Falha", Enumeraveis.StatusEvento.Erro, 1));
+                ric.Items.Add(new ImageComboBoxItem("Aguardando 1º Envio", Enumeraveis.StatusEvento.Aguardando1Envio, 0));
+                ric.Items.Add(new ImageComboBoxItem("Falha", Enumeraveis.StatusEvento.Falha, 1));
                 ric.Items.Add(new ImageComboBoxItem("Sucesso", Enumeraveis.StatusEvento.Sucesso, 2));
-                ric.Items.Add(new ImageComboBoxItem("Processando", Enumeraveis.StatusEvento.Enviando, 3));
-                ric.Items.Add(new ImageComboBoxItem("Aguardando Reenvio", Enumeraveis.StatusEvento.PreparandoReEnvio, 4));
-                ric.Items.Add(new ImageComboBoxItem("Envio Interrompido", Enumeraveis.StatusEvento.Invalidado, 4));
-                ric.Items.Add(new ImageComboBoxItem("Preparando", Enumeraveis.StatusEvento.EvtCriado, 3));
+                ric.Items.Add(new ImageComboBoxItem("Processando", Enumeraveis.StatusEvento.Processando, 3));
+                ric.Items.Add(new ImageComboBoxItem("Aguardando Reenvio", Enumeraveis.StatusEvento.AguardandoReenvio, 4));
+                ric.Items.Add(new ImageComboBoxItem("Envio Interrompido", Enumeraveis.StatusEvento.EnvioInterrompido, 4));
+                ric.Items.Add(new ImageComboBoxItem("Preparando", Enumeraveis.StatusEvento.Preparando, 3));
                 ric.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
                 gc.ColumnEdit = ric;
             }

@@ -57,11 +57,11 @@ namespace eSocialCargaInicial.UI
             if (Aguardando1EnvioCheckEdit.Checked && PreparandoCheckEdit.Checked && ProcessandoCheckEdit.Checked && AguardandoReenvioCheckEdit.Checked && EnvioInterrompidoCheckEdit.Checked)
                 return inEventosExibidos;
 
-            return inEventosExibidos.Where(p => p.StatusEvento == (Aguardando1EnvioCheckEdit.Checked ? StatusEvento.Aguardando_XML : 0) ||
-                                                p.StatusEvento == (PreparandoCheckEdit.Checked ? StatusEvento.Preparando_Envio : 0) ||
+            return inEventosExibidos.Where(p => p.StatusEvento == (Aguardando1EnvioCheckEdit.Checked ? StatusEvento.Aguardando1Envio : 0) ||
+                                                p.StatusEvento == (PreparandoCheckEdit.Checked ? StatusEvento.Preparando : 0) ||
                                                 p.StatusEvento == (ProcessandoCheckEdit.Checked ? StatusEvento.Processando : 0) ||
-                                                p.StatusEvento == (AguardandoReenvioCheckEdit.Checked ? StatusEvento.Aguardando_Reenvio_Registro_Na_Base : 0) ||
-                                                p.StatusEvento == (EnvioInterrompidoCheckEdit.Checked ? StatusEvento.Envio_Interrompido : 0)).ToList();
+                                                p.StatusEvento == (AguardandoReenvioCheckEdit.Checked ? StatusEvento.AguardandoReenvio : 0) ||
+                                                p.StatusEvento == (EnvioInterrompidoCheckEdit.Checked ? StatusEvento.EnvioInterrompido : 0)).ToList();
         }
         private void CheckEdits_CheckedChanged(object sender, EventArgs e)
         {
@@ -112,12 +112,12 @@ namespace eSocialCargaInicial.UI
                 {
                     switch (evento.StatusEvento)
                     {
-                        case StatusEvento.Aguardando_XML:
+                        case StatusEvento.Aguardando1Envio:
                             {
                                 e.Appearance.ForeColor = System.Drawing.Color.Blue;
                                 break;
                             }
-                        case StatusEvento.Preparando_Envio:
+                        case StatusEvento.Preparando:
                             {
                                 e.Appearance.ForeColor = System.Drawing.Color.Green;
                                 break;
@@ -127,12 +127,12 @@ namespace eSocialCargaInicial.UI
                                 e.Appearance.ForeColor = System.Drawing.Color.Purple;
                                 break;
                             }
-                        case StatusEvento.Aguardando_Reenvio_Registro_Na_Base:
+                        case StatusEvento.AguardandoReenvio:
                             {
                                 e.Appearance.ForeColor = System.Drawing.Color.Orange;
                                 break;
                             }
-                        case StatusEvento.Envio_Interrompido:
+                        case StatusEvento.EnvioInterrompido:
                             {
                                 e.Appearance.ForeColor = System.Drawing.Color.Red;
                                 break;
@@ -197,9 +197,9 @@ namespace eSocialCargaInicial.UI
 
                 // Faz um crossCheck para verificar se os eventos selecionados já foram enviados, estão na lista de remoção ou já foram apagados
                 var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.Processando
-                                                                && p.StatusEvento != StatusEvento.Aguardando_Reenvio_Registro_Na_Base
-                                                                && p.StatusEvento != StatusEvento.Aguardando_XML
-                                                                && p.StatusEvento != StatusEvento.Envio_Interrompido);
+                                                                && p.StatusEvento != StatusEvento.AguardandoReenvio
+                                                                && p.StatusEvento != StatusEvento.Aguardando1Envio
+                                                                && p.StatusEvento != StatusEvento.EnvioInterrompido);
 
                 string inMensagem = string.Empty;
 
@@ -209,7 +209,7 @@ namespace eSocialCargaInicial.UI
                     UtilitariosTelaSplash.Close(SplashScreenManager);
 
                     // Verifica se todos os eventos selecionados não estão mais fila de envio
-                    if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.Não_Existe_Na_Fila_Envio_eSocial).Count == itensSelecionados.Count)
+                    if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.None).Count == itensSelecionados.Count)
                     {
                         inMensagem = "Os eventos já não se encontram mais na Fila de Envio.";
                     }
@@ -270,8 +270,8 @@ namespace eSocialCargaInicial.UI
                 FilaEnvioBLL.RecarregarStatusEventosFilaEnvio(itensSelecionados);
 
                 // Faz um crossCheck para verificar se os eventos selecionados já foram enviados, estão na lista de remoção ou já foram apagados
-                var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.Aguardando_Reenvio_Registro_Na_Base
-                                                                && p.StatusEvento != StatusEvento.Aguardando_XML);
+                var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.AguardandoReenvio
+                                                                && p.StatusEvento != StatusEvento.Aguardando1Envio);
 
                 string inMensagem = string.Empty;
 
@@ -280,15 +280,15 @@ namespace eSocialCargaInicial.UI
                 {
                     UtilitariosTelaSplash.Close(SplashScreenManager);
 
-                    if (itensSelecionados.Count == 1 && itensNaoAptos[0].StatusEvento == StatusEvento.Envio_Interrompido)
+                    if (itensSelecionados.Count == 1 && itensNaoAptos[0].StatusEvento == StatusEvento.EnvioInterrompido)
                     {
                         inMensagem = "O evento já está interrompido.";
                     }
-                    else if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.Envio_Interrompido).Count == itensSelecionados.Count)
+                    else if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.EnvioInterrompido).Count == itensSelecionados.Count)
                     {
                         inMensagem = "Os eventos já estão interrompidos.";
                     }
-                    else if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.Não_Existe_Na_Fila_Envio_eSocial).Count == itensSelecionados.Count)
+                    else if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.None).Count == itensSelecionados.Count)
                     {
                         inMensagem = "Os eventos já não se encontram mais na Fila de Envio.";
                     }
@@ -349,7 +349,7 @@ namespace eSocialCargaInicial.UI
                 FilaEnvioBLL.RecarregarStatusEventosFilaEnvio(itensSelecionados);
 
                 // Faz um crossCheck para verificar se os eventos selecionados já foram enviados, estão na lista de remoção ou já foram apagados
-                var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.Envio_Interrompido);
+                var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.EnvioInterrompido);
 
                 string inMensagem = string.Empty;
 
@@ -358,7 +358,7 @@ namespace eSocialCargaInicial.UI
                 {
                     UtilitariosTelaSplash.Close(SplashScreenManager);
 
-                    if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.Não_Existe_Na_Fila_Envio_eSocial).Count == itensSelecionados.Count)
+                    if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.None).Count == itensSelecionados.Count)
                     {
                         inMensagem = "Os eventos já não se encontram mais na Fila de Envio.";
                     }

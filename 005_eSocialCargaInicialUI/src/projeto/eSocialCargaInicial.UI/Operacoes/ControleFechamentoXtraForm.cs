@@ -151,7 +151,7 @@ namespace eSocialCargaInicial.UI
 
                 UtilitariosTelaSplash.Close(SplashScreenManager);
 
-                if (this.Empregadores.Count == 0 && (IndicativoEmpregador == IndicativoEmpregador.SomenteComMovimentoNaCompetencia))
+                if (this.Empregadores.Count == 0 && (IndicativoEmpregador == IndicativoEmpregador.EstabelecimentoForaBase))
                 {
                     IndicativoEmpregadorRadioGroup.SelectedIndex = 0;
 
@@ -234,7 +234,7 @@ namespace eSocialCargaInicial.UI
                             || p.StatusControleFechamento == (PendenteConcluirPeriodicosCheckEdit.Checked ? StatusControleFechamento.PendenteConcluirPeriodicos : 0)
                             || p.StatusControleFechamento == (FechamentoPendenteCheckEdit.Checked ? StatusControleFechamento.FechamentoPendente : 0)
                             || p.StatusControleFechamento == (FechamentoProcessandoCheckEdit.Checked ? StatusControleFechamento.FechamentoProcessando : 0)
-                            || p.StatusControleFechamento == (FechamentoComFalhaCheckEdit.Checked ? StatusControleFechamento.FechamentoCOmFalha : 0)
+                            || p.StatusControleFechamento == (FechamentoComFalhaCheckEdit.Checked ? StatusControleFechamento.FechamentoComFalha : 0)
                             || p.StatusControleFechamento == (FechamentoPelaMatrizCheckEdit.Checked ? StatusControleFechamento.FechamentoPelaMatriz : 0)
                             || p.StatusControleFechamento == (PeriodoReabertoCheckEdit.Checked ? StatusControleFechamento.PeriodoReaberto : 0)
                             || p.StatusControleFechamento == (SemFechamentoCheckEdit.Checked ? StatusControleFechamento.SemFechamento : 0)
@@ -356,7 +356,7 @@ namespace eSocialCargaInicial.UI
 
         private void CarregarSegundaTela()
         {
-            if (this.Empregadores.Count == 0 && IndicativoEmpregador == IndicativoEmpregador.ComMovimentoNaCompetenciaEAnterior)
+            if (this.Empregadores.Count == 0 && IndicativoEmpregador == IndicativoEmpregador.TodosEstabelecimentosBase)
             {
                 IndicativoEmpregadorRadioGroup.SelectedIndex = 1;
 
@@ -439,7 +439,7 @@ namespace eSocialCargaInicial.UI
                             e.Appearance.ForeColor = System.Drawing.Color.Purple;
                             break;
 
-                        case StatusControleFechamento.FechamentoCOmFalha:
+                        case StatusControleFechamento.FechamentoComFalha:
                             e.Appearance.ForeColor = System.Drawing.Color.Red;
                             break;
 

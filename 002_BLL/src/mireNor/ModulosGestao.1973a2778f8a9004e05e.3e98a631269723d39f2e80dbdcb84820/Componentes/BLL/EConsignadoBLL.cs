@@ -35,7 +35,7 @@ namespace eSocial.BLL
                     for (int i = 0; i < estabelecimentos.GetLongLength(0); i++)
                     {
                         var estabelecimento = new EstabelecimentoConsignado();
-                        estabelecimento.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.NumeroInscricaoEstabelecimento, estabelecimentos[i, 0]);
+                        estabelecimento.Id = estabelecimentos[i, 0] == null ? string.Empty : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 0]);
                         estabelecimento.RazaoSocial = estabelecimentos[i, 1] == null ? string.Empty : estabelecimentos[i, 1];
                         if (estabelecimentos[i, 2] == null)
                         {
@@ -43,14 +43,14 @@ namespace eSocial.BLL
                         }
                         else
                         {
-                            estabelecimento.NumeroInscricao = empregadorEConsignado.Id.Length == 10 ? Mascara.Aplicar(TipoMascara.Cei, estabelecimentos[i, 2]) : Mascara.Aplicar(TipoMascara.Cnpj, estabelecimentos[i, 2]);
+                            estabelecimento.NumeroInscricao = empregadorEConsignado.Id.Length == 10 ? Mascara.Aplicar(TipoMascara.CNPJ, estabelecimentos[i, 2]) : Mascara.Aplicar(TipoMascara.CAEPF, estabelecimentos[i, 2]);
                         }
-                        estabelecimento.Matriz = estabelecimentos[i, 3] == null ? (string.Empty) : Mascara.Aplicar(TipoMascara.NumeroInscricaoEstabelecimento, estabelecimentos[i, 3]);
+                        estabelecimento.Matriz = estabelecimentos[i, 3] == null ? (string.Empty) : Mascara.Aplicar(TipoMascara.EmpresaFuncionario, estabelecimentos[i, 3]);
                         estabelecimento.TemEmprestimos = estabelecimentos[i, 4];
                         empregadorEConsignado.Estabelecimentos.Add(estabelecimento);
                     }
                     empregadorEConsignado.RazaoSocialMatriz = empregadorEConsignado.Estabelecimentos[0].RazaoSocial;
-                    empregadorEConsignado.NumeroInscricaoEstabelecimentoMatriz = empregadorEConsignado.Id.Length == 10 ? Mascara.Aplicar(TipoMascara.Cei, empregadorEConsignado.Estabelecimentos[0].NumeroInscricao) : Mascara.Aplicar(TipoMascara.Cnpj, empregadorEConsignado.Estabelecimentos[0].NumeroInscricao);
+                    empregadorEConsignado.NumeroInscricaoEstabelecimentoMatriz = empregadorEConsignado.Id.Length == 10 ? Mascara.Aplicar(TipoMascara.CNPJ, empregadorEConsignado.Estabelecimentos[0].NumeroInscricao) : Mascara.Aplicar(TipoMascara.CAEPF, empregadorEConsignado.Estabelecimentos[0].NumeroInscricao);
                 }
                 empregadoresEConsignado.Add(empregadorEConsignado);
             }

@@ -153,7 +153,7 @@ namespace eSocialCargaInicial.UI
 
             UtilitariosTelaSplash.Close(SplashScreenManager);
 
-            if (Empregadores.Count == 0 && Parametro.OrigemInicioEsocial == OrigemInicioEsocial.CompetenciaAtual)
+            if (Empregadores.Count == 0 && Parametro.OrigemInicioEsocial == OrigemInicioEsocial.IniciouOutraBaseDados)
             {
                 OrigemInicioEsocialRadioGroup.SelectedIndex = 0;
                 XtraMessageBox.Show("Nenhum empregador encontrado na base de dados para a competência " + Parametro.Competencia.Insert(2, "/") + ".",
@@ -283,10 +283,10 @@ namespace eSocialCargaInicial.UI
                 return inEmpregadoresExibidos.Where(p => (p.StatusCargaInicial == (NaoIniciadaCheckEdit.Checked ? StatusCargaInicial.NaoIniciada : 0) ||
                                                           p.StatusCargaInicial == (ProcessandoCheckEdit.Checked ? StatusCargaInicial.Processando : 0) ||
                                                           p.StatusCargaInicial == (EnviadaParcialmenteCheckEdit.Checked ? StatusCargaInicial.EnviadaParcialmente : 0) ||
-                                                          p.StatusCargaInicial == (ConcluidaComAdvertenciaCheckEdit.Checked ? StatusCargaInicial.ConcluidaComAdvertencia : 0) ||
-                                                          p.StatusCargaInicial == (ConcluidaComAdvertenciaCheckEdit.Checked ? StatusCargaInicial.ConcluidaComAdvertenciaAnteriormente : 0) ||
-                                                          p.StatusCargaInicial == (ConcluidaCheckEdit.Checked ? StatusCargaInicial.Concluida : 0) ||
-                                                          p.StatusCargaInicial == (ConcluidaCheckEdit.Checked ? StatusCargaInicial.ConcluidaAnteriormente : 0)) &&
+                                                          p.StatusCargaInicial == (ConcluidaComAdvertenciaCheckEdit.Checked ? StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia : 0) ||
+                                                          p.StatusCargaInicial == (ConcluidaComAdvertenciaCheckEdit.Checked ? StatusCargaInicial.ConcluidaFaseamento1ComAdvertencia : 0) ||
+                                                          p.StatusCargaInicial == (ConcluidaCheckEdit.Checked ? StatusCargaInicial.ConcluidaFaseamento2 : 0) ||
+                                                          p.StatusCargaInicial == (ConcluidaCheckEdit.Checked ? StatusCargaInicial.ConcluidaFaseamento1 : 0)) &&
                                                         (p.GrupoEstabelecimentoMatriz == (Grupo1CheckEdit.Checked ? GrupoFaseamento.Grupo1 : 0) ||
                                                          p.GrupoEstabelecimentoMatriz == (Grupo2CheckEdit.Checked ? GrupoFaseamento.Grupo2 : 0) ||
                                                          p.GrupoEstabelecimentoMatriz == (Grupo3CheckEdit.Checked ? GrupoFaseamento.Grupo3 : 0) ||
@@ -398,7 +398,7 @@ namespace eSocialCargaInicial.UI
 
         private void CarregarSegundaTela()
         {
-            if (Empregadores.Count == 0 && Parametro.OrigemInicioEsocial == OrigemInicioEsocial.Iminente)
+            if (Empregadores.Count == 0 && Parametro.OrigemInicioEsocial == OrigemInicioEsocial.IniciouNessaBaseDados)
             {
                 OrigemInicioEsocialRadioGroup.SelectedIndex = 1;
                 CarregarTela();

@@ -49,7 +49,7 @@ namespace eSocialCargaInicial.UI
 			detailView.PostEditor();
 			detailView.RefreshData();
 
-			if (estabelecimentoSelecionado.IndicativoMatriz == IndicativoMatriz.NaoInformado)
+			if (estabelecimentoSelecionado.IndicativoMatriz == IndicativoMatriz.None)
 			{
 				XtraMessageBox.Show("O indicativo selecionado não é válido.", Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -113,16 +113,16 @@ namespace eSocialCargaInicial.UI
 
 			switch (estabelecimentoSelecionado.GrupoFaseamento)
 			{
-				case GrupoFaseamento.NaoInformado:
+				case GrupoFaseamento.None:
 					XtraMessageBox.Show("O Grupo selecionado não é válido.", Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 					estabelecimentoSelecionado.GrupoFaseamento = grupoFaseamentoAntigo;
 					return;
 
-				case GrupoFaseamento.ValidarPrimeiraFase:
+				case GrupoFaseamento.Grupo8:
 					if (DateTime.TryParse(estabelecimentoSelecionado.DataAberturaReceita, out DateTime dataAberturaReceita))
 					{
-						if (dataAberturaReceita < CronogramaBLL.BuscarInicioFaseGrupo(GrupoFaseamento.GrandesEmpresas, 1))
+						if (dataAberturaReceita < CronogramaBLL.BuscarInicioFaseGrupo(GrupoFaseamento.Grupo1, 1))
 						{
 							XtraMessageBox.Show("O Grupo selecionado não é compatível com a Data de Abertura na Receita.", Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -184,13 +184,13 @@ namespace eSocialCargaInicial.UI
 				{
 					switch (empregador.StatusCargaInicial)
 					{
-						case StatusCargaInicial.EnviadoControleServidorIncorreto: { e.Appearance.ForeColor = Color.Purple; break; }
-						case StatusCargaInicial.EnviadoFilialAguardandoTransmissao: { e.Appearance.ForeColor = Color.Green; break; }
-						case StatusCargaInicial.EnviadoFilialAutorizada: { e.Appearance.ForeColor = Color.Green; break; }
-						case StatusCargaInicial.EnviadoFilialEsocial: { e.Appearance.ForeColor = Color.Red; break; }
-						case StatusCargaInicial.EnviadoFilialXmlAssinado: { e.Appearance.ForeColor = Color.Blue; break; }
-						case StatusCargaInicial.EnviadoMatrizAutorizada: { e.Appearance.ForeColor = Color.Orange; break; }
-						case StatusCargaInicial.EnviadoMatrizFilialAtivada: { e.Appearance.ForeColor = Color.Orange; break; }
+						case StatusCargaInicial.Processando: { e.Appearance.ForeColor = Color.Purple; break; }
+						case StatusCargaInicial.ConcluidaFaseamento1: { e.Appearance.ForeColor = Color.Green; break; }
+						case StatusCargaInicial.ConcluidaFaseamento2: { e.Appearance.ForeColor = Color.Green; break; }
+						case StatusCargaInicial.EnviadaParcialmente: { e.Appearance.ForeColor = Color.Red; break; }
+						case StatusCargaInicial.NaoIniciada: { e.Appearance.ForeColor = Color.Blue; break; }
+						case StatusCargaInicial.ConcluidaFaseamento1ComAdvertencia: { e.Appearance.ForeColor = Color.Orange; break; }
+						case StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia: { e.Appearance.ForeColor = Color.Orange; break; }
 					}
 				}
 			}
@@ -284,10 +284,10 @@ namespace eSocialCargaInicial.UI
 					$"Deseja iniciar a Carga Inicial no ambiente de <b>{ambiente.Description}</b> para o empregador selecionado?";
 				List<EmpregadorCargaInicial> empregadoresDiferemAmbiente = VerificarTipoAmbienteEmpregadores(empregadoresTransmissao, ref msg);
 
-				bool usarCompetenciaSelecionada = Parametro.OrigemInicioEsocial == OrigemInicioEsocial.CompetenciaSelecionada;
+				bool usarCompetenciaSelecionada = Parametro.OrigemInicioEsocial == OrigemInicioEsocial.IniciouOutraBaseDados;
 				if (usarCompetenciaSelecionada)
 				{
-					msg += $"\r\n\r\n<b>Obs:</b> Os eventos serão enviados ao eSocial considerando a competência selecionada (<b>{Mascara.Aplicar(TipoMascara.DataCompetencia, Parametro.Competencia)}</b>).";
+					msg += $"\r\n\r\n<b>Obs:</b> Os eventos serão enviados ao eSocial considerando a competência selecionada (<b>{Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia)}</b>).";
 				}
 
 				if (usarCompetenciaSelecionada || empregadoresDiferemAmbiente.Count > 0)
@@ -316,7 +316,7 @@ namespace eSocialCargaInicial.UI
 				//LIMPAR BASE E/OU EMPREGADOR DO AMBIENTE DE HOMOLOGACAO
 				if (empregadoresDiferemAmbiente.Count > 0)
 				{
-					LimparBase(empregadoresDiferemAmbiente, TipoAmbiente.Homologacao);
+					LimparBase(empregadoresDiferemAmbiente, TipoAmbiente.ProducaoRestrita);
 					ResetarEmpregadoresLimpos(empregadoresTransmissao, empregadoresDiferemAmbiente);
 				}
 
@@ -334,9 +334,9 @@ namespace eSocialCargaInicial.UI
 					{
 						string IdNumero = TratamentoRegex.RgxNaoNumericos.Replace(empregador.Id, string.Empty);
 						TabelaEmpregadorBLL.GravarEvtInfoEmpregadorMatriz(IdNumero, empregador.TipoPessoa);
-						empregador.StatusControleS1000 = StatusControleEvento.Transmitido;
+						empregador.StatusControleS1000 = StatusControleEvento.Sucesso;
 						TabelaEmpregadorBLL.AtualizarStatusControleEvento("s1000c", IdNumero, empregador.StatusControleS1000);
-						TabelaEmpregadorBLL.PreencherInicioeSocial(StatusEvento.Transmitido, IdNumero);
+						TabelaEmpregadorBLL.PreencherInicioeSocial(StatusEvento.Sucesso, IdNumero);
 						TabelaEmpregadorBLL.ConsistirStatusCargaInicial(empregador);
 					}
 				}
@@ -358,21 +358,21 @@ namespace eSocialCargaInicial.UI
 					List<EmpregadorCargaInicial> empregadoresPendentes = new List<EmpregadorCargaInicial>();
 					if (Faseamento2CheckEdit.Checked)
 					{
-						empregadoresPendentes = empregadoresTransmissao.Where(p => !(((p.StatusControleS1000 == StatusControleEvento.Transmitido || p.StatusControleS1000 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1005 == StatusControleEvento.Transmitido || p.StatusControleS1005 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1010 == StatusControleEvento.Transmitido || p.StatusControleS1010 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1020 == StatusControleEvento.Transmitido || p.StatusControleS1020 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1070 == StatusControleEvento.Transmitido || p.StatusControleS1070 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS2200 == StatusControleEvento.Transmitido || p.StatusControleS2200 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS2300 == StatusControleEvento.Transmitido || p.StatusControleS2300 == StatusControleEvento.Retornado)))).ToList();
+						empregadoresPendentes = empregadoresTransmissao.Where(p => !(((p.StatusControleS1000 == StatusControleEvento.Sucesso || p.StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1005 == StatusControleEvento.Sucesso || p.StatusControleS1005 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1010 == StatusControleEvento.Sucesso || p.StatusControleS1010 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1020 == StatusControleEvento.Sucesso || p.StatusControleS1020 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1070 == StatusControleEvento.Sucesso || p.StatusControleS1070 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS2200 == StatusControleEvento.Sucesso || p.StatusControleS2200 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS2300 == StatusControleEvento.Sucesso || p.StatusControleS2300 == StatusControleEvento.SucessoComAdvertencia)))).ToList();
 					}
 					else
 					{
-						empregadoresPendentes = empregadoresTransmissao.Where(p => !((p.StatusControleS1000 == StatusControleEvento.Transmitido || p.StatusControleS1000 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1005 == StatusControleEvento.Transmitido || p.StatusControleS1005 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1010 == StatusControleEvento.Transmitido || p.StatusControleS1010 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1020 == StatusControleEvento.Transmitido || p.StatusControleS1020 == StatusControleEvento.Retornado) &&
-								(p.StatusControleS1070 == StatusControleEvento.Transmitido || p.StatusControleS1070 == StatusControleEvento.Retornado))).ToList();
+						empregadoresPendentes = empregadoresTransmissao.Where(p => !((p.StatusControleS1000 == StatusControleEvento.Sucesso || p.StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1005 == StatusControleEvento.Sucesso || p.StatusControleS1005 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1010 == StatusControleEvento.Sucesso || p.StatusControleS1010 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1020 == StatusControleEvento.Sucesso || p.StatusControleS1020 == StatusControleEvento.SucessoComAdvertencia) &&
+								(p.StatusControleS1070 == StatusControleEvento.Sucesso || p.StatusControleS1070 == StatusControleEvento.SucessoComAdvertencia))).ToList();
 					}
 					string msgTransmissao = multiplosEmpregadores ? "Transmissão dos empregadores realizada" : "Transmissão do empregador realizada";
 					string msgConclusao = (empregadoresPendentes.Count > 0) ? "com pendências" : "com sucesso";

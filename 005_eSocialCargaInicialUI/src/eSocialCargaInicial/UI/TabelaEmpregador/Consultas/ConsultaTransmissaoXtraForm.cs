@@ -398,7 +398,7 @@ namespace eSocialCargaInicial.UI
             // Criei o cabeçalho.
             DevExpress.Printing.ExportHelpers.CellObject cellHeader = new DevExpress.Printing.ExportHelpers.CellObject
             {
-                Value = " " + EventoTabbedView.ActiveDocument.Caption + " - " + Mascara.IdEmpregador(IdEmpregador) + " - " + RazaoSocialMatriz + " - " + eSocial.Model.Mascara.Aplicar(TipoMascara.CompetenciaStandard, Parametro.Competencia),
+                Value = " " + EventoTabbedView.ActiveDocument.Caption + " - " + Mascara.IdEmpregador(IdEmpregador) + " - " + RazaoSocialMatriz + " - " + eSocial.Model.Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia),
                 Formatting = headerStyle
             };
 

@@ -137,7 +137,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFolhasPendentesMensalBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha)
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
             {
                 FolhasPendentesMensalBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -148,14 +148,14 @@ namespace eSocialCargaInicial.UI
             }
 
             bool empregadorEhValido = TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador);
-            bool s1000Concluido = StatusControleS1000 == StatusControleEvento.Enviado;
+            bool s1000Concluido = StatusControleS1000 == StatusControleEvento.Sucesso;
 
             FolhasPendentesMensalBarButtonItem.Enabled = empregadorEhValido & s1000Concluido;
         }
 
         private void HabilitarFolhasPendentesAnualBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha || !Parametro.EhDezembro())
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
             {
                 FolhasPendentesAnualBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -166,7 +166,7 @@ namespace eSocialCargaInicial.UI
             }
 
             bool empregadorEhValido = TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador);
-            bool s1000Concluido = StatusControleS1000 == StatusControleEvento.Enviado;
+            bool s1000Concluido = StatusControleS1000 == StatusControleEvento.Sucesso;
 
             FolhasPendentesAnualBarButtonItem.Enabled = empregadorEhValido & s1000Concluido;
         }
@@ -213,10 +213,10 @@ namespace eSocialCargaInicial.UI
             {
                 case TipoEventoConstante.TipoEventoS1000:
                     {
-                        if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha)
+                        if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
                         {
                             List<ConsultaEvento> consultas = TabelaEmpregadorBLL.BuscarTransmissoesPorTabela(SeqAtivo, IdEmpregador, RazaoSocialMatriz, false, false);
-                            IncluirBarButtonItem.Enabled = (consultas.Count == 0 || (consultas[0].Status != StatusEvento.Processado && consultas[0].Status != StatusEvento.Assinado)) &&
+                            IncluirBarButtonItem.Enabled = (consultas.Count == 0 || (consultas[0].Status != StatusEvento.Sucesso && consultas[0].Status != StatusEvento.Processando)) &&
                                                             (empregadorEhValido || TabelaEmpregadorBLL.AmbienteEmpregador(IdEmpregador) == TipoAmbiente.Producao);
                         }
                         else
@@ -264,10 +264,10 @@ namespace eSocialCargaInicial.UI
 
             foreach (ConsultaEvento consulta in inConsultas)
             {
-                ExcluirBarButtonItem.Enabled = (consulta.AjusteManual || consulta.Status == StatusEvento.AguardandoArquivo) ||
-                                               (consulta.Status != StatusEvento.Processado && (!EhConsultaAtual(consulta) || ehEventoDeRubrica)) ||
-                                               (consulta.Status == StatusEvento.Assinado && TabelaEmpregadorBLL.PodeExcluirTransmissaoAtual(SeqAtivo, consulta.IdEvento, StatusEvento.Assinado)) ||
-                                               (consulta.Status == StatusEvento.Filha && (TabelaEmpregadorBLL.PodeExcluirTransmissaoAtual(SeqAtivo, consulta.IdEvento, StatusEvento.Filha) | ehConsultaDeDemonstrativo));
+                ExcluirBarButtonItem.Enabled = (consulta.AjusteManual || consulta.Status == StatusEvento.Aguardando1Envio) ||
+                                               (consulta.Status != StatusEvento.Sucesso && (!EhConsultaAtual(consulta) || ehEventoDeRubrica)) ||
+                                               (consulta.Status == StatusEvento.Processando && TabelaEmpregadorBLL.PodeExcluirTransmissaoAtual(SeqAtivo, consulta.IdEvento, StatusEvento.Processando)) ||
+                                               (consulta.Status == StatusEvento.Falha && (TabelaEmpregadorBLL.PodeExcluirTransmissaoAtual(SeqAtivo, consulta.IdEvento, StatusEvento.Falha) | ehConsultaDeDemonstrativo));
 
                 if (!ExcluirBarButtonItem.Enabled)
                     break;
@@ -279,7 +279,7 @@ namespace eSocialCargaInicial.UI
             foreach (ConsultaEvento consulta in inConsultas)
             {
                 InformarReciboBarButtonItem.Enabled = (consulta.AjusteManual || string.IsNullOrEmpty(consulta.Recibo)) ||
-                                                      (EhConsultaAtual(consulta) && consulta.Status != StatusEvento.Processado);
+                                                      (EhConsultaAtual(consulta) && consulta.Status != StatusEvento.Sucesso);
 
                 if (!InformarReciboBarButtonItem.Enabled)
                     break;
@@ -290,7 +290,7 @@ namespace eSocialCargaInicial.UI
         {
             // Como é a tela de mensagem de folha os eventos sempre serão enviados de forma unitária caso 
             // tenha a necessidade de consultar os envios mensagem da é feito no mensageriaDeFolha.xtracs
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha)
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
                 return;
 
             NovoEventoBarButtonItem.Visibility = NovoEventoBarButtonItem.Visibility == DevExpress.XtraBars.BarItemVisibility.Never
@@ -305,7 +305,7 @@ namespace eSocialCargaInicial.UI
             if (NovoEventoBarButtonItem.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
                 return;
 
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha || !TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador))
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador))
             {
                 NovoEventoBarButtonItem.Enabled = false;
                 return;
@@ -374,19 +374,19 @@ namespace eSocialCargaInicial.UI
 
             foreach (ConsultaEvento consulta in inConsultas)
             {
-                if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha)
+                if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
                 {
                     ReconsultaBarButtonItem.Enabled = consulta.CdRespostaEnvio != "999" && 
-                                                      consulta.Status != StatusEvento.Processado &&
+                                                      consulta.Status != StatusEvento.Sucesso &&
                                                       !string.IsNullOrEmpty(consulta.Protocolo) &&
-                                                      consulta.Status != StatusEvento.Assinado &&
+                                                      consulta.Status != StatusEvento.Processando &&
                                                       EhConsultaAtual(consulta) &&
                                                       !naoPodeConsultarEventosS1030eS2250;
                 }
                 else
                 {
                     ReconsultaBarButtonItem.Enabled = consulta.CdRespostaEnvio != "999" && 
-                                                      consulta.Status != StatusEvento.Processado && 
+                                                      consulta.Status != StatusEvento.Sucesso && 
                                                       !string.IsNullOrEmpty(consulta.Protocolo) &&
                                                       !naoPodeConsultarEventosS1030eS2250;
                 }
@@ -398,7 +398,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFechamentoMensalBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha)
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
             {
                 FechamentoMensalBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -413,7 +413,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFechamentoAnualBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha || !Parametro.EhDezembro())
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
             {
                 FechamentoAnualBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -428,7 +428,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarReaberturaMensalBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha)
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
             {
                 ReaberturaMensalBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -443,7 +443,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarReaberturaAnualBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.MensageriaDeFolha || !Parametro.EhDezembro())
+            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
             {
                 ReaberturaAnualBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -459,13 +459,13 @@ namespace eSocialCargaInicial.UI
         private void HabilitarLimparBaseBarButtonItem()
         {
             // Exibir em ambiente de Desenvolvimento.
-            if (Parametro.TipoAmbiente == TipoAmbiente.HomologacaovalidSocial)
+            if (Parametro.TipoAmbiente == TipoAmbiente.ProducaoRestrita)
             {
                 LimparBaseBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 return;
             }
 
-            if (!TabelaEmpregadorBLL.EmpregadorPodeSerLimpo(IdEmpregador) || Parametro.TelaCargaInicial != TelaCargaInicial.MensageriaDeFolha)
+            if (!TabelaEmpregadorBLL.EmpregadorPodeSerLimpo(IdEmpregador) || Parametro.TelaCargaInicial != TelaCargaInicial.ConsultaMensageria)
                 return;
 
             LimparBaseBarButtonItem.Visibility = LimparBaseBarButtonItem.Visibility == DevExpress.XtraBars.BarItemVisibility.Never
@@ -484,7 +484,7 @@ namespace eSocialCargaInicial.UI
 
             foreach (ConsultaEvento consulta in inConsultas)
             {
-                ExportarManualmenteBarButtonItem.Enabled = (consulta.Status != StatusEvento.Assinado && !consulta.AjusteManual);
+                ExportarManualmenteBarButtonItem.Enabled = (consulta.Status != StatusEvento.Processando && !consulta.AjusteManual);
 
                 if (!ExportarManualmenteBarButtonItem.Enabled)
                     break;
