@@ -604,7 +604,7 @@ namespace eSocial.DAL
 
                 if (inTransmissao.Metodo == Metodo.ConsultarLoteEventos)
                 {
-                    ev.RetornoEvento = inTransmissao.RetornoProcessamentoLoteEventos;
+                    ev.RetornoEvento = (RetornoEvento)inTransmissao.RetornoProcessamentoLoteEventos;
                     ev.DescRetornoEvento = inTransmissao.DescRetornoProcessamentoLoteEventos;
                 }
 

@@ -356,7 +356,7 @@ namespace eSocial.DAL
             }
             else
             {
-                var loteOrigem = TratamentoJson.BuscarTag(inNotificacaoEvento, "lote", (string)null);
+                var loteOrigem = TratamentoJson.BuscarTag<string>(inNotificacaoEvento, "lote", (string)null);
 
                 var query = new StringBuilder();
                 query.AppendLine("select identificacao, tipo, evento, status from esocialcontingencialotes where loteorigem = '" + EscaparTexto(loteOrigem) + "' and coalesce(status,0) <> 8 order by datageracao;");

@@ -18,6 +18,7 @@ using System.Text;
 using eSocial.Model.Entidades;
 using eSocial.Model.Eventos.S1210;
 using Npgsql;
+using Enumeraveis = eSocial.Model.Enumeraveis;
 
 namespace eSocial.DAL
 {

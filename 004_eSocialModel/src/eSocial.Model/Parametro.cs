@@ -71,7 +71,7 @@ namespace eSocial.Model
             return mensagem.ToString();
         }
 
-        public static string MontaMensagemDetalhada(string inTipoExcecao, Exception inExcecao, string inStringConexao, string inComando, object[] inValoresParametros)
+        public static string MontaMensagemDetalhada(string inTipoExcecao, Exception inExcecao, string inStringConexao, string inComando, object[] inValoresParametros = null)
         {
             StringBuilder mensagem = new StringBuilder();
             mensagem.AppendLine($"{inTipoExcecao}: {inExcecao.Message}");

@@ -124,7 +124,7 @@ namespace eSocial.DAL
             sql.AppendLine("          or to_char(f.datademissao, 'yyyymm') >= '" + compInvertida + "'); ");
 
 			eSocialDAO dao = new eSocialDAO();
-			DataTable tbRetorno = dao.Query(sql.ToString());
+			DataTable tbRetorno = dao.Query(sql.ToString(), (string)null);
 
 			if (tbRetorno.Rows == null || tbRetorno.Rows.Count == 0)
 			{
@@ -164,7 +164,7 @@ namespace eSocial.DAL
 			sql.AppendLine("      and to_char(f.dataadmissao, 'yyyymm') <= '" + compInvertida + "'; ");
 
 			eSocialDAO dao = new eSocialDAO();
-			DataTable tbRetorno = dao.Query(sql.ToString());
+			DataTable tbRetorno = dao.Query(sql.ToString(), (string)null);
 
 			if (tbRetorno.Rows == null || tbRetorno.Rows.Count == 0)
 			{
