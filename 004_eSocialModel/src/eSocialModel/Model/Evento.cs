@@ -119,8 +119,8 @@ namespace eSocial.Model
             {
                 inUltimoDigitoSequencial++;
                 nomeArquivo = idDataHora + inUltimoDigitoSequencial.ToString().PadLeft(5, '0');
-                diretorioEvento = new FileInfo(diretorioEmpregador.FullName + @"\Evento\" + nomeArquivo + ".xml");
-            } while (EventoJaExiste(diretorioEmpregador.Parent, @"\Evento\" + nomeArquivo + ".xml"));
+                diretorioEvento = new FileInfo(diretorioEmpregador.FullName + $"{Path.DirectorySeparatorChar}Evento{Path.DirectorySeparatorChar}" + nomeArquivo + ".xml");
+            } while (EventoJaExiste(diretorioEmpregador.Parent, $"{Path.DirectorySeparatorChar}Evento{Path.DirectorySeparatorChar}" + nomeArquivo + ".xml"));
 
             return diretorioEvento;
         }
@@ -138,7 +138,7 @@ namespace eSocial.Model
 
         public static DirectoryInfo CriarDiretoriosEnvio(string inIdEmpregador, string inTipoEvento)
         {
-            DirectoryInfo diretorioEmpregador = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\" + Parametro.NomeAplicativo);
+            DirectoryInfo diretorioEmpregador = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Parametro.NomeAplicativo));
             diretorioEmpregador.Create();
             DirectoryInfo diretorio = diretorioEmpregador.CreateSubdirectory(inIdEmpregador);
 
