@@ -108,7 +108,7 @@ namespace eSocial.Model.Eventos.Classes.evtExclusao
 
                 if (!TratamentoJson.TagNulaOuBranca(ideevento, "tpamb")) this.evtExclusao.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideevento, "tpamb");
 
-                this.evtExclusao.ideEvento.procEmi = (sbyte)ProcessoEmissao.Aplicativo;
+                this.evtExclusao.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtExclusao.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

@@ -50,10 +50,10 @@ namespace eSocial.Model.Eventos.Classes.evtProcTrab
             }
         }
 
-		public eSocial() : base("evtProcTrab", "S2500", SchemaVersion.v1_3_0) { }
+		public eSocial() : base("evtProcTrab", "S2500", 2) { }
 
 		public eSocial(JObject inNotificacao, string inTipoEventoNotificacao, string inOperacao, StatusEvento inStatus, int inDigitoId = default(int)) :
-			base("evtProcTrab", "S2500", SchemaVersion.v1_3_0, TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "nrinsc"), TratamentoJson.BuscarTag<sbyte>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "tpinsc"), inTipoEventoNotificacao, inOperacao, inStatus, inDigitoId)
+			base("evtProcTrab", "S2500", 2, TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "nrinsc"), TratamentoJson.BuscarTag<sbyte>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "tpinsc"), inTipoEventoNotificacao, inOperacao, inStatus, inDigitoId)
 		{
 			if (Id == default) return;
 
