@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
-using eSocial.Model.Variaveis;
-using static eSocial.Model.Enumeraveis.EventosEnum;
 using eSocial.Model.Conversores;
 using System.Xml.Schema;
 using System.Xml;

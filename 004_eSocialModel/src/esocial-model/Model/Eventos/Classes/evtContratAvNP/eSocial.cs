@@ -49,7 +49,7 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
         }
 
         public eSocial(Newtonsoft.Json.Linq.JObject inNotificacao, string inTipoEventoNotificacao, string inOperacao, Model.Enumeraveis.StatusEvento inStatus, int inDigitoId = 0)
-            : base("evtContratAvNP", "S1270", 3, Model.Utilidades.TratamentoJson.BuscarTag<string>(Model.Utilidades.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "nrinsc"), Model.Utilidades.TratamentoJson.BuscarTag<sbyte>(Model.Utilidades.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "tpinsc"), inTipoEventoNotificacao, inOperacao, inStatus, inDigitoId)
+            : base("evtContratAvNP", "S1270", 3, Model.TratamentoJson.BuscarTag<string>(Model.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "nrinsc"), Model.TratamentoJson.BuscarTag<sbyte>(Model.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "tpinsc"), inTipoEventoNotificacao, inOperacao, inStatus, inDigitoId)
         {
             if (Id == null)
             {
@@ -62,43 +62,43 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
             Preencher(inNotificacao);
 
             ValorPorChave = BuscarValoresPorChave(inNotificacao);
-            ValoresChave = ", " + Model.Utilidades.TratamentoJson.BuscarTag<string>(Model.Utilidades.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento"), "indapuracao") + ", '" + Model.Utilidades.TratamentoJson.BuscarTag<string>(Model.Utilidades.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento"), "perapur") + "'";
+            ValoresChave = ", " + Model.TratamentoJson.BuscarTag<string>(Model.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento"), "indapuracao") + ", '" + Model.TratamentoJson.BuscarTag<string>(Model.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento"), "perapur") + "'";
         }
 
         public override void Preencher(Newtonsoft.Json.Linq.JObject inNotificacao)
         {
             #region Tag ideEvento
 
-            if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(inNotificacao, "ideevento") && inNotificacao["ideevento"].Type == Newtonsoft.Json.Linq.JTokenType.Object)
+            if (!Model.TratamentoJson.TagNulaOuBranca(inNotificacao, "ideevento") && inNotificacao["ideevento"].Type == Newtonsoft.Json.Linq.JTokenType.Object)
             {
-                Newtonsoft.Json.Linq.JObject jsonideEvento = Model.Utilidades.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento");
+                Newtonsoft.Json.Linq.JObject jsonideEvento = Model.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento");
 
                 evtContratAvNP.ideEvento = new T_ideEvento_folha_mensal();
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEvento, "indretif"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEvento, "indretif"))
                 {
-                    evtContratAvNP.ideEvento.indRetif = Model.Utilidades.TratamentoJson.BuscarTagSbyte(jsonideEvento, "indretif");
+                    evtContratAvNP.ideEvento.indRetif = Model.TratamentoJson.BuscarTagSbyte(jsonideEvento, "indretif");
                 }
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEvento, "nrrecibo"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEvento, "nrrecibo"))
                 {
-                    evtContratAvNP.ideEvento.nrRecibo = Model.Utilidades.TratamentoJson.BuscarTag<string>(jsonideEvento, "nrrecibo");
+                    evtContratAvNP.ideEvento.nrRecibo = Model.TratamentoJson.BuscarTag<string>(jsonideEvento, "nrrecibo");
                 }
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEvento, "perapur"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEvento, "perapur"))
                 {
-                    evtContratAvNP.ideEvento.perApur = Model.Utilidades.TratamentoJson.BuscarTag<string>(jsonideEvento, "perapur");
+                    evtContratAvNP.ideEvento.perApur = Model.TratamentoJson.BuscarTag<string>(jsonideEvento, "perapur");
                 }
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEvento, "indguia"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEvento, "indguia"))
                 {
-                    evtContratAvNP.ideEvento.indGuia = Model.Utilidades.TratamentoJson.BuscarTagSbyte(jsonideEvento, "indguia");
+                    evtContratAvNP.ideEvento.indGuia = Model.TratamentoJson.BuscarTagSbyte(jsonideEvento, "indguia");
                     evtContratAvNP.ideEvento.indGuiaSpecified = true;
                 }
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEvento, "tpamb"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEvento, "tpamb"))
                 {
-                    evtContratAvNP.ideEvento.tpAmb = Model.Utilidades.TratamentoJson.BuscarTagSbyte(jsonideEvento, "tpamb");
+                    evtContratAvNP.ideEvento.tpAmb = Model.TratamentoJson.BuscarTagSbyte(jsonideEvento, "tpamb");
                 }
 
                 evtContratAvNP.ideEvento.procEmi = 1;
@@ -109,20 +109,20 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
 
             #region Tag ideEmpregador
 
-            if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type == Newtonsoft.Json.Linq.JTokenType.Object)
+            if (!Model.TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type == Newtonsoft.Json.Linq.JTokenType.Object)
             {
-                Newtonsoft.Json.Linq.JObject jsonideEmpregador = Model.Utilidades.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador");
+                Newtonsoft.Json.Linq.JObject jsonideEmpregador = Model.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador");
 
                 evtContratAvNP.ideEmpregador = new T_ideEmpregador();
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEmpregador, "tpinsc"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEmpregador, "tpinsc"))
                 {
-                    evtContratAvNP.ideEmpregador.tpInsc = Model.Utilidades.TratamentoJson.BuscarTagSbyte(jsonideEmpregador, "tpinsc");
+                    evtContratAvNP.ideEmpregador.tpInsc = Model.TratamentoJson.BuscarTagSbyte(jsonideEmpregador, "tpinsc");
                 }
 
-                if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonideEmpregador, "nrinsc"))
+                if (!Model.TratamentoJson.TagNulaOuBranca(jsonideEmpregador, "nrinsc"))
                 {
-                    evtContratAvNP.ideEmpregador.nrInsc = Model.Utilidades.TratamentoJson.BuscarTag<string>(jsonideEmpregador, "nrinsc");
+                    evtContratAvNP.ideEmpregador.nrInsc = Model.TratamentoJson.BuscarTag<string>(jsonideEmpregador, "nrinsc");
                 }
                 else
                 {
@@ -133,7 +133,7 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
 
             #region Tag remunAvNP
 
-            if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(inNotificacao, "remunavnp") && inNotificacao["remunavnp"].Type == Newtonsoft.Json.Linq.JTokenType.Array)
+            if (!Model.TratamentoJson.TagNulaOuBranca(inNotificacao, "remunavnp") && inNotificacao["remunavnp"].Type == Newtonsoft.Json.Linq.JTokenType.Array)
             {
                 Newtonsoft.Json.Linq.JArray jsonRemunAvNP = inNotificacao.Value<Newtonsoft.Json.Linq.JArray>("remunavnp");
 
@@ -146,54 +146,54 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
 
                     Newtonsoft.Json.Linq.JObject jsonRemunAvNPTag = jsonRemunAvNP[i].Value<Newtonsoft.Json.Linq.JObject>();
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "tpinsc"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "tpinsc"))
                     {
-                        remunAvNP.tpInsc = Model.Utilidades.TratamentoJson.BuscarTagSbyte(jsonRemunAvNPTag, "tpinsc");
+                        remunAvNP.tpInsc = Model.TratamentoJson.BuscarTagSbyte(jsonRemunAvNPTag, "tpinsc");
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "nrinsc"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "nrinsc"))
                     {
-                        remunAvNP.nrInsc = Model.Utilidades.TratamentoJson.BuscarTag<string>(jsonRemunAvNPTag, "nrinsc");
+                        remunAvNP.nrInsc = Model.TratamentoJson.BuscarTag<string>(jsonRemunAvNPTag, "nrinsc");
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "codlotacao"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "codlotacao"))
                     {
-                        remunAvNP.codLotacao = Model.Utilidades.TratamentoJson.BuscarTag<string>(jsonRemunAvNPTag, "codlotacao");
+                        remunAvNP.codLotacao = Model.TratamentoJson.BuscarTag<string>(jsonRemunAvNPTag, "codlotacao");
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp00"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp00"))
                     {
-                        remunAvNP.vrBcCp00 = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp00", decimal.Zero, 2);
+                        remunAvNP.vrBcCp00 = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp00", decimal.Zero, 2);
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp15"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp15"))
                     {
-                        remunAvNP.vrBcCp15 = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp15", decimal.Zero, 2);
+                        remunAvNP.vrBcCp15 = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp15", decimal.Zero, 2);
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp20"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp20"))
                     {
-                        remunAvNP.vrBcCp20 = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp20", decimal.Zero, 2);
+                        remunAvNP.vrBcCp20 = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp20", decimal.Zero, 2);
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp25"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp25"))
                     {
-                        remunAvNP.vrBcCp25 = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp25", decimal.Zero, 2);
+                        remunAvNP.vrBcCp25 = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp25", decimal.Zero, 2);
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp13"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbccp13"))
                     {
-                        remunAvNP.vrBcCp13 = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp13", decimal.Zero, 2);
+                        remunAvNP.vrBcCp13 = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbccp13", decimal.Zero, 2);
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbcfgts"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrbcfgts"))
                     {
-                        remunAvNP.vrBcFgts = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbcfgts", decimal.Zero, 2);
+                        remunAvNP.vrBcFgts = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrbcfgts", decimal.Zero, 2);
                     }
 
-                    if (!Model.Utilidades.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrdesccp"))
+                    if (!Model.TratamentoJson.TagNulaOuBranca(jsonRemunAvNPTag, "vrdesccp"))
                     {
-                        remunAvNP.vrDescCP = Model.Utilidades.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrdesccp", decimal.Zero, 2);
+                        remunAvNP.vrDescCP = Model.TratamentoJson.BuscarTagDecimal(jsonRemunAvNPTag, "vrdesccp", decimal.Zero, 2);
                     }
                 }
             }
@@ -256,7 +256,7 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
             System.Xml.Linq.XDocument conteudoEvento = System.Xml.Linq.XDocument.Load(inDiretorioEvento.FullName);
             System.Collections.Generic.List<Model.Ocorrencia> ocorrencias = new System.Collections.Generic.List<Model.Ocorrencia>();
 
-            conteudoEvento.Validate(Utilidades.BuscaEsquema.BuscarEsquema("evtContratAvNP"), delegate (object o, System.Xml.Schema.ValidationEventArgs e)
+            conteudoEvento.Validate(BuscaEsquema.BuscarEsquema("evtContratAvNP"), delegate (object o, System.Xml.Schema.ValidationEventArgs e)
             {
                 Model.Ocorrencia ocorrencia = new Model.Ocorrencia();
                 ocorrencia.IdentificarCampoInvalido(o, e);
