@@ -9,7 +9,6 @@ namespace eSocial.Model.Eventos.Classes.evtTabProcesso
     using System.Xml.Schema;
     using global::eSocial.Model.Conversores;
     using global::eSocial.Model.Enumeraveis;
-    using global::eSocial.Model.Util;
     using System.Xml.Serialization;
     using global::eSocial.Model.Interfaces;
     

@@ -1,7 +1,6 @@
 namespace eSocial.Model.Eventos.Classes.evtTabEstab
 {
     using global::eSocial.Model.Interfaces;
-    using eSocialService.Servico;
     using Newtonsoft.Json.Linq;
     using System;
     using System.Collections.Generic;
@@ -143,7 +142,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabEstab
 
                     switch (operacao)
                     {
-                        case (sbyte)Enumeraveis.Operacao.Inclusao:
+                        case (sbyte)Enumeraveis.TipoOperacao.Inclusao:
 
                             PreencherInclusaoAlteracao(
                                tagOperacao,
@@ -151,7 +150,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabEstab
 
                             evtTabEstab.infoEstab.Item = infoEstabInclusao;
                             break;
-                        case (sbyte)Enumeraveis.Operacao.Alteracao:
+                        case (sbyte)Enumeraveis.TipoOperacao.Alteracao:
 
                             PreencherInclusaoAlteracao(
                                 tagOperacao,
@@ -159,7 +158,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabEstab
 
                             evtTabEstab.infoEstab.Item = infoEstabAlteracao;
                             break;
-                        case (sbyte)Enumeraveis.Operacao.Exclusao:
+                        case (sbyte)Enumeraveis.TipoOperacao.Exclusao:
 
                             PreencherExclusao(tagOperacao);
 

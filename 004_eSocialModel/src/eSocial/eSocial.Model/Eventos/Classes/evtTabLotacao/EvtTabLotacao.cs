@@ -4,6 +4,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabLotacao
     using System.IO;
     using System.Xml.Schema;
     using System.Xml.Serialization;
+    using Newtonsoft.Json.Linq;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
