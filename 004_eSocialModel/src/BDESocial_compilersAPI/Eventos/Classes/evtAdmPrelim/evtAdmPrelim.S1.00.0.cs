@@ -5,10 +5,10 @@ namespace eSocial.Model.Eventos.Classes.evtAdmPrelim
     using System.Collections.Generic;
     using System;
     using System.IO;
-    using eSocial.Model.Eventos;
-    using eSocial.Model.Enumeraveis;
-    using eSocial.Model;
-    using eSocial.Model.Interfaces;
+    using global::eSocial.Model.Eventos;
+    using global::eSocial.Model.Enumeraveis;
+    using global::eSocial.Model;
+    using global::eSocial.Model.Interfaces;
     using Newtonsoft.Json.Linq;
     using System.Xml.Linq;
     using System.Xml.Schema;
