@@ -1,6 +1,5 @@
 using eSocial.Model.Conversores;
 using eSocial.Model.Eventos.Classes.evtAdmissao;
-using eSocial.Model.Eventos.Arquivos;
 using eSocial.Model.Interfaces;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
