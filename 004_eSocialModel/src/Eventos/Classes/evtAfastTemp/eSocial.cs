@@ -3,11 +3,11 @@ namespace eSocial.Model.Eventos.Classes.evtAfastTemp
     using System;
     using System.Collections.Generic;
     using Newtonsoft.Json.Linq;
-    using eSocial.Model.Conversores;
+    using global::eSocial.Model.Conversores;
     using System.IO;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using eSocial.Model.Interfaces;
+    using global::eSocial.Model.Interfaces;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using Ocorrencia = eSocial.Model.Eventos.Classes.evtCatOper.Validador.Ocorrencia;
-using BuscaEsquema = eSocial.Model.Eventos.Classes.evtCatOper.Validador.BuscaEsquema;
+using Ocorrencia = eSocial.Model.Ocorrencia;
+using BuscaEsquema = eSocial.Model.BuscaEsquema;
 using Newtonsoft.Json.Linq;
 using System.Xml.Schema;
-using eSocial.Model.Configuracao;
 using eSocial.Model.Interfaces;
 using eSocial.Model.Enumeraveis;
 

@@ -11,7 +11,7 @@ namespace eSocial.Model.Eventos.Classes.evtMonit
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.esocial.gov.br/schema/evt/evtMonit/v_S_01_03_00")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.esocial.gov.br/schema/evt/evtMonit/v_S_01_03_00", IsNullable = false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class eSocial : Eventos.Classes.Evento, IValidador
+    public class eSocial : Evento, IValidador
     {
 
         private eSocialEvtMonit evtMonitField;
@@ -21,7 +21,7 @@ namespace eSocial.Model.Eventos.Classes.evtMonit
         public eSocial() : base("evtMonit", "S2220", 2)
         {
         }
-        public eSocial(Newtonsoft.Json.Linq.JObject inNotificacao, string inTipoEventoNotificacao, string inOperacao, Model.Enumeraveis.StatusEvento inStatus, int inDigitoId = 0) : base("evtMonit", "S2220", 2, Auxiliar.TratamentoJson.BuscarTag<string>(Auxiliar.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "nrinsc"), Auxiliar.TratamentoJson.BuscarTag<sbyte>(Auxiliar.TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "tpinsc"), inTipoEventoNotificacao, inOperacao, inStatus, inDigitoId)
+        public eSocial(Newtonsoft.Json.Linq.JObject inNotificacao, string inTipoEventoNotificacao, string inOperacao, Model.Enumeraveis.StatusEvento inStatus, int inDigitoId = 0) : base("evtMonit", "S2220", 2, TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "nrinsc"), TratamentoJson.BuscarTag<sbyte>(TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador"), "tpinsc"), inTipoEventoNotificacao, inOperacao, inStatus, inDigitoId)
         {
             if (Id == null)
             {
