@@ -1,8 +1,7 @@
 using eSocial.Model.Conversores;
 using eSocial.Model.Eventos.Classes.evtAdmissao;
-using eSocial.Model.Eventos.Classes.Helpers.Proprios;
-using eSocial.Model.Eventos.Classes.Ocorrencia;
 using eSocial.Model.Interfaces;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -760,7 +759,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVInicio
             }
         }
 
-        public void TratarMensagens(List<Ocorrencia.Ocorrencia> inOcorrencias)
+        public void TratarMensagens(List<Ocorrencia> inOcorrencias)
         {
             foreach (var ocorrencia in inOcorrencias)
             {
@@ -1172,14 +1171,14 @@ namespace eSocial.Model.Eventos.Classes.evtTSVInicio
             }
         }
 
-        public List<Ocorrencia.Ocorrencia> Validar(FileInfo inDiretorioEvento)
+        public List<Ocorrencia> Validar(FileInfo inDiretorioEvento)
         {
             var vEsquemaXML = XDocument.Load(inDiretorioEvento.FullName);
-            var vOcorrencias = new List<Ocorrencia.Ocorrencia>();
+            var vOcorrencias = new List<Ocorrencia>();
 
             vEsquemaXML.Validate(BuscaEsquema.BuscarEsquema("evtTSVInicio"), (o, e) =>
             {
-                var vOcorrencia = new Ocorrencia.Ocorrencia();
+                var vOcorrencia = new Ocorrencia();
                 vOcorrencia.IdentificarCampoInvalido(o, e);
 
                 if (vOcorrencia.PrimeiroPaiCampoInvalidoEsocial == "dependente")
