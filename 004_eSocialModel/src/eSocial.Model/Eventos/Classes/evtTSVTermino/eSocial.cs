@@ -1,9 +1,7 @@
 using eSocial.Model;
 using eSocial.Model.Conversores;
 using eSocial.Model.Eventos;
-using eSocial.Model.Eventos.Classes.Comum;
 using eSocial.Model.Eventos.Classes.evtTSVTermino;
-using eSocial.Model.Eventos.Classes.Validacoes;
 using eSocial.Model.Interfaces;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
