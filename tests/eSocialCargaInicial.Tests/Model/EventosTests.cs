@@ -50,7 +50,7 @@ namespace eSocialCargaInicial.Tests.Model
         public void EventosPeriodicosSaoValidos() => ValidarGrupo("S12", "S13");
 
         [Fact]
-        public void EventosNaoPeriodicosSaoValidos() => ValidarGrupo("S22", "S23");
+        public void EventosNaoPeriodicosSaoValidos() => ValidarGrupo("S21", "S22", "S23");
 
         [Fact]
         public void EventosDeProcessoTrabalhistaEExclusaoSaoValidos() => ValidarGrupo("S25", "S30", "S35");

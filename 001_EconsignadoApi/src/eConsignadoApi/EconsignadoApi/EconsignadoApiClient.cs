@@ -18,7 +18,7 @@ namespace eConsignado.Api
     {
         #region VARIÁVEIS
 
-        private readonly string UrlConsultaProducao = "https://papiecotrab.dataprev.gov.br/credito-trabalhador-empregador/v1.0.0/dados-consignacoes-empregador?";
+        private readonly string UrlConsultaProducao = System.Configuration.ConfigurationManager.AppSettings["eConsignado.UrlConsulta"];
 
         #endregion
 
