@@ -384,7 +384,8 @@ namespace eSocial.DAL
                 xmlDoc.PreserveWhitespace = true;
                 xmlDoc.Load(ev.DiretorioEvento.FullName);
 
-                CryptoConfig.AddAlgorithm(typeof(System.Deployment.Internal.CodeSigning.RSAPKCS1SHA256SignatureDescription),
+                var descricaoRsaSha256 = Type.GetType("System.Deployment.Internal.CodeSigning.RSAPKCS1SHA256SignatureDescription, System.Deployment, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a");
+                if (descricaoRsaSha256 != null) CryptoConfig.AddAlgorithm(descricaoRsaSha256,
                     new[] { "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256" });
 
                 var signedXml = new SignedXml(xmlDoc);
@@ -439,7 +440,15 @@ namespace eSocial.DAL
                 cspParams.ProviderName = cspInfo.ProviderName;
             }
 
-            return new RSACryptoServiceProvider(cspParams);
+            try
+            {
+                return new RSACryptoServiceProvider(cspParams);
+            }
+            catch (CryptographicException)
+            {
+                // chave sem contêiner persistido (Mono): assina com a própria chave do certificado
+                return inProvedor;
+            }
         }
 
         private static void ValidarEventos(List<Evento> inEventos)

@@ -1,3 +1,4 @@
+using eSocial.DAL;
 using eSocial.Model;
 using eSocial.Model.Enumeraveis;
 using Newtonsoft.Json.Linq;
@@ -9,21 +10,21 @@ using Xunit;
 
 namespace eSocialCargaInicial.Tests.Model
 {
-    /// <summary>Cada notificação de Dados/Notificacoes (Sxxxx*.json) gera o seu evento, que é assinado e validado pelo esquema.</summary>
+    /// <summary>Cada notificação de Dados/Notificacoes (Sxxxx*.json) gera o seu evento como a DAL, que o assina e valida pelo esquema.</summary>
     public class EventosTests
     {
         private static readonly string DiretorioNotificacoes = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados", "Notificacoes");
 
-        public static Evento Gerar(string inArquivo)
+        public static Evento Gerar(string inArquivo, Action<JObject> inAlteracao = null)
         {
             JObject notificacao = JObject.Parse(File.ReadAllText(Path.Combine(DiretorioNotificacoes, inArquivo)));
+            inAlteracao?.Invoke(notificacao);
             string tipoEvento = Path.GetFileNameWithoutExtension(inArquivo).Substring(0, 5);
             string operacao = TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(notificacao, "metadados"), "operacao");
 
-            Type classe = typeof(Evento).Assembly.GetTypes()
-                .Where(p => p.IsSubclassOf(typeof(Evento)) && !p.IsAbstract)
-                .Single(p => ((Evento)Activator.CreateInstance(p)).TipoEvento == tipoEvento);
-            return (Evento)Activator.CreateInstance(classe, notificacao, tipoEvento, operacao, StatusEvento.NaoEnviado, 0);
+            Evento evento = GeracaoEvento.Gerar(notificacao, tipoEvento, operacao, StatusEvento.NaoEnviado, 0);
+            EscreverArquivoFisico.EscreverArquivoXml(evento, evento.DiretorioEvento, evento.Namespace, FileMode.Create);
+            return evento;
         }
 
         private static void ValidarGrupo(params string[] inPrefixos)
@@ -36,11 +37,26 @@ namespace eSocialCargaInicial.Tests.Model
             foreach (string arquivo in arquivos)
             {
                 Evento evento = Gerar(arquivo);
-                foreach (Ocorrencia ocorrencia in AssinaturaEvento.GerarAssinarValidar(evento))
+                Assert.NotNull(EventoDAO.AssinarValidarGerarLote(new List<Evento> { evento }, evento.IdEmpregador, CertificadoTeste.Certificado, null));
+                foreach (Ocorrencia ocorrencia in evento.Ocorrencias ?? new List<Ocorrencia>())
                     falhas.Add($"{arquivo}: {ocorrencia.LocalizacaoCampoInvalidoEsocial} {ocorrencia.Descricao}");
             }
 
             Assert.Empty(falhas);
+        }
+
+        [Fact]
+        public void CampoInvalidoGeraOcorrenciaComALocalizacaoNaTela()
+        {
+            Evento evento = Gerar("S2200.json", p => p["trabalhador"]["cpftrab"] = "123");
+            EventoDAO.AssinarValidarGerarLote(new List<Evento> { evento }, evento.IdEmpregador, CertificadoTeste.Certificado, null);
+
+            Ocorrencia ocorrencia = Assert.Single(evento.Ocorrencias);
+            Assert.Equal(StatusEvento.Falha, evento.Status);
+            Assert.Equal("cpfTrab", ocorrencia.CampoInvalidoEsocial);
+            Assert.Equal("/eSocial/evtAdmissao/trabalhador/cpfTrab", ocorrencia.LocalizacaoCampoInvalidoEsocial);
+            Assert.False(string.IsNullOrEmpty(ocorrencia.CampoInvalidoIxsatro));
+            Assert.StartsWith("Cadastros", ocorrencia.LocalizacaoCampoInvalidoIxsatro);
         }
 
         [Fact]
