@@ -6,7 +6,7 @@ namespace eSocialCargaInicial.UI
     using eSocial.Model.Dicionarios;
     using eSocial.Model.Eventos.Suporte;
     using eSocial.Model.Enumeraveis;
-    using eSocial.Model.TratamentoRegex;
+    using static eSocial.Model.TratamentoRegex;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

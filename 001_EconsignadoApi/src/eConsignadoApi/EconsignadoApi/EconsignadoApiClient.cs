@@ -20,6 +20,8 @@ namespace eConsignado.Api
 
         private readonly string UrlConsultaProducao = System.Configuration.ConfigurationManager.AppSettings["eConsignado.UrlConsulta"];
 
+        private readonly string UrlExtratoProducao = System.Configuration.ConfigurationManager.AppSettings["eConsignado.UrlExtrato"];
+
         #endregion
 
         public EConsignadoApiClient() { }
@@ -68,6 +70,17 @@ namespace eConsignado.Api
             }
 
             return JsonConvert.DeserializeObject<List<EConsignado>>(resultado);
+        }
+        /// <summary>Resposta da API como veio (lista de empréstimos ou {"erros":[...]}).</summary>
+        public string ConsultarEmprestimos(string inTipoInscricao, string inInscricao, X509Certificate2 inCertificado)
+        {
+            return EnviarRequisicao(MontarUrl(inTipoInscricao, inInscricao, Parametro.CompetenciaEConsignado), inCertificado ?? Parametro.Certificado);
+        }
+
+        /// <summary>Extrato dos empréstimos do trabalhador, como veio da API (lista de extratos ou {"erros":[...]}).</summary>
+        public string ConsultarExtrato(string inTipoInscricao, string inInscricao, string inCpf)
+        {
+            return EnviarRequisicao($"{UrlExtratoProducao}codigoInscricao={inTipoInscricao}&numeroInscricao={inInscricao}&cpf={inCpf}", Parametro.Certificado);
         }
         #endregion
 

@@ -2,7 +2,7 @@ using eSocial.DAL;
 using eSocial.Model;
 using eSocial.Model.Empregadores;
 using eSocial.Model.Enumeraveis;
-using eSocial.Model.TratamentoRegex;
+using static eSocial.Model.TratamentoRegex;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,7 @@ namespace eSocialCargaInicial.UI
     using eSocial.Model;
     using eSocial.Model.Empregadores;
     using eSocial.Model.Dicionarios;
-    using eSocial.Model.TratamentoRegex;
+    using static eSocial.Model.TratamentoRegex;
     using eSocialCargaInicial.UI.Relatorios;
     using System;
     using System.Collections.Generic;
