@@ -1,0 +1,415 @@
+-- Substitui as tabelas do próprio sistema de folha (que não pertencem a este programa): só as colunas que o programa lê ou grava.
+--
+-- Convenções do sistema de folha (as mesmas que o código C# supõe):
+--   * códigos de empresa, funcionário e departamento são texto de dígitos;
+--   * competência é texto 'MMAAAA' e "competeinverte" é 'AAAAMM'; exercício é o ano (int);
+--   * indicadores sim/não são int: -1 = sim, 0 = não;
+--   * colunas evtNNNN (int, -1/0) são as marcas que a manutenção manual de eventos liga
+--     (004 Dicionarios/ManutencaoEvento.cs).
+-- Colunas marcadas "carga inicial" não são lidas pelo SQL que já existe no código: ficam para as
+-- consultas embutidas da carga inicial (eSocial.DAL.Queries.S1000c.sql etc.), ainda a escrever.
+
+-- Empresas (estabelecimentos) por exercício. idempregador = raiz do CNPJ (8 dígitos) ou CPF (11).
+create table empresas (
+    empresa                 text    not null,
+    exercicio               int     not null,
+    idempregador            text,
+    tipopessoa              text,           -- 'Juridica' | 'Fisica'
+    razaosocial             text,
+    razaosocialcompleta     text,
+    cnpj                    text,           -- 14 dígitos (pessoa jurídica)
+    caepf                   text,           -- 14 dígitos (pessoa física)
+    indicativomatriz        int,            -- 1, 2, 5 = matriz; 3 = filial
+    matriz                  text,           -- código da empresa matriz
+    inicioesocial           text,           -- 'MMAAAA' em que o empregador entrou no eSocial
+    dataabrereceita         date,
+    grupoempresaesocial     int,            -- grupo do cronograma (1, 2, 3, 8)
+    temfolha                int,
+    statusfolha             text,           -- '2' = inativa
+    simulacalculos          int,
+    dataencerrareceita      date,
+    saidaescritorio         date,
+    incesocialoutrabase     int,            -- -1 = entrou no eSocial por outra base de dados
+    evt1000                 int,
+    evt1005                 int,
+    evt1020                 int,
+    -- carga inicial (S-1000 / S-1005)
+    cnae                    text,
+    nomecontato             text,
+    cpfcontato              text,
+    telefonecontato         text,
+    emailcontato            text,
+    primary key (empresa, exercicio)
+);
+
+-- Dados da empresa em cada competência.
+create table empresacompetencias (
+    empresa                 text    not null,
+    competencia             text    not null,   -- 'MMAAAA'
+    competeinverte          text,               -- 'AAAAMM'
+    fpas                    int,                -- 868 = fora do eSocial
+    competefolha            int,                -- -1 = a empresa tem folha na competência
+    tipolucro               text,               -- 'I' = MEI
+    classificacaotributaria text,               -- '22' = produtor rural PF etc.
+    terceiro                text,               -- código de terceiros (4 dígitos)
+    -- carga inicial (S-1005)
+    aliquotarat             numeric(5,2),
+    fap                     numeric(6,4),
+    primary key (empresa, competencia)
+);
+
+create table empresasprocessosterceiros (
+    empresa                 text    not null,
+    competencia             text    not null,
+    terceiro                text    not null
+);
+
+-- Departamentos (lotações, obras, tomadores).
+create table departamentos (
+    empresa                 text    not null,
+    departamento            text    not null,
+    descricao               text,               -- carga inicial (S-1020)
+    datainicial             date,
+    tomador                 int,
+    obra                    int,
+    obraadm                 int,
+    cnpj                    text,
+    tipolotacao             text,               -- '01', '02', ...
+    cno                     text,
+    cei                     text,
+    inscricaocontratante    text,
+    evt1005                 int,
+    evt1020                 int,
+    primary key (empresa, departamento)
+);
+
+create table funcionarios (
+    empresa                 text    not null,
+    funcionario             text    not null,   -- 6 dígitos
+    cpf                     text,
+    pis                     text,               -- carga inicial (S-2200)
+    matriculaesocial        text,
+    nomecompleto            text,
+    datanascimento          date,
+    dataadmissao            date,
+    datademissao            date,
+    datatransferencia       date,
+    causademissao           text,               -- '06' transferência, '12' ...
+    incluiuesocial          int,
+    reintegracao            int,
+    incdata                 timestamp,
+    -- carga inicial (S-2200 / S-2300)
+    sexo                    text,               -- 'M' | 'F'
+    racacor                 int,
+    estadocivil             int,
+    grauinstrucao           text,
+    cep                     text,
+    logradouro              text,
+    numero                  text,
+    bairro                  text,
+    municipio               text,               -- código IBGE (7 dígitos)
+    uf                      text,
+    cbo                     text,
+    departamento            text,
+    salario                 numeric(14,2),
+    horassemanais           numeric(5,2),
+    evt2200                 int,
+    evt2205                 int,
+    evt2206                 int,
+    evt2230                 int,
+    evt2298                 int,
+    evt2299                 int,
+    evt2300                 int,
+    evt2306                 int,
+    evt2399                 int,
+    primary key (empresa, funcionario)
+);
+
+create table funcionarioscompetencias (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    competencia             text    not null,
+    categoriaesocial        int,
+    estrangeiroprevidpaisorigem int,
+    primary key (empresa, funcionario, competencia)
+);
+
+create table folhafuncionarios (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    competencia             text    not null,
+    primary key (empresa, funcionario, competencia)
+);
+
+create table lancamentosfolha (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    competencia             text    not null,
+    evento                  int     not null,
+    valorcalculado          numeric(14,2),
+    primary key (empresa, funcionario, competencia, evento)
+);
+
+-- Eventos (verbas) da folha por competência: viram as rubricas do S-1010.
+create table eventos (
+    competencia             text    not null,
+    evento                  int     not null,
+    descricao               text,               -- carga inicial (S-1010)
+    rubrica                 text,               -- natureza da rubrica no eSocial; vazio = fora do eSocial
+    tiporubrica             int,                -- carga inicial: 1 vencimento, 2 desconto, 3 informativa
+    codinccp                text,               -- carga inicial
+    codincirrf              text,               -- carga inicial
+    codincfgts              text,               -- carga inicial
+    evt1010                 int,
+    primary key (competencia, evento)
+);
+
+create table eventosvirtuais (
+    competencia             text    not null,
+    evento                  int     not null,
+    rubrica                 text,
+    evt1010                 int,
+    primary key (competencia, evento)
+);
+
+create table abonosfuncionarios (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    sequencial              int     not null,
+    competencia             text    not null
+);
+
+create table abonosempresas (
+    empresa                 text    not null,
+    sequencial              int     not null,
+    competencia             text    not null,
+    datapagtoplr            date
+);
+
+-- Autônomos (RPA).
+create table rpainssrecolher (
+    empresa                 text    not null,
+    competencia             text    not null,
+    competeinverte          text,
+    inscricaoinss           text    not null,
+    remuneracao             numeric(14,2),
+    vlrprovento2            numeric(14,2),
+    vlrirfonte              numeric(14,2),
+    vlriss                  numeric(14,2),
+    vlrdesconto2            numeric(14,2),
+    vlrdesconto3            numeric(14,2),
+    datapagto               date
+);
+
+create table rpacontribuintes (
+    competencia             text    not null,
+    inscricaoinss           text    not null,
+    cpf                     text,
+    nome                    text,
+    estrangeiroprevidpaisorigem int
+);
+
+create table apontamentosempresa (
+    empresa                 text    not null,
+    competencia             text    not null,
+    folhafechada            int,
+    datapagtoirautonomo     date,
+    datapagtocontratova     date,
+    datapagtoirprolabore    date,
+    datapagtoir             date,
+    vlrreceitalei12546      numeric(14,2),
+    primary key (empresa, competencia)
+);
+
+create table emp13salario (
+    empresa                 text    not null,
+    competencia             text    not null,
+    folhafechada            int,
+    primary key (empresa, competencia)
+);
+
+create table cad13salario (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    competencia             text    not null,
+    tipo13salario           text,               -- '2' = parcela final
+    pagarnafolha            int,
+    transferido13salario    int
+);
+
+create table rescisoes (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    datahomologacao         date,
+    complemento             int,
+    datapagtocomplemento    date,
+    competenciafolha        text,               -- 'MMAAAA'
+    competenciacalculo      text,               -- 'MMAAAA'
+    evt2299                 int,
+    evt2399                 int
+);
+
+create table ferias (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    inicioferias            date    not null,
+    fimferias               date,
+    datapagtoferias         date
+);
+
+create table funcionariosafastamentos (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    dataafastamento         date    not null,
+    dataretorno             date,
+    codigoesocial           text,               -- motivo do afastamento (tabela 18)
+    evt2230                 int
+);
+
+create table funcionariosadmpreliminar (
+    empresa                 text    not null,
+    cpf                     text    not null,
+    dataadmissao            date    not null,
+    nome                    text,
+    matriculaesocial        text,
+    evt2190                 int
+);
+
+create table avisosprevio (
+    empresa                 text    not null,
+    funcionario             text    not null
+);
+
+create table funcionarioscat (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    dtacidente              date    not null,
+    hracidente              text,               -- 'HHMM'
+    tipocat                 text,               -- '1' inicial, '2' reabertura, '3' óbito
+    recibocatorigem         text,
+    iniciativacat           text,
+    evt2210                 int
+);
+
+create table funcionariosexamestoxic (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    dtexame                 date    not null,
+    evt2221                 int
+);
+
+create table dependentes (
+    empresa                 text    not null,
+    funcionario             text    not null,
+    dependente              int     not null,
+    cpf                     text,
+    nomedependente          text,
+    tipoparentesco          text,               -- '01'..'10'
+    primary key (empresa, funcionario, dependente)
+);
+
+-- Processos administrativos/judiciais do empregador (S-1070).
+create table processosesocial (
+    idempregador            text    not null,
+    nrprocesso              text    not null,
+    tpprocesso              int,                -- 1 administrativo, 2 judicial, 3 NB do INSS, 4 FAP
+    indmatprocesso          int,                -- 1 tributária, 7 FGTS ...
+    datainicio              date,               -- carga inicial (S-1070)
+    evt1070                 int,
+    primary key (idempregador, nrprocesso)
+);
+
+create table processossuspensaoesocial (
+    idempregador            text    not null,
+    nrprocesso              text    not null,
+    indsuspensao            text    not null,   -- código da tabaux 'IndicativoSuspensao'
+    depositointegral        int
+);
+
+-- Tabelas auxiliares (listas do eSocial) com código texto e com código numérico.
+create table tabaux (
+    tabela                  text    not null,
+    codigo                  text    not null,
+    descricao               text,
+    primary key (tabela, codigo)
+);
+
+create table tabauxnumerico (
+    tabela                  text    not null,
+    codigo                  int     not null,
+    descricao               text,
+    primary key (tabela, codigo)
+);
+
+create table municipios (
+    municipio               text    primary key,   -- código IBGE
+    nome                    text
+);
+
+create table cbo (
+    cbo                     text    primary key,
+    descricao               text
+);
+
+-- Cronograma de implantação do eSocial por grupo (9 = produção restrita).
+create table cronogramaesocial (
+    grupoempresaesocial     int     not null,
+    fase                    int     not null,
+    subfase                 int     not null default 0,
+    datainicio              date    not null,
+    datafim                 date,
+    primary key (grupoempresaesocial, fase, subfase)
+);
+
+-- Empréstimos consignados que a folha desconta (o eConsignado do programa grava aqui o que a API informa).
+create table funcionarioseconsignado (
+    empresa                     text    not null,
+    funcionario                 text    not null,
+    contrato                    text    not null,
+    competenciainiciodesconto   text,               -- 'MMAAAA'
+    instituicaofinanceira       text    not null,   -- código do banco (3 dígitos)
+    situacaocontrato            int,
+    incuser                     text,
+    incdata                     timestamp,
+    primary key (empresa, funcionario, instituicaofinanceira, contrato)
+);
+
+create table funcionarioseconsignadocompetencias (
+    empresa                     text    not null,
+    funcionario                 text    not null,
+    instituicaofinanceira       text    not null,
+    contrato                    text    not null,
+    competencia                 text    not null,   -- 'MMAAAA'
+    competeinverte              text,
+    valorparcela                numeric(14,2),
+    incuser                     text,
+    incdata                     timestamp,
+    altuser                     text,
+    altdata                     timestamp,
+    datainiciocontrato          date,
+    datafimcontrato             date,
+    competenciainiciodesconto   text,
+    competenciafimdesconto      text,
+    totalparcelas               int,
+    valoremprestimo             numeric(14,2),
+    valorliberado               numeric(14,2),
+    qtdpagamentos               int,
+    qtdescrituracoes            int,
+    importado                   int,
+    sequencial                  int,
+    transferencia               int,
+    primary key (empresa, funcionario, instituicaofinanceira, contrato, competencia)
+);
+
+-- Saldo devedor dos consignados consultado na rescisão (tabela de trabalho da rotina de rescisão).
+create table rescisoeseconsignadotemp (
+    empresa                     text    not null,
+    funcionario                 text    not null,
+    instituicaofinanceira       text,
+    contrato                    text,
+    data_consulta               timestamp,
+    status_consulta             text,
+    valorsaldodevedor           numeric(14,2),
+    garantiafgts                int,                -- -1/0
+    percverbarescisoriagarantia numeric(7,4)
+);
