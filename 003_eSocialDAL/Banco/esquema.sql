@@ -37,10 +37,10 @@ create table esocialcontroleeventos (
 -- CertificadoBLL lê na ordem [0..5] (o CertificadoDAL que as seleciona ainda não existe).
 create table esocialcertificados (
     idempregador        text not null,
+    nome                text,
     emissor             text not null,
     serie               text not null,
-    nome                text,
-    idetransmissor      text,
+    assunto             text,
     validade            timestamp,
     tipo                int,                -- 1 = A1, 2 = A3
     ativo               int,                -- -1 = certificado em uso
