@@ -1066,6 +1066,56 @@ namespace eSocial.DAL
             return (StatusEvento)tabela.ResultSet[1].Rows[0].Values[0];
         }
 
+        // transmissões aceitas de um funcionário ainda não excluídas por S-3000: a última de cada chave,
+        // da mais recente para a mais antiga, com as admissões (S-2200 e S-2300) por último
+        public static List<SelectStatementResultRow> BuscarTransmissoesFuncionario(string inEmpresa, string inFuncionario, TipoAmbiente inTipoAmbiente)
+        {
+            var consultas = new List<string>();
+
+            foreach (var tipoEvento in TabelasControle.CamposPorEvento.Keys)
+            {
+                var campos = TabelasControle.CamposPorEvento[tipoEvento];
+                if (tipoEvento == "S1200A" || !campos.StartsWith(", empresa, funcionario")) continue;
+
+                var periodico = tipoEvento == "S1200" || tipoEvento == "S1210";
+                var camposChave = campos.Replace(", nomefuncionario", string.Empty).Replace(", ", ", e.");
+
+                var consulta = new StringBuilder();
+                consulta.AppendLine("(select distinct on (e.idempregador" + camposChave + ") ");
+                consulta.AppendLine("        'S-" + tipoEvento.Substring(1) + "'::text as tipoevento, ");
+                consulta.AppendLine("        e.idempregador::text as idempregador, ");
+                consulta.AppendLine("        e.recibo::text as recibo, ");
+                consulta.AppendLine("        " + (periodico ? "e.cpf::text" : "substring(e.evento_envio from '<cpfTrab>([0-9]+)</cpfTrab>')") + " as cpf, ");
+                consulta.AppendLine("        " + (periodico ? "e.indicativoapuracao::text" : "null::text") + " as indicativoapuracao, ");
+                consulta.AppendLine("        " + (periodico ? "e.periodoapuracao::text" : "null::text") + " as periodoapuracao, ");
+                consulta.AppendLine("        " + (tipoEvento == "S2210" ? "e.iniciativacat::text" : "null::text") + " as iniciativacat, ");
+                consulta.AppendLine("        e.nomefuncionario::text as nomefuncionario, ");
+                consulta.AppendLine("        e.dataenvio ");
+                consulta.AppendLine("   from " + TabelasControle.TabelaPorEvento[tipoEvento] + " e ");
+                consulta.AppendLine("  where e.empresa = @empresa ");
+                consulta.AppendLine("    and e.funcionario = @funcionario ");
+                consulta.AppendLine("    and e.status = 3 ");
+                consulta.AppendLine("    and coalesce(e.recibo, '') <> '' ");
+                consulta.AppendLine("    and e.tipoambiente = " + (int)inTipoAmbiente + " ");
+                consulta.AppendLine("  order by e.idempregador" + camposChave + ", e.dataenvio desc)");
+
+                consultas.Add(consulta.ToString());
+            }
+
+            var dml = new StringBuilder();
+            dml.AppendLine("select t.tipoevento, t.idempregador, t.recibo, t.cpf, t.indicativoapuracao, t.periodoapuracao, t.iniciativacat, t.nomefuncionario ");
+            dml.AppendLine("  from (" + string.Join(" union all ", consultas) + ") t ");
+            dml.AppendLine(" where not exists (select 1 from esocialevtexclusao x where x.numeroreciboevento = t.recibo and x.status in (3, 4)) ");
+            dml.AppendLine(" order by case when t.tipoevento in ('S-2200', 'S-2300') then 1 else 0 end, t.dataenvio desc;");
+
+            var nomeParametros = new[] { "@empresa", "@funcionario" };
+            var valoresParametros = new object[] { inEmpresa ?? string.Empty, inFuncionario ?? string.Empty };
+
+            var tabela = new eSocialDAO().Query(dml.ToString(), nomeParametros, valoresParametros);
+
+            return tabela.ResultSet[1].Rows.ToList();
+        }
+
         public static void ChamarAgentesVerificadores(string inStringConexao = null, string inExercicio = "0")
         {
             try
