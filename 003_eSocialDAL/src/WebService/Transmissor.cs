@@ -78,15 +78,16 @@ namespace eSocial.WebService
             inTransmissao.Metodo = Metodo.ConsultarLoteEventos;
 
             XmlDocument consulta = new XmlDocument();
-            XmlElement eSocial = consulta.CreateElement("eSocial", NamespaceConsulta);
-            consulta.AppendChild(eSocial);
-            using (XmlWriter escritor = eSocial.CreateNavigator().AppendChild())
+            using (StringWriter texto = new StringWriter())
             {
                 XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
                 namespaces.Add(string.Empty, NamespaceConsulta);
                 new XmlSerializer(typeof(eSocialConsultaLoteEventos), new XmlRootAttribute("consultaLoteEventos") { Namespace = NamespaceConsulta })
-                    .Serialize(escritor, new eSocialConsultaLoteEventos { protocoloEnvio = inTransmissao.Protocolo }, namespaces);
+                    .Serialize(texto, new eSocialConsultaLoteEventos { protocoloEnvio = inTransmissao.Protocolo }, namespaces);
+                consulta.LoadXml(texto.ToString());
             }
+            XmlElement eSocial = consulta.CreateElement("eSocial", NamespaceConsulta);
+            eSocial.AppendChild(consulta.ReplaceChild(eSocial, consulta.DocumentElement));
 
             XmlElement retorno = Enviar(urlConsulta, NamespaceServicoConsulta, "ConsultarLoteEventos", "consulta", eSocial,
                 NamespaceServicoConsulta + "/ServicoConsultarLoteEventos/ConsultarLoteEventos", "retornoProcessamentoLoteEventos");
