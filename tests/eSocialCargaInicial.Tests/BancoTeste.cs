@@ -42,7 +42,7 @@ namespace eSocialCargaInicial.Tests
     }
 
     [CollectionDefinition("Banco")]
-    public class ColecaoBanco : ICollectionFixture<BancoTeste>
+    public class ColecaoBanco : ICollectionFixture<ServicosTeste>
     {
     }
 }
