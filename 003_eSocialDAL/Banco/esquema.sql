@@ -2229,13 +2229,16 @@ $$;
 
 -- Notificação de um evento, no formato que o programa lê da fila (chaves em minúsculas):
 -- metadados (evento, status '1' = não enviado, operacao, geracao = chave na fila, ...),
--- ideempregador (tpinsc, nrinsc) e ideevento (tpamb, perapur, indapuracao), mais p_corpo.
+-- ideempregador (tpinsc, nrinsc) e ideevento (indretif nos eventos que não são de tabela, tpamb, perapur,
+-- indapuracao), mais p_corpo. p_metadados pode trocar o status; p_tipoambiente, quando informado, vale
+-- no lugar do ambiente em que o empregador foi registrado (consultas da carga inicial).
 create function fn_esocialnotificacao(p_evento text, p_idempregador text, p_operacao int, p_periodo text,
                                       p_metadados jsonb, p_corpo jsonb default null,
-                                      p_indapuracao int default null) returns jsonb
+                                      p_indapuracao int default null, p_tipoambiente int default null)
+returns jsonb
 language plpgsql stable as $$
 declare
-    v_ambiente int := fn_esocialretornatipoambiente(p_idempregador);
+    v_ambiente int := coalesce(p_tipoambiente, fn_esocialretornatipoambiente(p_idempregador));
 begin
     if v_ambiente = 0 then
         raise exception 'Empregador % não está registrado no controle do eSocial (esocialcontroleeventos).',
@@ -2248,8 +2251,11 @@ begin
                             || jsonb_strip_nulls(coalesce(p_metadados, '{}')),
                'ideempregador', jsonb_build_object('tpinsc', case when length(p_idempregador) = 8 then '1' else '2' end,
                                                    'nrinsc', p_idempregador),
-               'ideevento', jsonb_strip_nulls(jsonb_build_object('tpamb', v_ambiente::text, 'perapur', p_periodo,
-                                                                 'indapuracao', p_indapuracao::text)))
+               'ideevento', jsonb_strip_nulls(jsonb_build_object(
+                                'indretif', case when upper(p_evento) not like 'S10%'
+                                                 then case when p_operacao = 2 then '2' else '1' end end,
+                                'tpamb', v_ambiente::text, 'perapur', p_periodo,
+                                'indapuracao', p_indapuracao::text)))
            || coalesce(p_corpo, '{}');
 end;
 $$;
@@ -2321,16 +2327,362 @@ language sql immutable as $$
                 else p_periodo end;
 $$;
 
--- Trabalhador (empregado ou sem vínculo) na fila: completa os metadados com CPF, matrícula e nome.
-create function fn_esocialenfileirartrabalhador(p_evento text, p_empresa text, p_funcionario text, p_operacao int,
-                                                p_metadados jsonb default null, p_corpo jsonb default null)
+------------------------------------------------------------------------------------------------------
+-- CONTEÚDO DOS EVENTOS A PARTIR DAS TABELAS DA FOLHA
+-- O mesmo conteúdo vai nas notificações das consultas da carga inicial (003_eSocialDAL/Queries/S*c.sql)
+-- e nas que as tg_esocial_NNNN põem na fila: os grupos e as chaves (em minúsculas) que a classe de
+-- cada evento lê (004_eSocialModel). Valores fixos só onde o leiaute os fixa para estes empregadores.
+------------------------------------------------------------------------------------------------------
+
+-- 'S'/'N' de um indicador -1/0 da folha.
+create function fn_esocialsimnao(p_valor int) returns text
+language sql immutable as $$
+    select case when p_valor = -1 then 'S' else 'N' end;
+$$;
+
+-- Última transmissão do evento no histórico (esocialevt*) com estes valores nas colunas-chave
+-- (p_chaves: {"coluna": valor}), no módulo e no ambiente (nulos = qualquer um): status e recibo.
+create function fn_esocialultimatransmissao(p_tipoevento text, p_idempregador text, p_modulo int,
+                                            p_tipoambiente int, p_chaves jsonb,
+                                            out status int, out recibo text)
+language plpgsql stable as $$
+declare
+    v_tabela text;
+    v_filtro text;
+begin
+    select t.tabela into v_tabela from fn_esocialtabelaevento(p_tipoevento) t;
+    select coalesce(string_agg(format(' and %I = %L', key, value), ''), '')
+      into v_filtro
+      from jsonb_each_text(coalesce(p_chaves, '{}'));
+
+    execute format('select coalesce(status, 1), recibo from %I
+                     where idempregador = $1 and ($2 is null or modulo = $2) and ($3 is null or tipoambiente = $3)%s
+                     order by dataenvio desc nulls last limit 1', v_tabela, v_filtro)
+       into status, recibo
+      using p_idempregador, p_modulo, p_tipoambiente;
+end;
+$$;
+
+-- Inscrição do estabelecimento (empresa): CNPJ (1) da pessoa jurídica ou CAEPF (3) da pessoa física, no
+-- exercício (ou no mais recente, se a empresa não o tiver).
+create function fn_esocialinscricaoestab(p_empresa text, p_exercicio int) returns jsonb
+language sql stable as $$
+    select jsonb_build_object('tpinsc', case when tipopessoa like 'J%' then 1 else 3 end,
+                              'nrinsc', case when tipopessoa like 'J%' then cnpj else caepf end)
+      from empresas
+     where empresa = p_empresa
+     order by (exercicio = p_exercicio) desc, exercicio desc
+     limit 1;
+$$;
+
+-- Categoria do trabalhador na competência ou, na falta dela, a mais recente anterior (sem competência:
+-- a mais recente).
+create function fn_esocialcategoria(p_empresa text, p_funcionario text, p_competencia text) returns int
+language sql stable as $$
+    select categoriaesocial
+      from funcionarioscompetencias
+     where empresa = p_empresa
+       and funcionario = p_funcionario
+       and invertecompetencia(competencia) <= coalesce(invertecompetencia(p_competencia), '999999')
+     order by invertecompetencia(competencia) desc
+     limit 1;
+$$;
+
+-- S-1000: informações do empregador, da empresa matriz. Na exclusão (operação 3), só o período.
+create function fn_esocialcorpo1000(p_empresa text, p_exercicio int, p_competencia text, p_inivalid text,
+                                    p_operacao int) returns jsonb
+language sql stable as $$
+    select jsonb_build_object('infoempregador', jsonb_build_object('operacao', jsonb_strip_nulls(jsonb_build_object(
+               'ideperiodo', jsonb_build_object('inivalid', p_inivalid),
+               'infocadastro', case when coalesce(p_operacao, 1) <> 3 then jsonb_build_object(
+                   'classtrib', ec.classificacaotributaria,
+                   'indcoop', case when e.tipopessoa like 'J%' then coalesce(e.cooperativa, 0) end,
+                   'indconstr', case when e.tipopessoa like 'J%' then case when e.construtora = -1 then 1 else 0 end end,
+                   'inddesfolha', case when exists (select 1
+                                                      from apontamentosempresa a
+                                                     where a.empresa = any(fn_esocialretornaempresasvalidas(e.idempregador, p_competencia))
+                                                       and a.competencia = p_competencia
+                                                       and coalesce(a.vlrreceitalei12546, 0) > 0)
+                                       then 1 else 0 end,
+                   'indoptregeletron', case when e.registroeletronico = -1 then 1 else 0 end) end))))
+      from empresas e
+      left join empresacompetencias ec on ec.empresa = e.empresa and ec.competencia = p_competencia
+     where e.empresa = p_empresa
+       and e.exercicio = p_exercicio;
+$$;
+
+-- S-1005: o estabelecimento (p_departamento '-') ou a obra (departamento, inscrição CNO). Na exclusão
+-- (operação 3), só a identificação.
+create function fn_esocialcorpo1005(p_empresa text, p_exercicio int, p_competencia text, p_departamento text,
+                                    p_inivalid text, p_operacao int) returns jsonb
+language sql stable as $$
+    select jsonb_build_object('infoestab', jsonb_build_object('operacao', jsonb_strip_nulls(jsonb_build_object(
+               'ideestab', case when d.departamento is null then fn_esocialinscricaoestab(e.empresa, e.exercicio)
+                                else jsonb_build_object('tpinsc', 4, 'nrinsc', coalesce(d.cno, d.cei)) end
+                           || jsonb_build_object('inivalid', p_inivalid),
+               'dadosestab', case when coalesce(p_operacao, 1) <> 3 then jsonb_build_object(
+                   'cnaeprep', e.cnae,
+                   'aliqgilrat', jsonb_build_object('aliqrat', ec.aliquotarat::int, 'fap', ec.fap),
+                   'infocaepf', case when d.departamento is null and e.tipopessoa not like 'J%'
+                                     then jsonb_build_object('tpcaepf', e.tipocaepf) end,
+                   'infoobra', case when d.departamento is not null
+                                    then jsonb_build_object('indsubstpatrobra',
+                                                            case when d.substituicaopatronal = -1 then 1 else 2 end) end)
+               end))))
+      from empresas e
+      left join empresacompetencias ec on ec.empresa = e.empresa and ec.competencia = p_competencia
+      left join departamentos d on d.empresa = e.empresa and d.departamento = nullif(p_departamento, '-')
+     where e.empresa = p_empresa
+       and e.exercicio = p_exercicio;
+$$;
+
+-- S-1010: rubrica de um evento da folha (eventos ou eventosvirtuais) na competência.
+create function fn_esocialcorpo1010(p_idempregador text, p_evento int, p_competencia text, p_inivalid text,
+                                    p_operacao int) returns jsonb
+language sql stable as $$
+    select jsonb_build_object('inforubrica', jsonb_build_object('operacao', jsonb_strip_nulls(jsonb_build_object(
+               'iderubrica', jsonb_build_object('codrubr', fn_esocialcodigorubrica(p_idempregador, p_evento),
+                                                'idetabrubr', fn_esocialtabelarubrica(p_idempregador, p_evento),
+                                                'inivalid', p_inivalid),
+               'dadosrubrica', case when coalesce(p_operacao, 1) <> 3 then (
+                   select jsonb_build_object('dscrubr', v.descricao, 'natrubr', v.rubrica, 'tprubr', v.tiporubrica,
+                                             'codinccp', v.codinccp, 'codincirrf', v.codincirrf,
+                                             'codincfgts', v.codincfgts)
+                     from (select descricao, rubrica, tiporubrica, codinccp, codincirrf, codincfgts, 1 as ordem
+                             from eventos where competencia = p_competencia and evento = p_evento
+                           union all
+                           select descricao, rubrica, tiporubrica, codinccp, codincirrf, codincfgts, 2
+                             from eventosvirtuais where competencia = p_competencia and evento = p_evento) v
+                    order by v.ordem
+                    limit 1) end))));
+$$;
+
+-- Lotações tributárias das empresas na competência, com os códigos que TabelaEmpregadorDAL.
+-- BuscarCodigosLotacoes monta: a da própria empresa (tipo 01, ou 21 para pessoa física, por FPAS e
+-- terceiros), a dos departamentos tomadores (tipolotacao) e a 91 (trabalhador estrangeiro com previdência
+-- no país de origem). identificacao = empresas que têm a lotação; dadoslotacao = grupo do S-1020.
+create function fn_esociallotacoes(p_empresas text[], p_exercicio int, p_competencia text)
+returns table (codigo text, identificacao text, dadoslotacao jsonb)
+language sql stable as $$
+    with base as (
+        select e.empresa, e.idempregador, e.cnpj, e.inicioesocial, ec.fpas::text as fpas,
+               lpad((coalesce(ec.terceiro, '0')::int
+                     + coalesce((select sum(t.terceiro::int) from empresasprocessosterceiros t
+                                  where t.empresa = e.empresa and t.competencia = ec.competencia), 0))::text,
+                    4, '0') as tercs,
+               case when length(e.idempregador) > 8 then '21' else '01' end as tipo
+          from empresas e
+          join empresacompetencias ec on ec.empresa = e.empresa and ec.competencia = p_competencia
+         where e.empresa = any(p_empresas)
+           and e.exercicio = p_exercicio),
+    lotacoes as (
+        select 'LOT_' || b.tipo || '_' || b.idempregador || '_' || b.fpas || '_' || b.tercs as codigo, b.empresa,
+               jsonb_build_object('tplotacao', b.tipo,
+                                  'fpaslotacao', jsonb_build_object('fpas', b.fpas, 'codtercs', b.tercs)) as dados
+          from base b
+        union all
+        select 'LOT_' || d.tipolotacao || '_'
+               || case when d.tipolotacao = '02' then coalesce(d.cno, d.cei) else d.inscricaocontratante end
+               || '_' || b.fpas || '_' || b.tercs, b.empresa,
+               jsonb_strip_nulls(jsonb_build_object(
+                   'tplotacao', d.tipolotacao,
+                   'tpinsc', case when d.tipolotacao = '02' then 4
+                                  when length(d.inscricaocontratante) = 11 then 2 else 1 end,
+                   'nrinsc', case when d.tipolotacao = '02' then coalesce(d.cno, d.cei) else d.inscricaocontratante end,
+                   'fpaslotacao', jsonb_build_object('fpas', b.fpas, 'codtercs', b.tercs),
+                   'infoemprparcial', case when d.tipolotacao = '02' then jsonb_build_object(
+                       'tpinsccontrat', case when length(d.inscricaocontratante) = 11 then 2 else 1 end,
+                       'nrinsccontrat', d.inscricaocontratante) end))
+          from base b
+          join departamentos d on d.empresa = b.empresa
+                              and coalesce(d.tomador, 0) = -1
+                              and coalesce(d.obra, 0) = 0
+                              and coalesce(d.cnpj, '') <> coalesce(b.cnpj, '')
+                              and d.datainicial is not null
+                              and coalesce(d.tipolotacao, '') <> ''
+        union all
+        select 'LOT_91_' || b.idempregador || '_590_0000', b.empresa,
+               jsonb_build_object('tplotacao', '91', 'fpaslotacao', jsonb_build_object('fpas', '590', 'codtercs', '0000'))
+          from base b
+         where exists (select 1 from funcionarioscompetencias fc
+                        where fc.empresa = b.empresa and fc.competencia = p_competencia
+                          and coalesce(fc.estrangeiroprevidpaisorigem, 0) = -1)
+            or exists (select 1 from rpainssrecolher rr
+                         join rpacontribuintes rc on rc.inscricaoinss = rr.inscricaoinss
+                        where rr.empresa = b.empresa
+                          and rr.competeinverte >= gd_invertecompetencia(b.inicioesocial)
+                          and coalesce(rc.estrangeiroprevidpaisorigem, 0) = -1))
+    select codigo, string_agg(empresa, ', ' order by empresa), (array_agg(dados order by empresa))[1]
+      from lotacoes
+     group by codigo;
+$$;
+
+-- S-1070: processo administrativo/judicial do empregador. Na exclusão (operação 3), só a identificação.
+create function fn_esocialcorpo1070(p_idempregador text, p_tpprocesso int, p_nrprocesso text, p_inivalid text,
+                                    p_operacao int) returns jsonb
+language sql stable as $$
+    select jsonb_build_object('infoprocesso', jsonb_build_object('operacao', jsonb_strip_nulls(jsonb_build_object(
+               'ideprocesso', jsonb_build_object('tpproc', p_tpprocesso, 'nrproc', p_nrprocesso, 'inivalid', p_inivalid),
+               'dadosproc', case when coalesce(p_operacao, 1) <> 3 then (
+                   select jsonb_build_object(
+                              'indautoria', case when p.tpprocesso = 2 then p.autoria end,
+                              'indmatproc', p.indmatprocesso,
+                              'dadosprocjud', case when p.tpprocesso = 2 then jsonb_build_object(
+                                  'ufvara', p.ufvara, 'codmunic', p.municipiovara, 'idvara', p.idvara) end,
+                              'infosusp', (select jsonb_agg(jsonb_build_object(
+                                                       'codsusp', s.codsuspensao, 'indsusp', s.indsuspensao,
+                                                       'dtdecisao', s.datadecisao,
+                                                       'inddeposito', fn_esocialsimnao(s.depositointegral))
+                                                   order by s.codsuspensao)
+                                             from processossuspensaoesocial s
+                                            where s.idempregador = p.idempregador and s.nrprocesso = p.nrprocesso))
+                     from processosesocial p
+                    where p.idempregador = p_idempregador and p.nrprocesso = p_nrprocesso) end))));
+$$;
+
+-- Início de validade do S-1070: o do empregador ou, se for depois, o do processo.
+create function fn_esocialiniciovalidadeprocesso(p_idempregador text, p_nrprocesso text, p_competencia text)
 returns text
-language plpgsql as $$
+language sql stable as $$
+    select greatest(fn_esocialiniciovalidade(p_idempregador, p_competencia),
+                    (select to_char(datainicio, 'YYYY-MM') from processosesocial
+                      where idempregador = p_idempregador and nrprocesso = p_nrprocesso));
+$$;
+
+-- Dados pessoais do trabalhador: o grupo trabalhador do S-2200/S-2300 (o S-2205 usa os mesmos).
+create function fn_esocialtrabalhador(p_empresa text, p_funcionario text) returns jsonb
+language sql stable as $$
+    select jsonb_strip_nulls(jsonb_build_object(
+               'cpftrab', f.cpf, 'nmtrab', f.nomecompleto, 'sexo', f.sexo, 'racacor', f.racacor,
+               'estciv', f.estadocivil, 'grauinstr', f.grauinstrucao,
+               'nascimento', jsonb_build_object('dtnascto', f.datanascimento, 'paisnascto', f.paisnascimento,
+                                                'paisnac', f.paisnacionalidade),
+               'endereco', jsonb_build_object('brasil', jsonb_build_object(
+                   'dsclograd', f.logradouro, 'nrlograd', coalesce(nullif(trim(f.numero), ''), 'S/N'),
+                   'bairro', f.bairro, 'cep', f.cep, 'codmunic', f.municipio, 'uf', f.uf)),
+               'dependente', (select jsonb_agg(jsonb_build_object(
+                                         'tpdep', d.tipoparentesco, 'nmdep', d.nomedependente,
+                                         'dtnascto', d.datanascimento, 'cpfdep', d.cpf, 'sexodep', d.sexo,
+                                         'depirrf', fn_esocialsimnao(d.irrf), 'depsf', fn_esocialsimnao(d.salariofamilia),
+                                         'inctrab', fn_esocialsimnao(d.incapaz))
+                                     order by d.dependente)
+                                from dependentes d
+                               where d.empresa = f.empresa and d.funcionario = f.funcionario)))
+      from funcionarios f
+     where f.empresa = p_empresa
+       and f.funcionario = p_funcionario;
+$$;
+
+-- Regime e contrato do empregado: o grupo vinculo do S-2206 (o S-2200 acrescenta a admissão). Empregador
+-- privado: regime previdenciário geral (tpRegPrev 1).
+create function fn_esocialcontrato(p_empresa text, p_funcionario text, p_competencia text) returns jsonb
+language sql stable as $$
+    select jsonb_strip_nulls(jsonb_build_object(
+               'tpregprev', 1,
+               'inforegimetrab', jsonb_build_object('infoceletista', jsonb_build_object(
+                   'tpregjor', f.regimejornada, 'natatividade', f.naturezaatividade,
+                   'cnpjsindcategprof', f.cnpjsindicato)),
+               'infocontrato', jsonb_build_object(
+                   'nmcargo', c.descricao, 'cbocargo', f.cbo,
+                   'codcateg', fn_esocialcategoria(f.empresa, f.funcionario, p_competencia)::text,
+                   'remuneracao', jsonb_build_object('vrsalfx', f.salario, 'undsalfixo', f.unidadesalario),
+                   'duracao', case when f.tipocontrato is not null
+                                   then jsonb_build_object('tpcontr', f.tipocontrato, 'dtterm', f.fimcontrato) end,
+                   'localtrabalho', jsonb_build_object('localtrabgeral',
+                                                       fn_esocialinscricaoestab(f.empresa, right(p_competencia, 4)::int)),
+                   'horcontratual', case when f.tipojornada is not null then jsonb_build_object(
+                       'qtdhrssem', f.horassemanais, 'tpjornada', f.tipojornada, 'tmpparc', f.tempoparcial,
+                       'dscjorn', f.descricaojornada) end)))
+      from funcionarios f
+      left join cbo c on c.cbo = f.cbo
+     where f.empresa = p_empresa
+       and f.funcionario = p_funcionario;
+$$;
+
+-- Cadastramento inicial (cadIni) de um vínculo: admitido antes do início do empregador no eSocial. Nesse
+-- caso, o afastamento em curso nesse início vai no próprio S-2200/S-2300.
+create function fn_esocialcadastroinicial(p_empresa text, p_funcionario text, p_competencia text,
+                                          out cadini text, out afastamento jsonb)
+language plpgsql stable as $$
+declare
+    v_inicio date := to_date(fn_esocialiniciovalidade(fn_esocialidempregador(p_empresa), p_competencia) || '-01',
+                             'YYYY-MM-DD');
+begin
+    select case when f.dataadmissao < v_inicio then 'S' else 'N' end into cadini
+      from funcionarios f where f.empresa = p_empresa and f.funcionario = p_funcionario;
+
+    if cadini = 'S' then
+        select jsonb_build_object('dtiniafast', a.dataafastamento, 'codmotafast', a.codigoesocial) into afastamento
+          from funcionariosafastamentos a
+         where a.empresa = p_empresa and a.funcionario = p_funcionario
+           and a.dataafastamento < v_inicio and (a.dataretorno is null or a.dataretorno >= v_inicio)
+         order by a.dataafastamento desc
+         limit 1;
+    end if;
+end;
+$$;
+
+-- S-2200: admissão do empregado (regime CLT). O grupo FGTS só vai para admissão anterior a 05/10/1988.
+create function fn_esocialcorpo2200(p_empresa text, p_funcionario text, p_competencia text) returns jsonb
+language sql stable as $$
+    select jsonb_build_object(
+               'trabalhador', fn_esocialtrabalhador(f.empresa, f.funcionario),
+               'vinculo', jsonb_strip_nulls(
+                   jsonb_build_object('matricula', f.matriculaesocial, 'tpregtrab', 1, 'cadini', x.cadini,
+                                      'afastamento', x.afastamento)
+                   || (c - 'inforegimetrab')
+                   || jsonb_build_object('inforegimetrab', jsonb_build_object('infoceletista',
+                          jsonb_build_object('dtadm', f.dataadmissao, 'tpadmissao', 1, 'indadmissao', 1,
+                                             'fgts', case when f.dataadmissao < '1988-10-05'
+                                                          then jsonb_build_object('dtopcfgts', f.dataopcaofgts) end)
+                          || (c #> '{inforegimetrab,infoceletista}')))))
+      from funcionarios f
+     cross join lateral fn_esocialcontrato(f.empresa, f.funcionario, p_competencia) c
+     cross join lateral fn_esocialcadastroinicial(f.empresa, f.funcionario, p_competencia) x
+     where f.empresa = p_empresa
+       and f.funcionario = p_funcionario;
+$$;
+
+-- S-2300: início do trabalhador sem vínculo de emprego (diretor, estagiário, ...).
+create function fn_esocialcorpo2300(p_empresa text, p_funcionario text, p_competencia text) returns jsonb
+language sql stable as $$
+    select jsonb_build_object(
+               'trabalhador', fn_esocialtrabalhador(f.empresa, f.funcionario),
+               'infotsvinicio', jsonb_strip_nulls(jsonb_build_object(
+                   'cadini', x.cadini, 'matricula', f.matriculaesocial,
+                   'codcateg', fn_esocialcategoria(f.empresa, f.funcionario, p_competencia)::text,
+                   'dtinicio', f.dataadmissao, 'natatividade', f.naturezaatividade,
+                   'infocomplementares', jsonb_build_object(
+                       'cargofuncao', jsonb_build_object('nmcargo', c.descricao, 'cbocargo', f.cbo),
+                       'remuneracao', case when f.salario is not null then jsonb_build_object(
+                           'vrsalfx', f.salario, 'undsalfixo', f.unidadesalario) end,
+                       'fgts', case when f.dataopcaofgts is not null
+                                    then jsonb_build_object('dtopcfgts', f.dataopcaofgts) end,
+                       'localtrabgeral', fn_esocialinscricaoestab(f.empresa, right(p_competencia, 4)::int)),
+                   'afastamento', x.afastamento)))
+      from funcionarios f
+      left join cbo c on c.cbo = f.cbo
+     cross join lateral fn_esocialcadastroinicial(f.empresa, f.funcionario, p_competencia) x
+     where f.empresa = p_empresa
+       and f.funcionario = p_funcionario;
+$$;
+
+-- Notificação de um evento do trabalhador (empregado ou sem vínculo): metadados com empresa, funcionário,
+-- CPF, matrícula e nome, e a identificação que cada evento usa (o S-2200/S-2300 trazem o trabalhador no
+-- corpo). Na retificação (operação 2), o recibo da última transmissão aceita.
+create function fn_esocialnotificacaotrabalhador(p_evento text, p_empresa text, p_funcionario text,
+                                                 p_operacao int, p_metadados jsonb default null,
+                                                 p_corpo jsonb default null) returns jsonb
+language plpgsql stable as $$
 declare
     v_empresa     text := regexp_replace(p_empresa, '\D', '', 'g');
     v_funcionario text := regexp_replace(p_funcionario, '\D', '', 'g');
     v_id          text := fn_esocialidempregador(v_empresa);
     f             record;
+    v_ide         jsonb;
+    v_notificacao jsonb;
+    v_chaves      jsonb;
+    v_recibo      text;
 begin
     select cpf, matriculaesocial, nomecompleto into f
       from funcionarios where empresa = v_empresa and funcionario = v_funcionario;
@@ -2338,12 +2690,49 @@ begin
         raise exception 'Funcionário % da empresa % não encontrado.', v_funcionario, v_empresa;
     end if;
 
-    return fn_esocialenfileirar(p_evento, fn_esocialnotificacao(p_evento, v_id, p_operacao, null,
+    v_ide := case
+                 when lower(p_evento) in ('s2200', 's2300') then '{}'
+                 when lower(p_evento) = 's2205' then
+                     jsonb_build_object('idetrabalhador', jsonb_build_object('cpftrab', f.cpf))
+                 when lower(p_evento) in ('s2306', 's2399') then
+                     jsonb_build_object('idetrabsemvinculo', jsonb_strip_nulls(jsonb_build_object(
+                         'cpftrab', f.cpf, 'matricula', f.matriculaesocial,
+                         'codcateg', case when f.matriculaesocial is null
+                                          then fn_esocialcategoria(v_empresa, v_funcionario, null)::text end)))
+                 else jsonb_build_object('idevinculo', jsonb_strip_nulls(jsonb_build_object(
+                         'cpftrab', f.cpf, 'matricula', f.matriculaesocial)))
+             end;
+
+    v_notificacao := fn_esocialnotificacao(p_evento, v_id, p_operacao, null,
         jsonb_build_object('empresa', v_empresa, 'funcionario', v_funcionario, 'cpf', f.cpf,
                            'matricula', f.matriculaesocial, 'nomefuncionario', f.nomecompleto)
         || coalesce(p_metadados, '{}'),
-        jsonb_build_object('idetrabalhador', jsonb_build_object('cpftrab', f.cpf)) || coalesce(p_corpo, '{}')));
+        v_ide || coalesce(p_corpo, '{}'));
+
+    if p_operacao = 2 then
+        v_chaves := jsonb_build_object('empresa', v_empresa, 'funcionario', v_funcionario);
+        if lower(p_evento) = 's2230' then
+            v_chaves := v_chaves || jsonb_build_object('dataafastamento', p_metadados -> 'inicioafastamento');
+        end if;
+        select t.recibo into v_recibo
+          from fn_esocialultimatransmissao(p_evento, v_id, null, null, v_chaves) t
+         where t.status = 3;
+        if v_recibo is not null then
+            v_notificacao := jsonb_set(v_notificacao, '{ideevento,nrrecibo}', to_jsonb(v_recibo));
+        end if;
+    end if;
+
+    return v_notificacao;
 end;
+$$;
+
+-- Trabalhador na fila: a notificação acima, posta na fila. Devolve a chave.
+create function fn_esocialenfileirartrabalhador(p_evento text, p_empresa text, p_funcionario text, p_operacao int,
+                                                p_metadados jsonb default null, p_corpo jsonb default null)
+returns text
+language sql as $$
+    select fn_esocialenfileirar(p_evento, fn_esocialnotificacaotrabalhador(p_evento, p_empresa, p_funcionario,
+                                                                           p_operacao, p_metadados, p_corpo));
 $$;
 
 ------------------------------------------------------------------------------------------------------
@@ -2369,8 +2758,7 @@ begin
 
     perform fn_esocialenfileirar('s1000', fn_esocialnotificacao('s1000', v_id, p_operacao, null,
         jsonb_build_object('empresa', v_empresa, 'iniciovalidade', v_inicio),
-        jsonb_build_object('infoempregador', jsonb_build_object('operacao',
-            jsonb_build_object('ideperiodo', jsonb_build_object('inivalid', v_inicio))))));
+        fn_esocialcorpo1000(v_empresa, p_exercicio, p_competencia, v_inicio, p_operacao)));
 end;
 $$;
 
@@ -2381,32 +2769,19 @@ language plpgsql as $$
 declare
     v_empresa      text := regexp_replace(p_empresa, '\D', '', 'g');
     v_departamento text := coalesce(nullif(trim(p_departamento), ''), '-');
-    e              record;
+    v_id           text;
     v_inicio       text;
-    v_tpinsc       text;
-    v_nrinsc       text;
 begin
-    select idempregador, tipopessoa, cnpj, caepf into e
-      from empresas where empresa = v_empresa and exercicio = p_exercicio;
-    if not found then
+    select idempregador into v_id from empresas where empresa = v_empresa and exercicio = p_exercicio;
+    if v_id is null then
         raise exception 'Empresa % não encontrada no exercício %.', v_empresa, p_exercicio;
     end if;
-    v_inicio := fn_esocialiniciovalidade(e.idempregador, p_competencia);
+    v_inicio := fn_esocialiniciovalidade(v_id, p_competencia);
 
-    if v_departamento <> '-' then
-        select '4', coalesce(cno, cei) into v_tpinsc, v_nrinsc
-          from departamentos where empresa = v_empresa and departamento = v_departamento;
-    elsif e.tipopessoa like 'J%' then
-        v_tpinsc := '1'; v_nrinsc := e.cnpj;
-    else
-        v_tpinsc := '3'; v_nrinsc := e.caepf;
-    end if;
-
-    perform fn_esocialenfileirar('s1005', fn_esocialnotificacao('s1005', e.idempregador, p_operacao, null,
+    perform fn_esocialenfileirar('s1005', fn_esocialnotificacao('s1005', v_id, p_operacao, null,
         jsonb_build_object('empresa', v_empresa, 'departamento', v_departamento, 'tipo', p_tipo::text,
                            'iniciovalidade', v_inicio),
-        jsonb_build_object('infoestab', jsonb_build_object('operacao', jsonb_build_object('ideestab',
-            jsonb_build_object('tpinsc', v_tpinsc, 'nrinsc', v_nrinsc, 'inivalid', v_inicio))))));
+        fn_esocialcorpo1005(v_empresa, p_exercicio, p_competencia, v_departamento, v_inicio, p_operacao)));
 end;
 $$;
 
@@ -2419,10 +2794,7 @@ declare
 begin
     perform fn_esocialenfileirar('s1010', fn_esocialnotificacao('s1010', p_idempregador, p_operacao, null,
         jsonb_build_object('eventogd', p_evento::text, 'iniciovalidade', v_inicio),
-        jsonb_build_object('inforubrica', jsonb_build_object('operacao', jsonb_build_object('iderubrica',
-            jsonb_build_object('codrubr', fn_esocialcodigorubrica(p_idempregador, p_evento),
-                               'idetabrubr', fn_esocialtabelarubrica(p_idempregador, p_evento),
-                               'inivalid', v_inicio))))));
+        fn_esocialcorpo1010(p_idempregador, p_evento, p_competencia, v_inicio, p_operacao)));
 end;
 $$;
 
@@ -2433,10 +2805,9 @@ declare
     v_inicio text := fn_esocialiniciovalidade(p_idempregador, p_competencia);
     l        record;
 begin
-    for l in select fn_esocialcodigolotacaoempresa(empresa, p_competencia) as codigo,
-                    string_agg(empresa, ', ' order by empresa) as identificacao
-               from unnest(fn_esocialretornaempresasvalidas(p_idempregador, p_competencia)) as empresa
-              group by 1
+    for l in select *
+               from fn_esociallotacoes(fn_esocialretornaempresasvalidas(p_idempregador, p_competencia),
+                                       right(p_competencia, 4)::int, p_competencia)
     loop
         continue when l.codigo is null;
         continue when exists (select 1 from esocialevttablotacao
@@ -2447,8 +2818,9 @@ begin
         perform fn_esocialenfileirar('s1020', fn_esocialnotificacao('s1020', p_idempregador, 1, null,
             jsonb_build_object('codigolotacao', l.codigo, 'identificacao', l.identificacao,
                                'iniciovalidade', v_inicio),
-            jsonb_build_object('infolotacao', jsonb_build_object('operacao', jsonb_build_object('idelotacao',
-                jsonb_build_object('codlotacao', l.codigo, 'inivalid', v_inicio))))));
+            jsonb_build_object('infolotacao', jsonb_build_object('operacao', jsonb_build_object(
+                'idelotacao', jsonb_build_object('codlotacao', l.codigo, 'inivalid', v_inicio),
+                'dadoslotacao', l.dadoslotacao)))));
     end loop;
 end;
 $$;
@@ -2458,12 +2830,11 @@ create function tg_esocial_1070(p_idempregador text, p_tpprocesso int, p_nrproce
                                 p_competencia text, p_operacao int) returns void
 language plpgsql as $$
 declare
-    v_inicio text := fn_esocialiniciovalidade(p_idempregador, p_competencia);
+    v_inicio text := fn_esocialiniciovalidadeprocesso(p_idempregador, p_nrprocesso, p_competencia);
 begin
     perform fn_esocialenfileirar('s1070', fn_esocialnotificacao('s1070', p_idempregador, p_operacao, null,
         jsonb_build_object('processo', p_nrprocesso, 'tpprocesso', p_tpprocesso::text, 'iniciovalidade', v_inicio),
-        jsonb_build_object('infoprocesso', jsonb_build_object('operacao', jsonb_build_object('ideprocesso',
-            jsonb_build_object('tpproc', p_tpprocesso::text, 'nrproc', p_nrprocesso, 'inivalid', v_inicio))))));
+        fn_esocialcorpo1070(p_idempregador, p_tpprocesso, p_nrprocesso, v_inicio, p_operacao)));
 end;
 $$;
 
@@ -2639,17 +3010,36 @@ $$;
 
 -- S-2200 (admissão), S-2205 (alteração cadastral), S-2206 (alteração contratual), S-2298 (reintegração),
 -- S-2300 (início de TSV), S-2306 (alteração contratual de TSV).
+-- Os dados alterados (S-2205, S-2206, S-2306) valem a partir da data em que a folha os gravou.
 create function tg_esocial_2200(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
                                 p_operacao int) returns void
-language sql as $$ select null from fn_esocialenfileirartrabalhador('s2200', p_empresa, p_funcionario, p_operacao); $$;
+language sql as $$
+    select null from fn_esocialenfileirartrabalhador('s2200', p_empresa, p_funcionario, p_operacao, null,
+        fn_esocialcorpo2200(regexp_replace(p_empresa, '\D', '', 'g'), regexp_replace(p_funcionario, '\D', '', 'g'),
+                            p_competencia));
+$$;
 
 create function tg_esocial_2205(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
                                 p_operacao int) returns void
-language sql as $$ select null from fn_esocialenfileirartrabalhador('s2205', p_empresa, p_funcionario, p_operacao); $$;
+language sql as $$
+    select null
+      from fn_esocialtrabalhador(regexp_replace(p_empresa, '\D', '', 'g'), regexp_replace(p_funcionario, '\D', '', 'g')) t,
+           fn_esocialenfileirartrabalhador('s2205', p_empresa, p_funcionario, p_operacao, null,
+               jsonb_build_object('alteracao', jsonb_build_object(
+                   'dtalteracao', current_date,
+                   'dadostrabalhador', (t - 'cpftrab' - 'nascimento')
+                                       || jsonb_strip_nulls(jsonb_build_object('paisnac', t #> '{nascimento,paisnac}')))));
+$$;
 
 create function tg_esocial_2206(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
                                 p_operacao int) returns void
-language sql as $$ select null from fn_esocialenfileirartrabalhador('s2206', p_empresa, p_funcionario, p_operacao); $$;
+language sql as $$
+    select null from fn_esocialenfileirartrabalhador('s2206', p_empresa, p_funcionario, p_operacao, null,
+        jsonb_build_object('altcontratual', jsonb_build_object(
+            'dtalteracao', current_date,
+            'vinculo', fn_esocialcontrato(regexp_replace(p_empresa, '\D', '', 'g'),
+                                          regexp_replace(p_funcionario, '\D', '', 'g'), p_competencia))));
+$$;
 
 create function tg_esocial_2298(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
                                 p_operacao int) returns void
@@ -2657,11 +3047,24 @@ language sql as $$ select null from fn_esocialenfileirartrabalhador('s2298', p_e
 
 create function tg_esocial_2300(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
                                 p_operacao int) returns void
-language sql as $$ select null from fn_esocialenfileirartrabalhador('s2300', p_empresa, p_funcionario, p_operacao); $$;
+language sql as $$
+    select null from fn_esocialenfileirartrabalhador('s2300', p_empresa, p_funcionario, p_operacao, null,
+        fn_esocialcorpo2300(regexp_replace(p_empresa, '\D', '', 'g'), regexp_replace(p_funcionario, '\D', '', 'g'),
+                            p_competencia));
+$$;
 
 create function tg_esocial_2306(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
                                 p_operacao int) returns void
-language sql as $$ select null from fn_esocialenfileirartrabalhador('s2306', p_empresa, p_funcionario, p_operacao); $$;
+language sql as $$
+    select null
+      from fn_esocialcorpo2300(regexp_replace(p_empresa, '\D', '', 'g'), regexp_replace(p_funcionario, '\D', '', 'g'),
+                               p_competencia) c,
+           fn_esocialenfileirartrabalhador('s2306', p_empresa, p_funcionario, p_operacao, null,
+               jsonb_build_object('infotsvalteracao', jsonb_strip_nulls(jsonb_build_object(
+                   'dtalteracao', current_date,
+                   'natatividade', c #> '{infotsvinicio,natatividade}',
+                   'infocomplementares', (c #> '{infotsvinicio,infocomplementares}') - 'fgts'))));
+$$;
 
 -- S-2210 (comunicação de acidente de trabalho).
 create function tg_esocial_2210(p_empresa text, p_funcionario text, p_exercicio int, p_competencia text,
@@ -2711,29 +3114,47 @@ begin
          where empresa = v_empresa and funcionario = p_funcionario and inicioferias = p_dataafastamento;
     end if;
 
+    -- fimafastamento vai sempre (vazio sem fim): a classe do S-2230 lê a chave sem testar se existe.
     perform fn_esocialenfileirartrabalhador('s2230', v_empresa, p_funcionario, p_operacao,
         jsonb_build_object('inicioafastamento', p_dataafastamento, 'motivoafastamento', v_motivo,
                            'tipoafastamento', case when v_fim is null then '1' else '3' end,
-                           'fimafastamento', v_fim, 'origemafastamento', p_origem::text));
+                           'fimafastamento', coalesce(v_fim::text, ''), 'origemafastamento', p_origem::text),
+        jsonb_build_object('infoafastamento', jsonb_strip_nulls(jsonb_build_object(
+            'iniafastamento', jsonb_build_object('dtiniafast', p_dataafastamento, 'codmotafast', v_motivo),
+            'fimafastamento', case when v_fim is not null then jsonb_build_object('dttermafast', v_fim) end))));
 end;
 $$;
 
 -- S-2299 (desligamento) e S-2399 (término de TSV). p_tipo: 1 desligamento, 2 transferência.
+-- O motivo (mtvDeslig / mtvDesligTSV) é a causa da demissão no cadastro; o aviso prévio indenizado vem
+-- da rescisão (não complementar).
 create function tg_esocial_2299(p_empresa text, p_funcionario text, p_exercicio int, p_competenciacalculo text,
                                 p_operacao int, p_tipo int) returns void
 language plpgsql as $$
 declare
     v_demissao date;
+    v_causa    text;
+    v_rescisao record;
 begin
     select coalesce(f.datademissao, (select max(r.datahomologacao) from rescisoes r
-                                       where r.empresa = f.empresa and r.funcionario = f.funcionario))
-      into v_demissao
+                                       where r.empresa = f.empresa and r.funcionario = f.funcionario)),
+           f.causademissao
+      into v_demissao, v_causa
       from funcionarios f where f.empresa = regexp_replace(p_empresa, '\D', '', 'g') and f.funcionario = p_funcionario;
+    select avisoindenizado, fimavisoprojetado into v_rescisao
+      from rescisoes
+     where empresa = regexp_replace(p_empresa, '\D', '', 'g') and funcionario = p_funcionario
+       and coalesce(complemento, 0) = 0
+     order by datahomologacao desc nulls last
+     limit 1;
 
     perform fn_esocialenfileirartrabalhador('s2299', p_empresa, p_funcionario, p_operacao,
         jsonb_build_object('datademissao', v_demissao, 'competenciacalculo', p_competenciacalculo,
                            'tipo', p_tipo::text),
-        jsonb_build_object('infodeslig', jsonb_strip_nulls(jsonb_build_object('dtdeslig', v_demissao))));
+        jsonb_build_object('infodeslig', jsonb_strip_nulls(jsonb_build_object(
+            'mtvdeslig', v_causa, 'dtdeslig', v_demissao,
+            'indpagtoapi', fn_esocialsimnao(v_rescisao.avisoindenizado),
+            'dtprojfimapi', case when v_rescisao.avisoindenizado = -1 then v_rescisao.fimavisoprojetado end))));
 end;
 $$;
 
@@ -2751,7 +3172,10 @@ begin
     perform fn_esocialenfileirartrabalhador('s2399', p_empresa, p_funcionario, p_operacao,
         jsonb_build_object('datademissao', v_demissao, 'competenciacalculo', p_competenciacalculo,
                            'tipo', p_tipo::text),
-        jsonb_build_object('infotsvtermino', jsonb_strip_nulls(jsonb_build_object('dtterm', v_demissao))));
+        jsonb_build_object('infotsvtermino', jsonb_strip_nulls(jsonb_build_object(
+            'dtterm', v_demissao,
+            'mtvdesligtsv', (select causademissao from funcionarios
+                              where empresa = regexp_replace(p_empresa, '\D', '', 'g') and funcionario = p_funcionario)))));
 end;
 $$;
 
@@ -3124,16 +3548,25 @@ create trigger tg_esocial_2200 after insert on funcionarios
 create trigger tg_esocial_2200 after insert on funcionarioscompetencias
     for each row execute function tg_esocial_2200();
 create trigger tg_esocial_2205 after update of nomecompleto, sexo, racacor, estadocivil, grauinstrucao, cep,
-                                              logradouro, numero, bairro, municipio, uf on funcionarios
+                                              logradouro, numero, bairro, municipio, uf, paisnacionalidade
+                                              on funcionarios
     for each row when (row(old.nomecompleto, old.sexo, old.racacor, old.estadocivil, old.grauinstrucao, old.cep,
-                           old.logradouro, old.numero, old.bairro, old.municipio, old.uf)
+                           old.logradouro, old.numero, old.bairro, old.municipio, old.uf, old.paisnacionalidade)
                        is distinct from
                        row(new.nomecompleto, new.sexo, new.racacor, new.estadocivil, new.grauinstrucao, new.cep,
-                           new.logradouro, new.numero, new.bairro, new.municipio, new.uf))
+                           new.logradouro, new.numero, new.bairro, new.municipio, new.uf, new.paisnacionalidade))
     execute function tg_esocial_2205();
-create trigger tg_esocial_2206 after update of cbo, salario, horassemanais, departamento on funcionarios
-    for each row when (row(old.cbo, old.salario, old.horassemanais, old.departamento)
-                       is distinct from row(new.cbo, new.salario, new.horassemanais, new.departamento))
+create trigger tg_esocial_2206 after update of cbo, salario, unidadesalario, horassemanais, departamento,
+                                              regimejornada, naturezaatividade, cnpjsindicato, tipocontrato,
+                                              fimcontrato, tipojornada, tempoparcial, descricaojornada
+                                              on funcionarios
+    for each row when (row(old.cbo, old.salario, old.unidadesalario, old.horassemanais, old.departamento,
+                           old.regimejornada, old.naturezaatividade, old.cnpjsindicato, old.tipocontrato,
+                           old.fimcontrato, old.tipojornada, old.tempoparcial, old.descricaojornada)
+                       is distinct from
+                       row(new.cbo, new.salario, new.unidadesalario, new.horassemanais, new.departamento,
+                           new.regimejornada, new.naturezaatividade, new.cnpjsindicato, new.tipocontrato,
+                           new.fimcontrato, new.tipojornada, new.tempoparcial, new.descricaojornada))
     execute function tg_esocial_2206();
 create trigger tg_esocial_2298 after update of reintegracao on funcionarios
     for each row execute function tg_esocial_2298();

@@ -78,19 +78,23 @@ insert into empresas (empresa, exercicio, idempregador, tipopessoa, razaosocial,
                       cnpj, caepf, indicativomatriz, matriz, inicioesocial, dataabrereceita,
                       grupoempresaesocial, temfolha, statusfolha, simulacalculos, dataencerrareceita,
                       saidaescritorio, incesocialoutrabase, evt1000, evt1005, evt1020,
-                      cnae, nomecontato, cpfcontato, telefonecontato, emailcontato) values
+                      cnae, nomecontato, cpfcontato, telefonecontato, emailcontato,
+                      cooperativa, construtora, registroeletronico, tipocaepf) values
     ('0001', 2025, '12345678', 'Juridica', 'ALFA COMERCIO', 'ALFA COMERCIO DE ALIMENTOS LTDA',
      '12345678000195', null, 1, '0001', null, '2015-03-02',
      2, -1, '1', 0, null, null, 0, 0, 0, 0,
-     '4711302', 'MARIA DA SILVA', '24681357928', '1133334444', 'contato@alfa.com.br'),
+     '4711302', 'MARIA DA SILVA', '24681357928', '1133334444', 'contato@alfa.com.br',
+     0, 0, -1, null),
     ('0002', 2025, '12345678', 'Juridica', 'ALFA COMERCIO - FILIAL', 'ALFA COMERCIO DE ALIMENTOS LTDA',
      '12345678000276', null, 3, '0001', null, '2017-08-14',
      2, -1, '1', 0, null, null, 0, 0, 0, 0,
-     '4711302', 'MARIA DA SILVA', '24681357928', '1133334444', 'contato@alfa.com.br'),
+     '4711302', 'MARIA DA SILVA', '24681357928', '1133334444', 'contato@alfa.com.br',
+     0, 0, -1, null),
     ('0003', 2025, '52998224725', 'Fisica', 'JOSE PEREIRA', 'JOSE PEREIRA - SITIO BOA VISTA',
      null, '52998224700125', 1, '0003', null, '2016-05-10',
      3, -1, '1', 0, null, null, 0, 0, 0, 0,
-     '0115600', 'JOSE PEREIRA', '52998224725', '3133335555', 'jose@boavista.com.br');
+     '0115600', 'JOSE PEREIRA', '52998224725', '3133335555', 'jose@boavista.com.br',
+     null, null, 0, 2);
 
 insert into empresacompetencias (empresa, competencia, competeinverte, fpas, competefolha, tipolucro,
                                  classificacaotributaria, terceiro, aliquotarat, fap) values
@@ -107,25 +111,39 @@ insert into departamentos (empresa, departamento, descricao, datainicial, tomado
 insert into funcionarios (empresa, funcionario, cpf, pis, matriculaesocial, nomecompleto, datanascimento,
                           dataadmissao, datademissao, datatransferencia, causademissao, incluiuesocial,
                           reintegracao, incdata, sexo, racacor, estadocivil, grauinstrucao, cep, logradouro,
-                          numero, bairro, municipio, uf, cbo, departamento, salario, horassemanais) values
+                          numero, bairro, municipio, uf, cbo, departamento, salario, horassemanais,
+                          unidadesalario, paisnascimento, paisnacionalidade, regimejornada, naturezaatividade,
+                          cnpjsindicato, tipocontrato, fimcontrato, tipojornada, tempoparcial, descricaojornada,
+                          dataopcaofgts) values
     ('0001', '000001', '98765432100', '12034567899', '0001000001', 'ANA BEATRIZ SOUZA', '1988-04-12',
      '2016-02-01', null, null, null, 0, 0, '2016-02-01 08:00', 'F', 1, 2, '09', '01310100', 'AVENIDA PAULISTA',
-     '1000', 'BELA VISTA', '3550308', 'SP', '252105', '001', 6500.00, 44),
+     '1000', 'BELA VISTA', '3550308', 'SP', '252105', '001', 6500.00, 44,
+     5, '105', '105', 1, 1, '11222333000181', 1, null, 4, 0,
+     'Segunda a sexta das 08:00 às 17:48, com 1 hora de intervalo', '2016-02-01'),
     ('0001', '000002', '11144477735', '12098765438', '0001000002', 'CARLOS EDUARDO LIMA', '1992-09-30',
      '2019-06-03', null, null, null, 0, 0, '2019-06-03 08:00', 'M', 3, 1, '07', '01310100', 'AVENIDA PAULISTA',
-     '1000', 'BELA VISTA', '3550308', 'SP', '411010', '001', 3200.00, 44),
+     '1000', 'BELA VISTA', '3550308', 'SP', '411010', '001', 3200.00, 44,
+     5, '105', '105', 1, 1, '11222333000181', 1, null, 4, 0,
+     'Segunda a sexta das 08:00 às 17:48, com 1 hora de intervalo', '2019-06-03'),
     ('0001', '000003', '39053344705', null, '0001000003', 'ROBERTO ALVES DIRETOR', '1975-01-20',
      '2018-01-02', null, null, null, 0, 0, '2018-01-02 08:00', 'M', 1, 2, '10', '01310100', 'AVENIDA PAULISTA',
-     '1000', 'BELA VISTA', '3550308', 'SP', '121005', '001', 15000.00, 40),
+     '1000', 'BELA VISTA', '3550308', 'SP', '121005', '001', 15000.00, 40,
+     5, '105', '105', null, 1, null, null, null, null, null, null, '2018-01-02'),
     ('0002', '000001', '74185296355', '12011122238', '0002000001', 'DANIELA FERREIRA', '1995-11-05',
      '2020-03-02', null, null, null, 0, 0, '2020-03-02 08:00', 'F', 2, 1, '07', '20040002', 'RUA DO OUVIDOR',
-     '50', 'CENTRO', '3304557', 'RJ', '422105', '001', 2400.00, 44),
+     '50', 'CENTRO', '3304557', 'RJ', '422105', '001', 2400.00, 44,
+     5, '105', '105', 1, 1, '33444555000172', 1, null, 4, 0,
+     'Segunda a sábado das 08:00 às 16:20, com 1 hora de intervalo', '2020-03-02'),
     ('0003', '000001', '15975348625', '12044455562', '0003000001', 'EDSON MARTINS', '1980-07-15',
      '2017-01-09', null, null, null, 0, 0, '2017-01-09 07:00', 'M', 3, 2, '05', '30130010', 'RUA DA BAHIA',
-     '200', 'CENTRO', '3106200', 'MG', '622020', '001', 1800.00, 44),
+     '200', 'CENTRO', '3106200', 'MG', '622020', '001', 1800.00, 44,
+     5, '105', '105', 1, 2, '44555666000103', 1, null, 4, 0,
+     'Segunda a sábado das 07:00 às 15:20, com 1 hora de intervalo', '2017-01-09'),
     ('0003', '000002', '12345678909', '12077788897', '0003000002', 'FABIANA ROCHA', '1990-02-28',
      '2021-08-02', null, null, null, 0, 0, '2021-08-02 07:00', 'F', 1, 1, '07', '30130010', 'RUA DA BAHIA',
-     '200', 'CENTRO', '3106200', 'MG', '622020', '001', 1600.00, 44);
+     '200', 'CENTRO', '3106200', 'MG', '622020', '001', 1600.00, 44,
+     5, '105', '105', 1, 2, '44555666000103', 1, null, 4, 0,
+     'Segunda a sábado das 07:00 às 15:20, com 1 hora de intervalo', '2021-08-02');
 
 insert into funcionarioscompetencias (empresa, funcionario, competencia, categoriaesocial, estrangeiroprevidpaisorigem) values
     ('0001', '000001', '012025', 101, 0),
@@ -176,12 +194,15 @@ insert into apontamentosempresa (empresa, competencia, folhafechada, datapagtoir
     ('0002', '012025', -1, null, null, null, '2025-01-31', 0),
     ('0003', '012025', -1, null, null, null, '2025-01-31', 0);
 
-insert into dependentes (empresa, funcionario, dependente, cpf, nomedependente, tipoparentesco) values
-    ('0001', '000001', 1, '13579246828', 'LUCAS SOUZA', '03');
+insert into dependentes (empresa, funcionario, dependente, cpf, nomedependente, tipoparentesco, datanascimento,
+                         sexo, irrf, salariofamilia, incapaz) values
+    ('0001', '000001', 1, '13579246828', 'LUCAS SOUZA', '03', '2018-05-20', 'M', -1, 0, 0);
 
 -- Processo judicial do empregador pessoa jurídica (número CNJ com dígitos válidos).
-insert into processosesocial (idempregador, nrprocesso, tpprocesso, indmatprocesso, datainicio, evt1070) values
-    ('12345678', '00012349520245020001', 2, 1, '2024-03-01', 0);
+insert into processosesocial (idempregador, nrprocesso, tpprocesso, indmatprocesso, datainicio, autoria, ufvara,
+                              municipiovara, idvara, evt1070) values
+    ('12345678', '00012349520245020001', 2, 1, '2024-03-01', 1, 'SP', '3550308', '1', 0);
 
-insert into processossuspensaoesocial (idempregador, nrprocesso, indsuspensao, depositointegral) values
-    ('12345678', '00012349520245020001', '01', 0);
+insert into processossuspensaoesocial (idempregador, nrprocesso, indsuspensao, depositointegral, codsuspensao,
+                                       datadecisao) values
+    ('12345678', '00012349520245020001', '01', 0, '1', '2024-03-15');

@@ -6,8 +6,9 @@
 --   * indicadores sim/não são int: -1 = sim, 0 = não;
 --   * colunas evtNNNN (int, -1/0) são as marcas que a manutenção manual de eventos liga
 --     (004 Dicionarios/ManutencaoEvento.cs).
--- Colunas marcadas "carga inicial" não são lidas pelo SQL que já existe no código: ficam para as
--- consultas embutidas da carga inicial (eSocial.DAL.Queries.S1000c.sql etc.), ainda a escrever.
+-- Colunas marcadas "carga inicial" são lidas pelo conteúdo dos eventos (funções fn_esocialcorpo* do
+-- 003_eSocialDAL/Banco/esquema.sql), usado pelas consultas embutidas da carga inicial
+-- (003_eSocialDAL/Queries/S1000c.sql etc.) e pelas funções tg_esocial_NNNN que põem eventos na fila.
 
 -- Empresas (estabelecimentos) por exercício. idempregador = raiz do CNPJ (8 dígitos) ou CPF (11).
 create table empresas (
@@ -39,6 +40,10 @@ create table empresas (
     cpfcontato              text,
     telefonecontato         text,
     emailcontato            text,
+    cooperativa             int,            -- indCoop: 0 não é cooperativa, 1 de trabalho, 2 de produção, 3 outras
+    construtora             int,            -- indConstr: -1 = construtora
+    registroeletronico      int,            -- indOptRegEletron: -1 = optou pelo registro eletrônico de empregados
+    tipocaepf               int,            -- tpCaepf: 1 contribuinte individual, 2 produtor rural, 3 segurado especial
     primary key (empresa, exercicio)
 );
 
@@ -78,6 +83,7 @@ create table departamentos (
     cno                     text,
     cei                     text,
     inscricaocontratante    text,
+    substituicaopatronal    int,                -- carga inicial (S-1005 de obra): -1 = contribuição substituída
     evt1005                 int,
     evt1020                 int,
     primary key (empresa, departamento)
@@ -112,7 +118,19 @@ create table funcionarios (
     cbo                     text,
     departamento            text,
     salario                 numeric(14,2),
+    unidadesalario          int,                -- undSalFixo: 1 hora, 2 dia, 3 semana, 4 quinzena, 5 mês ...
     horassemanais           numeric(5,2),
+    paisnascimento          text,               -- código do país (tabela 6 do eSocial; 105 = Brasil)
+    paisnacionalidade       text,
+    regimejornada           int,                -- tpRegJor: 1 horário de trabalho, 2 atividade externa, 3 cargo de confiança, 4 teletrabalho
+    naturezaatividade       int,                -- natAtividade: 1 urbano, 2 rural
+    cnpjsindicato           text,               -- sindicato da categoria profissional
+    tipocontrato            int,                -- tpContr: 1 prazo indeterminado, 2 determinado em dias, 3 vinculado a fato
+    fimcontrato             date,               -- término do contrato por prazo determinado
+    tipojornada             int,                -- tpJornada (tabela do eSocial)
+    tempoparcial            int,                -- tmpParc: 0 não é tempo parcial, 1 até 25 h, 2 até 30 h, 3 até 26 h
+    descricaojornada        text,
+    dataopcaofgts           date,
     evt2200                 int,
     evt2205                 int,
     evt2206                 int,
@@ -167,7 +185,12 @@ create table eventos (
 create table eventosvirtuais (
     competencia             text    not null,
     evento                  int     not null,
+    descricao               text,               -- carga inicial (S-1010), como em eventos
     rubrica                 text,
+    tiporubrica             int,                -- carga inicial
+    codinccp                text,               -- carga inicial
+    codincirrf              text,               -- carga inicial
+    codincfgts              text,               -- carga inicial
     evt1010                 int,
     primary key (competencia, evento)
 );
@@ -245,6 +268,8 @@ create table rescisoes (
     datapagtocomplemento    date,
     competenciafolha        text,               -- 'MMAAAA'
     competenciacalculo      text,               -- 'MMAAAA'
+    avisoindenizado         int,                -- -1 = aviso prévio indenizado (indPagtoAPI)
+    fimavisoprojetado       date,               -- fim da projeção do aviso prévio indenizado
     evt2299                 int,
     evt2399                 int
 );
@@ -305,6 +330,12 @@ create table dependentes (
     cpf                     text,
     nomedependente          text,
     tipoparentesco          text,               -- '01'..'10'
+    -- carga inicial (S-2200 / S-2300)
+    datanascimento          date,
+    sexo                    text,
+    irrf                    int,                -- -1 = dependente para o imposto de renda
+    salariofamilia          int,                -- -1 = dependente para o salário-família
+    incapaz                 int,                -- -1 = incapaz física ou mentalmente para o trabalho
     primary key (empresa, funcionario, dependente)
 );
 
@@ -315,6 +346,10 @@ create table processosesocial (
     tpprocesso              int,                -- 1 administrativo, 2 judicial, 3 NB do INSS, 4 FAP
     indmatprocesso          int,                -- 1 tributária, 7 FGTS ...
     datainicio              date,               -- carga inicial (S-1070)
+    autoria                 int,                -- carga inicial: indAutoria 1 próprio contribuinte, 2 outra entidade
+    ufvara                  text,               -- carga inicial: vara do processo judicial
+    municipiovara           text,
+    idvara                  text,
     evt1070                 int,
     primary key (idempregador, nrprocesso)
 );
@@ -323,7 +358,9 @@ create table processossuspensaoesocial (
     idempregador            text    not null,
     nrprocesso              text    not null,
     indsuspensao            text    not null,   -- código da tabaux 'IndicativoSuspensao'
-    depositointegral        int
+    depositointegral        int,
+    codsuspensao            text,               -- carga inicial (S-1070): código da suspensão no processo
+    datadecisao             date                -- carga inicial (S-1070)
 );
 
 -- Tabelas auxiliares (listas do eSocial) com código texto e com código numérico.

@@ -1,0 +1,26 @@
+-- Carga inicial, S-2300: os trabalhadores sem vínculo de emprego (diretores, estagiários, ...) em
+-- atividade nos estabelecimentos, que começaram até a competência (os mesmos que
+-- TabelaEmpregadorDAL.VerificarExistenciaFuncionarioSemVinculo conta).
+-- Parâmetros (TabelaEmpregadorDAL.BuscarDadosTSVInicio): competencia ('MMAAAA'), exercicio e empresas (a
+-- lista dos estabelecimentos).
+-- Uma linha por evento, com a notificação (JSON) que a classe do evento lê; fica de fora o que a carga
+-- inicial já enviou com sucesso. metadados.status é o da última transmissão no ambiente do empregador
+-- (1 se nunca foi transmitido).
+-- O conteúdo é o de fn_esocialcorpo2300 (Banco/esquema.sql), o mesmo que a tg_esocial_2300 põe na fila.
+select fn_esocialnotificacaotrabalhador('s2300', f.empresa, f.funcionario, 1,
+           jsonb_build_object('status', coalesce(t.status, 1)::text),
+           fn_esocialcorpo2300(f.empresa, f.funcionario, @competencia)) as notificacao
+  from funcionarios f
+  join funcionarioscompetencias fc on fc.empresa = f.empresa and fc.funcionario = f.funcionario
+                                  and fc.competencia = @competencia
+  join empresas e on e.empresa = f.empresa and e.exercicio = @exercicio
+ cross join lateral fn_esocialultimatransmissao('S2300', e.idempregador, 1,
+                                                fn_esocialretornatipoambiente(e.idempregador),
+                                                jsonb_build_object('empresa', f.empresa,
+                                                                   'funcionario', f.funcionario)) t
+ where f.empresa in (@empresas)
+   and f.datademissao is null
+   and to_char(f.dataadmissao, 'YYYYMM') <= invertecompetencia(@competencia)
+   and fn_esocialretornatipovinculo(fc.empresa, fc.funcionario, fc.competencia) = 2
+   and coalesce(t.status, 1) <> 3
+ order by f.empresa, f.funcionario;
