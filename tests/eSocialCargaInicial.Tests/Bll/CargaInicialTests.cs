@@ -31,5 +31,19 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.StartsWith("1.2.", s1000[0].ToString());
             Assert.Equal(3, (int)s1000[1]);
         }
+
+        [Fact]
+        public void EventoRecusadoPeloESocialGravaAsOcorrencias()
+        {
+            Parametro.Certificado = CertificadoTeste.Certificado;
+            EmpregadorCargaInicial pessoaFisica = new TabelaEmpregadorBLL().BuscarEmpregadoresCargaInicial().Single(p => p.Id == "529.982.247-25");
+
+            List<Evento> eventos = new EventoDAO().GerarEventosCargaInicial(new TabelaEmpregadorBLL().BuscarDadosEventosCargaInicial(pessoaFisica, "S1005"));
+
+            Evento evento = eventos.First();
+            Assert.Equal(StatusEvento.Falha, evento.Status);
+            object[] ocorrencia = new eSocialDAO().Query("select codigo, descricao from esocialocorrenciaseventos where idevento = '" + evento.Id + "'").ResultSet[1].Rows.Single().Values;
+            Assert.Equal("130", ocorrencia[0]);
+        }
     }
 }
