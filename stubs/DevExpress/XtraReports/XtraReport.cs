@@ -1,69 +1,115 @@
 // Substituto da biblioteca DevExpress (relatórios): só os membros que o programa chama.
+using DevExpress.Drawing;
+using DevExpress.Drawing.Printing;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.Parameters;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
-using System.Linq;
-using System.Text;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : Component
+    /// <summary>Relatório: as bandas com os dados de DataSource, montados em páginas (CreateDocument) na visualização e no PDF.</summary>
+    public class XtraReport : Component, ISupportInitialize, IFonteDocumento
     {
-        /// <summary>Linhas de texto do relatório montado, na ordem em que aparecem.</summary>
-        protected internal virtual IEnumerable<string> LinhasTexto() => Enumerable.Empty<string>();
+        private DXPaperKind paperKind = DXPaperKind.Letter;
+        private PrintingSystem printingSystem;
+        private DocumentoImpresso documento;
 
-        public void ExportToPdf(string inArquivo, PdfExportOptions inOpcoes)
+        public XtraReport()
         {
-            EscreverPdf(inArquivo, LinhasTexto().ToList());
+            Bands = new BandCollection(null);
         }
 
-        private static void EscreverPdf(string inArquivo, List<string> inLinhas)
+        public BandCollection Bands { get; }
+
+        public object DataSource { get; set; }
+
+        public string DataMember { get; set; }
+
+        public DXMargins Margins { get; set; } = new DXMargins();
+
+        /// <summary>Largura da página em centésimos de polegada.</summary>
+        public int PageWidth { get; set; } = 850;
+
+        /// <summary>Altura da página em centésimos de polegada.</summary>
+        public int PageHeight { get; set; } = 1100;
+
+        public DXPaperKind PaperKind
         {
-            const int linhasPorPagina = 60;
-            List<List<string>> paginas = new List<List<string>>();
-            for (int i = 0; i == 0 || i < inLinhas.Count; i += linhasPorPagina)
-                paginas.Add(inLinhas.Skip(i).Take(linhasPorPagina).ToList());
-
-            List<string> objetos = new List<string>
+            get => paperKind;
+            set
             {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [" + string.Join(" ", paginas.Select((p, i) => $"{4 + 2 * i} 0 R")) + $"] /Count {paginas.Count} >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"
-            };
-
-            foreach (List<string> pagina in paginas)
-            {
-                StringBuilder conteudo = new StringBuilder("BT /F1 9 Tf 12 TL 40 800 Td\n");
-                foreach (string linha in pagina)
-                    conteudo.Append("(" + linha.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") '\n");
-                conteudo.Append("ET");
-
-                objetos.Add($"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R >> >> /Contents {objetos.Count + 2} 0 R >>");
-                objetos.Add($"<< /Length {Encoding.GetEncoding(1252).GetByteCount(conteudo.ToString())} >>\nstream\n{conteudo}\nendstream");
-            }
-
-            using (MemoryStream fluxo = new MemoryStream())
-            {
-                Encoding codificacao = Encoding.GetEncoding(1252);
-                List<long> posicoes = new List<long>();
-                void Escrever(string inTexto) { byte[] bytes = codificacao.GetBytes(inTexto); fluxo.Write(bytes, 0, bytes.Length); }
-
-                Escrever("%PDF-1.4\n");
-                for (int i = 0; i < objetos.Count; i++)
+                paperKind = value;
+                switch (value)
                 {
-                    posicoes.Add(fluxo.Position);
-                    Escrever($"{i + 1} 0 obj\n{objetos[i]}\nendobj\n");
+                    case DXPaperKind.A4: PageWidth = 827; PageHeight = 1169; break;
+                    case DXPaperKind.A5: PageWidth = 583; PageHeight = 827; break;
+                    case DXPaperKind.Letter: PageWidth = 850; PageHeight = 1100; break;
+                    case DXPaperKind.Legal: PageWidth = 850; PageHeight = 1400; break;
                 }
-
-                long inicioXref = fluxo.Position;
-                Escrever($"xref\n0 {objetos.Count + 1}\n0000000000 65535 f \n");
-                foreach (long posicao in posicoes)
-                    Escrever($"{posicao:D10} 00000 n \n");
-                Escrever($"trailer\n<< /Size {objetos.Count + 1} /Root 1 0 R >>\nstartxref\n{inicioXref}\n%%EOF\n");
-
-                File.WriteAllBytes(inArquivo, fluxo.ToArray());
             }
+        }
+
+        public ParameterCollection Parameters { get; } = new ParameterCollection();
+
+        public XRControlStyleSheet StyleSheet { get; } = new XRControlStyleSheet();
+
+        public List<IComponent> ComponentStorage { get; } = new List<IComponent>();
+
+        public string Version { get; set; }
+
+        public PrintingSystem PrintingSystem => printingSystem ?? (printingSystem = new PrintingSystem());
+
+        /// <summary>Documento montado; é montado na primeira vez que é pedido e fica até o próximo CreateDocument.</summary>
+        internal DocumentoImpresso Documento
+        {
+            get
+            {
+                if (documento == null)
+                    CreateDocument();
+                return documento;
+            }
+        }
+
+        DocumentoImpresso IFonteDocumento.Documento => Documento;
+
+        /// <summary>Monta (de novo) as páginas com os dados atuais.</summary>
+        public void CreateDocument()
+        {
+            documento = new MontadorRelatorio(this).Montar();
+        }
+
+        public void ShowPreview()
+        {
+            new ReportPrintTool(this).ShowPreview();
+        }
+
+        public void ShowPreviewDialog()
+        {
+            using (ReportPrintTool ferramenta = new ReportPrintTool(this))
+                ferramenta.ShowPreviewDialog();
+        }
+
+        /// <summary>Linhas de texto do relatório montado, na ordem em que aparecem (páginas separadas por uma linha vazia).</summary>
+        protected internal virtual IEnumerable<string> LinhasTexto() => Documento.LinhasTexto();
+
+        public void ExportToPdf(string inArquivo)
+        {
+            ExportToPdf(inArquivo, new PdfExportOptions());
+        }
+
+        /// <summary>Escreve as páginas montadas num PDF (as opções ficam só guardadas).</summary>
+        public void ExportToPdf(string inArquivo, PdfExportOptions inOpcoes)
+        {
+            EscritorPdf.Escrever(inArquivo, Documento);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }
