@@ -53,23 +53,3 @@ namespace DevExpress.Data
         public int ControllerRow { get; }
     }
 }
-
-namespace DevExpress.Data.Extensions
-{
-    public static class EnumerableExtensions
-    {
-        public static int FindIndex<T>(this IEnumerable<T> inLista, Func<T, bool> inCondicao)
-        {
-            int indice = 0;
-            foreach (T item in inLista)
-            {
-                if (inCondicao(item))
-                {
-                    return indice;
-                }
-                indice++;
-            }
-            return -1;
-        }
-    }
-}

@@ -22,11 +22,3 @@ namespace DevExpress.Data.Extensions
         }
     }
 }
-
-namespace DevExpress.Data.Filtering
-{
-    // O programa só importa este namespace; nenhum tipo dele é usado.
-    internal static class EspacoFiltragem
-    {
-    }
-}

@@ -227,8 +227,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     return DataGridViewContentAlignment.MiddleLeft;
                 case HorzAlignment.Center:
                     return DataGridViewContentAlignment.MiddleCenter;
-                case HorzAlignment.Far:
-                    return DataGridViewContentAlignment.MiddleRight;
                 default:
                     return null;
             }
