@@ -32,7 +32,9 @@ namespace eSocial.Model
 
         public static TipoAmbiente TipoAmbiente { get; set; }
 
-        public static string TipoAmbienteString => ((int)TipoAmbiente).ToString();
+        private static string tipoAmbienteString;
+
+        public static string TipoAmbienteString { get => tipoAmbienteString ?? ((int)TipoAmbiente).ToString(); set => tipoAmbienteString = value; }
 
         public static TelaCargaInicial TelaCargaInicial { get; set; }
 

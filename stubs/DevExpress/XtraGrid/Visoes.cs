@@ -449,9 +449,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool ReadOnly { get; set; }
 
-        public bool AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
 
-        public bool AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
 
         public bool KeepFocusedRowOnUpdate { get; set; } = true;
 

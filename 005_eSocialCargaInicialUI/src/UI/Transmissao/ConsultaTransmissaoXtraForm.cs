@@ -147,7 +147,6 @@ namespace eSocialCargaInicial.UI
 
         private List<BaseDocument> AbasEventos = new List<BaseDocument>();
 
-        private IContainer components = null;
 
         public ConsultaTransmissaoXtraForm()
         {

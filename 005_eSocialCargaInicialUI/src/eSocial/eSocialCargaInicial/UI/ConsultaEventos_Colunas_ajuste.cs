@@ -9,6 +9,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using eSocial.Model;
+using Enumeraveis = eSocial.Model.Enumeraveis;
 
 namespace eSocialCargaInicial.UI
 {

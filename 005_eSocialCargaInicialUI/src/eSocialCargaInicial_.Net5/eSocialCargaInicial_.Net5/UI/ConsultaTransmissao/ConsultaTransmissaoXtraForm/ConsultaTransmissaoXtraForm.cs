@@ -137,7 +137,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFolhasPendentesMensalBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
             {
                 FolhasPendentesMensalBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -155,7 +155,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFolhasPendentesAnualBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
             {
                 FolhasPendentesAnualBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -213,7 +213,7 @@ namespace eSocialCargaInicial.UI
             {
                 case TipoEventoConstante.TipoEventoS1000:
                     {
-                        if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
+                        if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
                         {
                             List<ConsultaEvento> consultas = TabelaEmpregadorBLL.BuscarTransmissoesPorTabela(SeqAtivo, IdEmpregador, RazaoSocialMatriz, false, false);
                             IncluirBarButtonItem.Enabled = (consultas.Count == 0 || (consultas[0].Status != StatusEvento.Sucesso && consultas[0].Status != StatusEvento.Processando)) &&
@@ -290,7 +290,7 @@ namespace eSocialCargaInicial.UI
         {
             // Como é a tela de mensagem de folha os eventos sempre serão enviados de forma unitária caso 
             // tenha a necessidade de consultar os envios mensagem da é feito no mensageriaDeFolha.xtracs
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
                 return;
 
             NovoEventoBarButtonItem.Visibility = NovoEventoBarButtonItem.Visibility == DevExpress.XtraBars.BarItemVisibility.Never
@@ -305,7 +305,7 @@ namespace eSocialCargaInicial.UI
             if (NovoEventoBarButtonItem.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
                 return;
 
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador))
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria || !TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador))
             {
                 NovoEventoBarButtonItem.Enabled = false;
                 return;
@@ -374,7 +374,7 @@ namespace eSocialCargaInicial.UI
 
             foreach (ConsultaEvento consulta in inConsultas)
             {
-                if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
+                if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
                 {
                     ReconsultaBarButtonItem.Enabled = consulta.CdRespostaEnvio != "999" && 
                                                       consulta.Status != StatusEvento.Sucesso &&
@@ -398,7 +398,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFechamentoMensalBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
             {
                 FechamentoMensalBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -413,7 +413,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarFechamentoAnualBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
             {
                 FechamentoAnualBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -428,7 +428,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarReaberturaMensalBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria)
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
             {
                 ReaberturaMensalBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -443,7 +443,7 @@ namespace eSocialCargaInicial.UI
 
         private void HabilitarReaberturaAnualBarButtonItem()
         {
-            if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
+            if (Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria || !Parametro.EhDezembro())
             {
                 ReaberturaAnualBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 return;
@@ -465,7 +465,7 @@ namespace eSocialCargaInicial.UI
                 return;
             }
 
-            if (!TabelaEmpregadorBLL.EmpregadorPodeSerLimpo(IdEmpregador) || Parametro.TelaCargaInicial != TelaCargaInicial.ConsultaMensageria)
+            if (!TabelaEmpregadorBLL.EmpregadorPodeSerLimpo(IdEmpregador) || Parametro.TelaCargaInicial != eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria)
                 return;
 
             LimparBaseBarButtonItem.Visibility = LimparBaseBarButtonItem.Visibility == DevExpress.XtraBars.BarItemVisibility.Never
