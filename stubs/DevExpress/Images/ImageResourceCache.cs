@@ -97,6 +97,12 @@ namespace DevExpress.Images
                             g.FillRectangle(Brushes.IndianRed, m, m * 1.5f, s - 2 * m, s / 4f);
                             g.DrawRectangle(caneta, m, m * 1.5f, s - 2 * m, s - 2.5f * m);
                             break;
+                        case "refresh":
+                            caneta.Color = Color.ForestGreen;
+                            caneta.EndCap = LineCap.Flat;
+                            g.DrawArc(caneta, m * 1.5f, m * 1.5f, s - 3 * m, s - 3 * m, -60, 300);
+                            g.FillPolygon(Brushes.ForestGreen, new[] { new PointF(s - m * 0.5f, m * 1.2f), new PointF(s - m * 0.8f, s * 0.45f), new PointF(s * 0.55f, s * 0.3f) });
+                            break;
                         case "deletedatasource":
                             g.FillEllipse(Brushes.SteelBlue, m, m, s - 3 * m, s / 4f);
                             g.FillRectangle(Brushes.SteelBlue, m, m + s / 8f, s - 3 * m, s - 4 * m);
