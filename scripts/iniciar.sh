@@ -17,6 +17,7 @@ bash scripts/iniciar-servicos.sh
 trap 'bash scripts/iniciar-servicos.sh parar' EXIT
 
 programa=005_eSocialCargaInicialUI/bin/Debug/net48/eSocialCargaInicial.UI.exe
+export LANG=pt_BR.UTF-8
 if [ -n "${DISPLAY:-}" ]; then
     mono "$programa"
 else

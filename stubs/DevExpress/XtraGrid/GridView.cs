@@ -2021,13 +2021,27 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>Leitura, por reflexão, dos itens e do aviso de valor alterado dos editores de repositório (de outra família).</summary>
     internal static class EditoresRepositorio
     {
+        // a propriedade Items mais derivada (um editor pode redeclará-la com new)
+        private static PropertyInfo PropriedadeItens(Type inTipo)
+        {
+            for (Type tipo = inTipo; tipo != null; tipo = tipo.BaseType)
+            {
+                PropertyInfo propriedade = tipo.GetProperty("Items", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (propriedade != null)
+                {
+                    return propriedade;
+                }
+            }
+            return null;
+        }
+
         public static List<KeyValuePair<object, string>> Itens(RepositoryItem inEditor)
         {
             if (inEditor == null || inEditor is RepositoryItemCheckEdit)
             {
                 return null;
             }
-            PropertyInfo propriedadeItens = inEditor.GetType().GetProperty("Items", BindingFlags.Public | BindingFlags.Instance);
+            PropertyInfo propriedadeItens = PropriedadeItens(inEditor.GetType());
             if (!(propriedadeItens?.GetValue(inEditor) is IEnumerable itens))
             {
                 return null;
@@ -2072,7 +2086,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 Type tipo = inEditor.GetType();
                 object colecao = tipo.GetProperty("SmallImages", BindingFlags.Public | BindingFlags.Instance)?.GetValue(inEditor);
-                if (colecao == null || !(tipo.GetProperty("Items", BindingFlags.Public | BindingFlags.Instance)?.GetValue(inEditor) is IEnumerable itens))
+                if (colecao == null || !(PropriedadeItens(tipo)?.GetValue(inEditor) is IEnumerable itens))
                 {
                     return null;
                 }

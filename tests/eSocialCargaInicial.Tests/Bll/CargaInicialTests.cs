@@ -17,6 +17,8 @@ namespace eSocialCargaInicial.Tests.Bll
         [Fact]
         public void Fase1TransmiteOsEventosDeTabelaEGravaRecibosEStatus()
         {
+            Parametro.TipoAmbiente = TipoAmbiente.ProducaoRestrita;
+            Parametro.TipoAmbienteString = null;
             Parametro.Certificado = CertificadoTeste.Certificado;
             Parametro.IdeTransmissor = new eSocialBLL().BuscarIdeTransmissor(Parametro.Certificado);
             EmpregadorCargaInicial empregador = new TabelaEmpregadorBLL().BuscarEmpregadoresCargaInicial().Single(p => p.Id == "12.345.678");

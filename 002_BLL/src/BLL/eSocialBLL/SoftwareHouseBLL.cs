@@ -28,6 +28,8 @@ namespace eSocial.BLL
             }
 
             var selectStatementResults = SoftwareHouseDAL.BuscarSoftwareHouses(inIdEmpregador);
+            if (selectStatementResults == null) return retorno;
+
 
             foreach (var selectStatementResult in selectStatementResults)
             {
