@@ -123,7 +123,9 @@ namespace eSocialWebService
             }
 
             string corpo;
-            using (var leitor = new StreamReader(pedido.InputStream, pedido.ContentEncoding ?? Encoding.UTF8))
+            // UTF-8 como o serviço do governo: no Mono, ContentEncoding não lê o charset do Content-Type e vale a
+            // codificação do sistema (us-ascii sem o locale instalado), o que estraga os acentos e a assinatura
+            using (var leitor = new StreamReader(pedido.InputStream, Encoding.UTF8))
                 corpo = leitor.ReadToEnd();
 
             XmlDocument envelope = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
