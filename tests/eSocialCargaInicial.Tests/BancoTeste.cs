@@ -4,6 +4,7 @@ using eSocial.Model.Enumeraveis;
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace eSocialCargaInicial.Tests
@@ -38,6 +39,12 @@ namespace eSocialCargaInicial.Tests
             Parametro.Modulo = Modulo.CargaInicial;
 
             new eSocialDAO().ConectarBancoPadrao();
+        }
+
+        /// <summary>Os valores da única linha que o comando devolve.</summary>
+        public static object[] Linha(string inComando)
+        {
+            return new eSocialDAO().Query(inComando).ResultSet[1].Rows.Single().Values;
         }
     }
 

@@ -1,3 +1,5 @@
+using eSocial.BLL;
+using eSocial.Model;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -10,18 +12,28 @@ namespace eSocialCargaInicial.Tests
     {
         public const string Senha = "teste";
 
-        public static readonly string Arquivo = Gerar();
+        public static readonly string Arquivo = Gerar("eSocialCargaInicial.Tests.pfx");
 
         public static readonly X509Certificate2 Certificado = new X509Certificate2(Arquivo, Senha, X509KeyStorageFlags.Exportable);
 
-        private static string Gerar()
+        /// <summary>Gera um certificado novo (outra série) no arquivo de nome inNomeArquivo da pasta temporária.</summary>
+        public static string Gerar(string inNomeArquivo)
         {
-            string arquivo = Path.Combine(Path.GetTempPath(), "eSocialCargaInicial.Tests.pfx");
+            string arquivo = Path.Combine(Path.GetTempPath(), inNomeArquivo);
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../scripts/gerar-certificado.sh"));
             using (Process processo = Process.Start(new ProcessStartInfo("bash", $"\"{script}\" \"{arquivo}\" {Senha}") { UseShellExecute = false }))
                 processo.WaitForExit();
 
             return arquivo;
+        }
+
+        /// <summary>Grava o certificado de teste como o certificado ativo do empregador, se ainda não estiver gravado nele.</summary>
+        public static void GravarNoEmpregador(string inIdEmpregador)
+        {
+            CertificadoBLL certificados = new CertificadoBLL();
+            Certificado certificado = certificados.MontarCertificado(inIdEmpregador, "CERTIFICADO TESTE", true, Arquivo, Senha);
+            if (!certificados.BuscarCertificadosEmpregador(inIdEmpregador).Exists(p => p.Serie == certificado.Serie && p.Emissor == certificado.Emissor))
+                certificados.Incluir(certificado);
         }
     }
 }

@@ -1,6 +1,7 @@
 using eSocial.BLL;
 using eSocial.DAL;
 using eSocial.Model;
+using eSocial.Model.EConsignado;
 using System.Linq;
 using Xunit;
 
@@ -12,8 +13,7 @@ namespace eSocialCargaInicial.Tests.Bll
         [Fact]
         public void ConsultaGravaOsEmprestimosEOLogDaConsulta()
         {
-            CertificadoBLL certificados = new CertificadoBLL();
-            certificados.Incluir(certificados.MontarCertificado("12345678", "CERTIFICADO TESTE", true, CertificadoTeste.Arquivo, CertificadoTeste.Senha));
+            CertificadoTeste.GravarNoEmpregador("12345678");
 
             EConsignadoBLL bll = new EConsignadoBLL();
             var empregadores = bll.BuscarEmpregadoresEConsignado();
@@ -21,6 +21,26 @@ namespace eSocialCargaInicial.Tests.Bll
 
             var logs = bll.BuscarLogsConsulta(true);
             Assert.Contains(logs, p => p.IdEmpregador == "12.345.678" && p.QtdEmprestimos == 2);
+        }
+
+        [Fact]
+        public void ConsultaSemEmprestimosNaCompetenciaGravaORetornoSJ()
+        {
+            CertificadoTeste.GravarNoEmpregador("12345678");
+            EConsignadoBLL bll = new EConsignadoBLL();
+            Parametro.CompetenciaEConsignado = "012020";
+            try
+            {
+                bll.ConsultarEmprestimos(bll.BuscarEmpregadoresEConsignado().Where(p => p.Id == "12.345.678").ToList());
+
+                LogConsulta log = Assert.Single(bll.BuscarLogsConsulta(true), p => p.IdEmpregador == "12.345.678");
+                Assert.Equal(0, log.QtdEmprestimos);
+                Assert.Equal("SJ - Não há consignações do empregador na competência 01/2020.", log.Resultado);
+            }
+            finally
+            {
+                Parametro.CompetenciaEConsignado = "012025";
+            }
         }
     }
 }

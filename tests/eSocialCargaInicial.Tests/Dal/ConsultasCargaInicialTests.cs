@@ -32,6 +32,9 @@ namespace eSocialCargaInicial.Tests.Dal
                 if (new[] { "1", "2", "5" }.Contains(estabelecimentos[i, 3]))
                     empregador.IdEstabelecimentoMatriz = estabelecimentos[i, 0];
             }
+            // registrado no ambiente do banco de teste (as telas abertas por outros testes mudam o ambiente do programa)
+            Parametro.TipoAmbiente = TipoAmbiente.ProducaoRestrita;
+            Parametro.TipoAmbienteString = null;
             dal.RegistrarEmpregador("12345678");
 
             var consultas = new Dictionary<string, Func<EmpregadorCargaInicial, List<SelectStatementResultRow>>>

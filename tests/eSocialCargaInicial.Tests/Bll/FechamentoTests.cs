@@ -1,0 +1,47 @@
+using eSocial.BLL;
+using eSocial.Model;
+using eSocial.Model.Enumeraveis;
+using eSocial.Model.Eventos.Suporte;
+using Xunit;
+
+namespace eSocialCargaInicial.Tests.Bll
+{
+    [Collection("Banco")]
+    public class FechamentoTests
+    {
+        [Fact]
+        public void FechamentoMensalVaiParaAFilaEAMensageriaFechaOPeriodo()
+        {
+            MensageriaTeste.PrepararEmpregador();
+            TabelaEmpregadorBLL bll = new TabelaEmpregadorBLL();
+
+            // como ControleFechamentoXtraForm: o empregador da grade e a competência do programa
+            bll.NotificarFechamento(new Fechamento("12.345.678", (sbyte)IndicativoApuracao.Mensal, Parametro.Competencia));
+
+            Assert.Single(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1299" && p.Identificacao == "Período: 2025-01");
+            MensageriaTeste.TransmitirFila();
+
+            object[] fechamento = BancoTeste.Linha("select recibo, status from esocialevtfechaevper where idempregador = '12345678' and periodoapuracao = '2025-01'");
+            Assert.StartsWith("1.2.", fechamento[0].ToString());
+            Assert.Equal(3, (int)fechamento[1]);
+            Assert.Equal(StatusControleFechamento.PeriodoFechado, bll.BuscarEmpregadoresControleFechamento(IndicativoApuracao.Mensal, IndicativoEmpregador.TodosEstabelecimentosBase)
+                .Find(p => p.Id == "12.345.678").StatusControleFechamento);
+        }
+
+        [Fact]
+        public void ReaberturaMensalVaiParaAFilaEAMensageriaTransmite()
+        {
+            MensageriaTeste.PrepararEmpregador();
+
+            // como os tratadores de reabertura de ConsultaTransmissaoXtraForm: o empregador sem máscara e a competência do programa
+            new TabelaEmpregadorBLL().NotificarReabertura(new Reabertura("12345678", (sbyte)IndicativoApuracao.Mensal, Parametro.Competencia));
+
+            Assert.Single(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1298" && p.Identificacao == "Período: 2025-01");
+            MensageriaTeste.TransmitirFila();
+
+            object[] reabertura = BancoTeste.Linha("select recibo, status from esocialevtreabreevper where idempregador = '12345678' and periodoapuracao = '2025-01'");
+            Assert.StartsWith("1.2.", reabertura[0].ToString());
+            Assert.Equal(3, (int)reabertura[1]);
+        }
+    }
+}

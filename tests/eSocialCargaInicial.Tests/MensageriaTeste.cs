@@ -1,0 +1,47 @@
+using DevExpress.XtraSplashScreen;
+using DevExpress.XtraWaitForm;
+using eSocial.BLL;
+using eSocial.DAL;
+using eSocial.Model;
+using eSocial.Model.Empregadores;
+using eSocial.Model.Enumeraveis;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace eSocialCargaInicial.Tests
+{
+    /// <summary>
+    /// O empregador pessoa jurídica (12.345.678) já no eSocial, como a mensageria o encontra: fase 1 da carga inicial
+    /// concluída (S-1000 aceito no substituto; a carga pula o que já foi aceito) e o certificado ativo gravado nele.
+    /// </summary>
+    public static class MensageriaTeste
+    {
+        public const string IdEmpregador = "12345678";
+
+        public static void PrepararEmpregador()
+        {
+            Parametro.TipoAmbiente = TipoAmbiente.ProducaoRestrita;
+            Parametro.TipoAmbienteString = null;
+            Parametro.Certificado = CertificadoTeste.Certificado;
+            Parametro.IdeTransmissor = new eSocialBLL().BuscarIdeTransmissor(Parametro.Certificado);
+            EmpregadorCargaInicial empregador = new TabelaEmpregadorBLL().BuscarEmpregadoresCargaInicial().Single(p => p.Id == "12.345.678");
+
+            new CargaInicial(new SplashScreenManager(null, typeof(WaitForm), false, false), false).Iniciar(new List<EmpregadorCargaInicial> { empregador });
+            CertificadoTeste.GravarNoEmpregador(IdEmpregador);
+        }
+
+        /// <summary>Transmite a fila de envio como a mensageria depois do NOTIFY (Monitoramento), com o certificado de cada empregador.</summary>
+        public static void TransmitirFila()
+        {
+            Parametro.Modulo = Modulo.Mensageria;
+            try
+            {
+                FilaEnvioDAL.VerificarContingencia(ConexaoUI.ConstruirStringConexao());
+            }
+            finally
+            {
+                Parametro.Modulo = Modulo.CargaInicial;
+            }
+        }
+    }
+}
