@@ -2667,6 +2667,260 @@ language sql stable as $$
        and f.funcionario = p_funcionario;
 $$;
 
+-- Sigla da UF de um município (código IBGE: os dois primeiros dígitos são os da UF).
+create function fn_esocialufmunicipio(p_municipio text) returns text
+language sql immutable as $$
+    select uf
+      from (values ('11', 'RO'), ('12', 'AC'), ('13', 'AM'), ('14', 'RR'), ('15', 'PA'), ('16', 'AP'), ('17', 'TO'),
+                   ('21', 'MA'), ('22', 'PI'), ('23', 'CE'), ('24', 'RN'), ('25', 'PB'), ('26', 'PE'), ('27', 'AL'),
+                   ('28', 'SE'), ('29', 'BA'), ('31', 'MG'), ('32', 'ES'), ('33', 'RJ'), ('35', 'SP'), ('41', 'PR'),
+                   ('42', 'SC'), ('43', 'RS'), ('50', 'MS'), ('51', 'MT'), ('52', 'GO'), ('53', 'DF')) t (codigo, uf)
+     where codigo = left(trim(p_municipio), 2);
+$$;
+
+-- S-2500: o processo (processostrabalhistas) e um trabalhador dele (proctrabfuncionarios) com os
+-- contratos (proctrabfunccontratos e as tabelas proctrabfunccontr*). Indicadores -1/0 viram S/N;
+-- competências MMAAAA viram AAAA-MM; enumerações gravadas como 0 (nenhuma) não vão. ideresp (do
+-- responsável indireto) é devolvido à parte: vai dentro de ideempregador.
+create function fn_esocialcorpo2500(p_idempregador text, p_nrprocesso text, p_cpf text) returns jsonb
+language sql stable as $$
+    select jsonb_strip_nulls(jsonb_build_object(
+               'ideresp', case when nullif(trim(p.inscresponsavel), '') is not null then jsonb_build_object(
+                   'tpinsc', p.tpinscresponsavel, 'nrinsc', p.inscresponsavel,
+                   'dtadmrespdir', f.dataadmissaorespdir, 'matrespdir', nullif(trim(f.matricularespdir), '')) end,
+               'infoprocesso', jsonb_build_object(
+                   'origem', p.origemprocesso, 'nrproctrab', p.nrprocesso, 'obsproctrab', nullif(trim(p.observacao), ''),
+                   'dadoscompl', case when p.origemprocesso = 2
+                       then jsonb_build_object('infoccp', jsonb_build_object(
+                                'dtccp', p.dtccp, 'tpccp', nullif(p.tipoccp, 0), 'cnpjccp', nullif(trim(p.cnpjccp), '')))
+                       else jsonb_build_object('infoprocjud', jsonb_build_object(
+                                'dtsent', p.dtsentenca, 'ufvara', fn_esocialufmunicipio(p.municipiovara),
+                                'codmunic', p.municipiovara, 'idvara', p.idvara)) end),
+               'idetrab', jsonb_build_object(
+                   'cpftrab', f.cpf, 'nmtrab', f.nome, 'dtnascto', f.dtnascimento,
+                   'infocontr', (select jsonb_agg(jsonb_build_object(
+                       'tpcontr', nullif(c.tpcontrato, 0), 'indcontr', fn_esocialsimnao(c.indcontrato),
+                       'dtadmorig', c.dtadmissaooriginal,
+                       'indreint', case when c.indreintegracao is not null then fn_esocialsimnao(c.indreintegracao) end,
+                       'indcateg', fn_esocialsimnao(c.indcategoria), 'indnatativ', fn_esocialsimnao(c.indnaturezaatividade),
+                       'indmotdeslig', fn_esocialsimnao(c.indmotivodeslig),
+                       'matricula', nullif(trim(c.matriculaesocial), ''), 'codcateg', c.categoriaesocial::text,
+                       -- sem regime trabalhista é TSVE: a admissão é o início (dtInicio)
+                       'dtinicio', case when nullif(c.tpregimetrabalhista, 0) is null then c.dtadmissao end,
+                       'infocompl', case when nullif(trim(c.cbo), '') is not null then jsonb_build_object(
+                           'codcbo', c.cbo, 'natatividade', nullif(c.natatividade, 0),
+                           'remuneracao', (select jsonb_agg(jsonb_build_object(
+                                                      'dtremun', r.dtremuneracao, 'vrsalfx', r.vlrsalariofixo,
+                                                      'undsalfixo', nullif(r.undsalariofixo, 0),
+                                                      'dscsalvar', nullif(trim(r.descsalvariavel), ''))
+                                                  order by r.remuneracao)
+                                             from proctrabfunccontrremuneracoes r
+                                            where (r.idempregador, r.nrprocesso, r.cpf, r.contrato)
+                                                  = (c.idempregador, c.nrprocesso, c.cpf, c.contrato)),
+                           'infovinc', case when nullif(c.tpregimetrabalhista, 0) is not null then jsonb_build_object(
+                               'tpregtrab', c.tpregimetrabalhista, 'tpregprev', nullif(c.tpregimeprevidenciario, 0),
+                               'dtadm', c.dtadmissao, 'tmpparc', c.contratotempoparcial,
+                               -- sem tipo de contrato determinado, o prazo é indeterminado (1)
+                               'duracao', jsonb_build_object(
+                                   'tpcontr', coalesce(c.tpcontratodeterminado, 1), 'dtterm', c.fimcontratodeterminado,
+                                   'clauassec', case when c.clausulaassecuratoria is not null
+                                                     then fn_esocialsimnao(c.clausulaassecuratoria) end,
+                                   'objdet', nullif(trim(c.objdetcontratodeterminado), '')),
+                               'observacoes', (select jsonb_agg(jsonb_build_object('observacao', o.observacao)
+                                                                order by o.numeroobservacao)
+                                                 from proctrabfunccontrobservacoes o
+                                                where (o.idempregador, o.nrprocesso, o.cpf, o.contrato)
+                                                      = (c.idempregador, c.nrprocesso, c.cpf, c.contrato)),
+                               'sucessaovinc', case when nullif(trim(c.cnpjempregadorant), '') is not null then jsonb_build_object(
+                                   'tpinsc', c.tpinscricaoempregadorant, 'nrinsc', c.cnpjempregadorant,
+                                   'matricant', nullif(trim(c.matriculaesocialant), ''), 'dttransf', c.datatransferencia) end,
+                               'infodeslig', case when c.dtdesligamento is not null then jsonb_build_object(
+                                   'dtdeslig', c.dtdesligamento, 'mtvdeslig', c.motivodesligamento,
+                                   'dtprojfimapi', c.dtprojavisoprevio, 'pensalim', c.tipopensao,
+                                   'percaliment', nullif(c.percpensao, 0), 'vralim', nullif(c.vlrpensao, 0)) end) end,
+                           'infoterm', case when nullif(c.tpregimetrabalhista, 0) is null and c.dtdesligamento is not null
+                                            then jsonb_build_object('dtterm', c.dtdesligamento,
+                                                                    'mtvdesligtsv', nullif(trim(c.motivodesligamento), '')) end) end,
+                       'mudcategativ', (select jsonb_agg(jsonb_build_object(
+                                                   'codcateg', m.categoriaesocial::text, 'natatividade', nullif(m.natatividade, 0),
+                                                   'dtmudcategativ', m.dtmudanca) order by m.mudanca)
+                                          from proctrabfunccontrmudancacat m
+                                         where (m.idempregador, m.nrprocesso, m.cpf, m.contrato)
+                                               = (c.idempregador, c.nrprocesso, c.cpf, c.contrato)),
+                       'uniccontr', (select jsonb_agg(jsonb_build_object(
+                                                'matunic', nullif(trim(u.matriculaesocial), ''), 'codcateg', u.categoriaesocial::text,
+                                                'dtinicio', u.dtinicio) order by u.unicidade)
+                                       from proctrabfunccontrunicidade u
+                                      where (u.idempregador, u.nrprocesso, u.cpf, u.contrato)
+                                            = (c.idempregador, c.nrprocesso, c.cpf, c.contrato)),
+                       'ideestab', jsonb_build_object(
+                           'tpinsc', c.tpinscricaoestab, 'nrinsc', c.nrinscestab,
+                           'infovlr', jsonb_build_object(
+                               'compini', fn_esocialformatacompetencia(c.competenciainicial),
+                               'compfim', fn_esocialformatacompetencia(c.competenciafinal),
+                               'indreperc', nullif(c.indrepercussao, 0),
+                               'indensd', case when c.indenizacaosd = -1 then 'S' end,
+                               'indenabono', case when c.indenizacaoabono = -1 then 'S' end,
+                               'abono', (select jsonb_agg(jsonb_build_object('anobase', a.anobase::text) order by a.anobase)
+                                           from proctrabfunccontrabonos a
+                                          where (a.idempregador, a.nrprocesso, a.cpf, a.contrato)
+                                                = (c.idempregador, c.nrprocesso, c.cpf, c.contrato)),
+                               'ideperiodo', (select jsonb_agg(jsonb_build_object(
+                                   'perref', fn_esocialformatacompetencia(pe.competencia),
+                                   'basecalculo', jsonb_build_object(
+                                       'vrbccpmensal', coalesce(pe.vlrbasecpmensal, 0), 'vrbccp13', pe.vlrbasecp13,
+                                       'infoagnocivo', case when nullif(pe.grauexposicaoagente, 0) is not null
+                                                            then jsonb_build_object('grauexp', pe.grauexposicaoagente) end),
+                                   'infofgts', case when pe.vlrbasefgtsproctrab is not null then jsonb_build_object(
+                                       'vrbcfgtsproctrab', pe.vlrbasefgtsproctrab,
+                                       'vrbcfgtssefip', nullif(pe.vlrbasefgtssefip, 0),
+                                       'vrbcfgtsdecant', nullif(pe.vlrbasefgtsanterior, 0)) end,
+                                   'basemudcateg', case when pe.categoriaesocial is not null
+                                                         and nullif(pe.vlrbasecalccprev, 0) is not null
+                                                        then jsonb_build_object('codcateg', pe.categoriaesocial::text,
+                                                                                'vrbccprev', pe.vlrbasecalccprev) end,
+                                   'infointerm', (select jsonb_agg(jsonb_build_object('dia', i.dia,
+                                                                                      'hrstrab', nullif(trim(i.horastrabalhadas), ''))
+                                                                   order by i.dia)
+                                                    from proctrabfunccontrinterm i
+                                                   where (i.idempregador, i.nrprocesso, i.cpf, i.contrato, i.competencia)
+                                                         = (pe.idempregador, pe.nrprocesso, pe.cpf, pe.contrato, pe.competencia)))
+                                   order by invertecompetencia(pe.competencia))
+                                   from proctrabfunccontrperiodo pe
+                                  where (pe.idempregador, pe.nrprocesso, pe.cpf, pe.contrato)
+                                        = (c.idempregador, c.nrprocesso, c.cpf, c.contrato)))))
+                       order by c.contrato)
+                       from proctrabfunccontratos c
+                      where (c.idempregador, c.nrprocesso, c.cpf) = (f.idempregador, f.nrprocesso, f.cpf)))))
+      from processostrabalhistas p
+      join proctrabfuncionarios f on f.idempregador = p.idempregador and f.nrprocesso = p.nrprocesso
+     where p.idempregador = p_idempregador
+       and p.nrprocesso = p_nrprocesso
+       and f.cpf = p_cpf;
+$$;
+
+-- S-2501: os tributos do processo no período (competência MMAAAA), um ideTrab por trabalhador com
+-- tributo no período (proctrabfuncinfotributos e as tabelas proctrabfuncinfotrib*, proctrabadvogados,
+-- proctrabdeducoespensoes, proctrabprocret, proctrabinfovalores, proctrabdedsuspensas,
+-- proctrabbenefpensao e, no infoIRComplem, proctrabdependentes do período). A observação do evento é a
+-- primeira preenchida entre os trabalhadores.
+create function fn_esocialcorpo2501(p_idempregador text, p_nrprocesso text, p_competencia text) returns jsonb
+language sql stable as $$
+    select jsonb_strip_nulls(jsonb_build_object(
+               'ideproc', jsonb_build_object(
+                   'nrproctrab', p_nrprocesso, 'perapurpgto', fn_esocialformatacompetencia(p_competencia),
+                   'obs', (select observacao from proctrabfuncinfotributos
+                            where idempregador = p_idempregador and nrprocesso = p_nrprocesso
+                              and competencia = p_competencia and nullif(trim(observacao), '') is not null
+                            order by cpf limit 1)),
+               'idetrab', (select jsonb_agg(jsonb_build_object(
+                   'cpftrab', t.cpf,
+                   'calctrib', (select jsonb_agg(jsonb_build_object(
+                                           'perref', fn_esocialformatacompetencia(r.competenciareferencia),
+                                           'vrbccpmensal', coalesce(r.vlrbasecpmensal, 0), 'vrbccp13', coalesce(r.vlrbasecp13, 0),
+                                           'infocrcontrib', (select jsonb_agg(jsonb_build_object('tpcr', cr.codigoreceita,
+                                                                                                 'vrcr', cr.vlrcodigoreceita)
+                                                                              order by cr.codigoreceita)
+                                                               from proctrabfuncinfotribcrcp cr
+                                                              where (cr.idempregador, cr.nrprocesso, cr.cpf, cr.competencia,
+                                                                     cr.competenciareferencia)
+                                                                    = (r.idempregador, r.nrprocesso, r.cpf, r.competencia,
+                                                                       r.competenciareferencia)))
+                                       order by invertecompetencia(r.competenciareferencia))
+                                  from proctrabfuncinfotribreferencia r
+                                 where (r.idempregador, r.nrprocesso, r.cpf, r.competencia)
+                                       = (t.idempregador, t.nrprocesso, t.cpf, t.competencia)),
+                   'infocrirrf', (select jsonb_agg(jsonb_build_object(
+                       'tpcr', ir.codigoreceita, 'vrcr', ir.vlrcodigoreceita, 'vrcr13', nullif(ir.vlrcodigoreceita13, 0),
+                       'infoir', nullif(jsonb_strip_nulls(jsonb_build_object(
+                           'vrrendtrib', ir.vlrrendtributavel, 'vrrendtrib13', ir.vlrrendtributavel13,
+                           'vrrendmolegrave', ir.vlrrendmolestia, 'vrrendmolegrave13', ir.vlrrendmolestia13,
+                           'vrrendisen65', ir.vlrrendisento65, 'vrrendisen65dec', ir.vlrrendisento6513,
+                           'vrjurosmora', ir.vlrjurosmora, 'vrjurosmora13', ir.vlrjurosmora13,
+                           'vrrendisenntrib', ir.vlrrendisentontrib, 'descisenntrib', nullif(trim(ir.descrrendntributavel), ''),
+                           'vrprevoficial', ir.vlrprevoficial, 'vrprevoficial13', ir.vlrprevoficial13,
+                           'rendisen0561', nullif(jsonb_strip_nulls(jsonb_build_object(
+                               'vlrdiarias', nullif(ir.vlrdiarias, 0), 'vlrajudacusto', nullif(ir.vlrajudacusto, 0),
+                               'vlrindrescontrato', nullif(ir.vlrindenrescisao, 0),
+                               'vlrabonopec', nullif(ir.vlrabonopecuniario, 0),
+                               'vlrauxmoradia', nullif(ir.vlrauxmoradia, 0))), '{}'))), '{}'),
+                       -- RRA só no código de receita de rendimentos recebidos acumuladamente
+                       'inforra', case when ir.codigoreceita = '188951' then jsonb_build_object(
+                           'descrra', ir.descricaorra, 'qtdmesesrra', ir.qtdmesesrra,
+                           'despprocjud', case when coalesce(ir.vlrdespesascustas, ir.vlrdespesasadvogados) is not null
+                                               then jsonb_build_object('vlrdespcustas', coalesce(ir.vlrdespesascustas, 0),
+                                                                       'vlrdespadvogados', coalesce(ir.vlrdespesasadvogados, 0)) end,
+                           'ideadv', (select jsonb_agg(jsonb_build_object('tpinsc', a.tipoinscricao, 'nrinsc', a.inscricao,
+                                                                          'vlradv', a.vlrdespesa) order by a.advogado)
+                                        from proctrabadvogados a
+                                       where (a.idempregador, a.nrprocesso, a.cpf, a.competencia, a.codigoreceita)
+                                             = (ir.idempregador, ir.nrprocesso, ir.cpf, ir.competencia, ir.codigoreceita))) end,
+                       'deddepen', (select jsonb_agg(jsonb_build_object('tprend', d.tprendimento, 'cpfdep', d.cpfdependente,
+                                                                        'vlrdeducao', d.vlrdeducao) order by d.sequencial)
+                                      from proctrabdeducoespensoes d
+                                     where (d.idempregador, d.nrprocesso, d.cpf, d.competencia, d.codigoreceita)
+                                           = (ir.idempregador, ir.nrprocesso, ir.cpf, ir.competencia, ir.codigoreceita)
+                                       and coalesce(d.vlrdeducao, 0) > 0),
+                       'penalim', (select jsonb_agg(jsonb_build_object('tprend', d.tprendimento, 'cpfdep', d.cpfdependente,
+                                                                       'vlrpensao', d.vlrpensao) order by d.sequencial)
+                                     from proctrabdeducoespensoes d
+                                    where (d.idempregador, d.nrprocesso, d.cpf, d.competencia, d.codigoreceita)
+                                          = (ir.idempregador, ir.nrprocesso, ir.cpf, ir.competencia, ir.codigoreceita)
+                                      and coalesce(d.vlrpensao, 0) > 0),
+                       'infoprocret', (select jsonb_agg(jsonb_build_object(
+                           'tpprocret', pr.tpprocessoret, 'nrprocret', pr.nrprocessoret,
+                           'codsusp', nullif(trim(pr.indsuspensao), ''),
+                           'infovalores', (select jsonb_agg(jsonb_build_object(
+                               'indapuracao', v.indapuracao, 'vlrnretido', nullif(v.vlrnaoretido, 0),
+                               'vlrdepjud', nullif(v.vlrdepositojudicial, 0), 'vlrcmpanocal', nullif(v.vlrcompensasaoanocalc, 0),
+                               'vlrcmpanoant', nullif(v.vlrcompensacaoanoant, 0), 'vlrrendsusp', nullif(v.vlrrendimentosusp, 0),
+                               'dedsusp', (select jsonb_agg(jsonb_build_object(
+                                   'indtpdeducao', s.tipodeducao, 'vlrdedsusp', nullif(s.vlrdeducao, 0),
+                                   'benefpen', (select jsonb_agg(jsonb_build_object('cpfdep', b.cpfdependente,
+                                                                                    'vlrdepensusp', nullif(b.vlrdeducao, 0))
+                                                                 order by b.beneficiario)
+                                                  from proctrabbenefpensao b
+                                                 where (b.idempregador, b.nrprocesso, b.cpf, b.competencia, b.codigoreceita,
+                                                        b.processoret, b.indapuracao, b.deducao)
+                                                       = (s.idempregador, s.nrprocesso, s.cpf, s.competencia, s.codigoreceita,
+                                                          s.processoret, s.indapuracao, s.deducao)))
+                                   order by s.deducao)
+                                   from proctrabdedsuspensas s
+                                  where (s.idempregador, s.nrprocesso, s.cpf, s.competencia, s.codigoreceita, s.processoret,
+                                         s.indapuracao)
+                                        = (v.idempregador, v.nrprocesso, v.cpf, v.competencia, v.codigoreceita, v.processoret,
+                                           v.indapuracao)))
+                               order by v.indapuracao)
+                               from proctrabinfovalores v
+                              where (v.idempregador, v.nrprocesso, v.cpf, v.competencia, v.codigoreceita, v.processoret)
+                                    = (pr.idempregador, pr.nrprocesso, pr.cpf, pr.competencia, pr.codigoreceita, pr.processoret)))
+                           order by pr.processoret)
+                           from proctrabprocret pr
+                          where (pr.idempregador, pr.nrprocesso, pr.cpf, pr.competencia, pr.codigoreceita)
+                                = (ir.idempregador, ir.nrprocesso, ir.cpf, ir.competencia, ir.codigoreceita)))
+                       order by ir.codigoreceita)
+                       from proctrabfuncinfotribcrirrf ir
+                      where (ir.idempregador, ir.nrprocesso, ir.cpf, ir.competencia)
+                            = (t.idempregador, t.nrprocesso, t.cpf, t.competencia)),
+                   'infoircomplem', nullif(jsonb_strip_nulls(jsonb_build_object(
+                       'dtlaudo', t.dtlaudo,
+                       'infodep', (select jsonb_agg(jsonb_build_object(
+                                              'cpfdep', d.cpfdependente, 'dtnascto', d.dtnascimento,
+                                              'nome', nullif(trim(d.nomedependente), ''),
+                                              'depirrf', case when d.dependenteirrf = -1 then 'S' end,
+                                              'tpdep', nullif(d.tipo, '00'),
+                                              'descrdep', case when d.tipo = '99' then nullif(trim(d.descricao), '') end)
+                                          order by d.dependente)
+                                     from proctrabdependentes d
+                                    where (d.idempregador, d.nrprocesso, d.cpf, d.competencia)
+                                          = (t.idempregador, t.nrprocesso, t.cpf, t.competencia)))), '{}'))
+                   order by t.cpf)
+                   from proctrabfuncinfotributos t
+                  where t.idempregador = p_idempregador
+                    and t.nrprocesso = p_nrprocesso
+                    and t.competencia = p_competencia)));
+$$;
+
 -- Notificação de um evento do trabalhador (empregado ou sem vínculo): metadados com empresa, funcionário,
 -- CPF, matrícula e nome, e a identificação que cada evento usa (o S-2200/S-2300 trazem o trabalhador no
 -- corpo). Na retificação (operação 2), o recibo da última transmissão aceita.
@@ -3180,12 +3434,16 @@ end;
 $$;
 
 -- S-2500 (processo trabalhista) de um trabalhador do processo; marca o trabalhador como processando.
--- Sem p_forcar, não põe de novo o que já está na fila.
+-- Sem p_forcar, não põe de novo o que já está na fila. Na retificação (operação 2), o recibo da última
+-- transmissão aceita do trabalhador no processo.
 create function tg_esocial_2500(p_idempregador text, p_nrprocesso text, p_cpf text, p_operacao int,
                                 p_forcar boolean) returns void
 language plpgsql as $$
 declare
-    v_nome text;
+    v_nome        text;
+    v_corpo       jsonb;
+    v_notificacao jsonb;
+    v_recibo      text;
 begin
     select nome into v_nome from proctrabfuncionarios
      where idempregador = p_idempregador and nrprocesso = p_nrprocesso and cpf = p_cpf;
@@ -3198,8 +3456,24 @@ begin
         return;
     end if;
 
-    perform fn_esocialenfileirar('s2500', fn_esocialnotificacao('s2500', p_idempregador, p_operacao, null,
-        jsonb_build_object('nrprocesso', p_nrprocesso, 'cpf', p_cpf, 'nomefuncionario', v_nome)));
+    v_corpo := fn_esocialcorpo2500(p_idempregador, p_nrprocesso, p_cpf);
+    v_notificacao := fn_esocialnotificacao('s2500', p_idempregador, p_operacao, null,
+        jsonb_build_object('nrprocesso', p_nrprocesso, 'cpf', p_cpf, 'nomefuncionario', v_nome),
+        v_corpo - 'ideresp');
+    if v_corpo ? 'ideresp' then
+        v_notificacao := jsonb_set(v_notificacao, '{ideempregador,ideresp}', v_corpo -> 'ideresp');
+    end if;
+    if p_operacao = 2 then
+        select t.recibo into v_recibo
+          from fn_esocialultimatransmissao('S2500', p_idempregador, null, null,
+                                           jsonb_build_object('nrprocesso', p_nrprocesso, 'cpf', p_cpf)) t
+         where t.status = 3;
+        if v_recibo is not null then
+            v_notificacao := jsonb_set(v_notificacao, '{ideevento,nrrecibo}', to_jsonb(v_recibo));
+        end if;
+    end if;
+
+    perform fn_esocialenfileirar('s2500', v_notificacao);
 
     update proctrabfuncionarios set statusesocial = 3
      where idempregador = p_idempregador and nrprocesso = p_nrprocesso and cpf = p_cpf;
@@ -3207,19 +3481,34 @@ end;
 $$;
 
 -- S-2501 (tributos do processo trabalhista) do período; marca os tributos do período como processando.
+-- Na retificação (operação 2), o recibo da última transmissão aceita do processo no período.
 create function tg_esocial_2501(p_idempregador text, p_nrprocesso text, p_periodoapuracao text, p_operacao int,
                                 p_forcar boolean) returns void
 language plpgsql as $$
 declare
-    v_periodo text := fn_esocialformatacompetencia(p_periodoapuracao);
+    v_periodo     text := fn_esocialformatacompetencia(p_periodoapuracao);
+    v_notificacao jsonb;
+    v_recibo      text;
 begin
     if not coalesce(p_forcar, false)
        and fn_esocialnafila('s2501', jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo)) then
         return;
     end if;
 
-    perform fn_esocialenfileirar('s2501', fn_esocialnotificacao('s2501', p_idempregador, p_operacao, v_periodo,
-        jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo)));
+    v_notificacao := fn_esocialnotificacao('s2501', p_idempregador, p_operacao, v_periodo,
+        jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo),
+        fn_esocialcorpo2501(p_idempregador, p_nrprocesso, p_periodoapuracao));
+    if p_operacao = 2 then
+        select t.recibo into v_recibo
+          from fn_esocialultimatransmissao('S2501', p_idempregador, null, null,
+                                           jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo)) t
+         where t.status = 3;
+        if v_recibo is not null then
+            v_notificacao := jsonb_set(v_notificacao, '{ideevento,nrrecibo}', to_jsonb(v_recibo));
+        end if;
+    end if;
+
+    perform fn_esocialenfileirar('s2501', v_notificacao);
 
     update proctrabfuncinfotributos set statusesocial = 3
      where idempregador = p_idempregador and nrprocesso = p_nrprocesso and competencia = p_periodoapuracao;

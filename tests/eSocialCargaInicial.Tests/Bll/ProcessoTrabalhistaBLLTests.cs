@@ -6,6 +6,8 @@ using eSocial.Model.ProcessosTrabalhistas;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace eSocialCargaInicial.Tests.Bll
@@ -13,15 +15,48 @@ namespace eSocialCargaInicial.Tests.Bll
     [Collection("Banco")]
     public class ProcessoTrabalhistaBLLTests
     {
+        private const string Cpf = "98765432100";
+
+        /// <summary>O processo, um trabalhador e um contrato dele (com uma remuneração e um período de bases) gravados pela BLL.</summary>
+        private static Funcionario IncluirProcessoComContrato(ProcessoTrabalhistaBLL inBll, string inNumeroProcesso)
+        {
+            inBll.IncluirProcesso(new ProcessoTrabalhista { IdEmpregador = "12345678", NumeroProcesso = inNumeroProcesso, OrigemProcesso = OrigemProcessoTrabalhista.ProcessoJudicial,
+                DataSentenca = new DateTime(2023, 11, 20), MunicipioVara = "3550308", IdVara = "12", TipoInscricaoResponsavel = "1", NumeroInscricaoResponsavel = "98765432000198" });
+            Funcionario funcionario = new Funcionario("12345678", inNumeroProcesso) { CpfFuncionario = Cpf, CodigoEmpresa = "0001", CodigoFuncionario = "000001", Nome = "ANA BEATRIZ SOUZA",
+                DataNascimento = new DateTime(1985, 3, 21), AdmissaoResponsavelDireto = new DateTime(2019, 2, 1), MatriculaResponsavelDireto = "000123" };
+            inBll.IncluirFuncionario(funcionario);
+
+            Contrato contrato = new Contrato("12345678", inNumeroProcesso, Cpf) { TipoContrato = TipoContratoProcesso.TrabalhadorComVinculoComInclusaoAlteracaoDataDesligamento,
+                IndicativoContrato = IndicativoSimNao.Sim, IndicativoCategoria = IndicativoSimNao.Nao, IndicativoNaturezaAtividade = IndicativoSimNao.Nao,
+                IndicativoMotivoDesligamento = IndicativoSimNao.Sim, MatriculaEsocial = "000457", CategoriaEsocial = 101, Cbo = "411005",
+                NaturezaAtividade = IndicativoNaturezaAtividade.TrabalhoUrbano, TipoRegimeTrabalhista = TipoRegimeTrabalhista.CLT,
+                TipoRegimePrevidenciario = TipoRegimePrevidenciario.RegimeGeral, DataAdmissao = new DateTime(2018, 4, 2), DataDesligamento = new DateTime(2022, 9, 30),
+                MotivoDesligamento = "02", TipoInscricaoEstabelecimento = "1", NumeroInscricaoEstabelecimento = "12345678000195", CompetenciaInicial = "042018",
+                CompetenciaFinal = "092022", RepercussaoProcesso = IndicativoRepercussaoProcesso.DecisaoComRepercussao };
+            inBll.IncluirContrato(contrato);
+            inBll.IncluirRemuneracao(new Remuneracao("12345678", inNumeroProcesso, Cpf, contrato.ContratoID) { DataRemuneracao = new DateTime(2018, 4, 2), ValorSalarioFixo = 2850, UnidadeSalario = IndicativoUnidadeSalario.PorMes });
+            inBll.IncluirPeriodoContrato(new PeriodoContrato("12345678", inNumeroProcesso, Cpf, contrato.ContratoID) { Competencia = "082022", ValorBaseCpMensal = 3250.40,
+                GrauExposicaoAgente = IndicativoGrauExposicao.NaoEnsejador, ValorBaseFgtsProcTrab = 3250.40 });
+            return funcionario;
+        }
+
+        /// <summary>Gera o evento da notificação da fila como a mensageria, assina e valida pelo esquema: nenhuma ocorrência.</summary>
+        private static Evento GerarEValidar(EventoFilaEnvio inEventoFila, string inTipoEvento)
+        {
+            JObject notificacao = JObject.Parse(BancoTeste.Linha("select notification from esocialcontingencia where chave = '" + inEventoFila.ChaveContingencia + "'")[0].ToString());
+            Evento evento = GeracaoEvento.Gerar(notificacao, inTipoEvento, "1", StatusEvento.NaoEnviado);
+            EscreverArquivoFisico.EscreverArquivoXml(evento, evento.DiretorioEvento, evento.Namespace, FileMode.Create);
+            Assert.NotNull(EventoDAO.AssinarValidarGerarLote(new List<Evento> { evento }, evento.IdEmpregador, CertificadoTeste.Certificado, null));
+            Assert.Empty((evento.Ocorrencias ?? new List<Ocorrencia>()).Select(p => p.LocalizacaoCampoInvalidoEsocial + " " + p.Descricao));
+            return evento;
+        }
+
         [Fact]
-        public void S2500DoTrabalhadorDoProcessoVaiParaAFila()
+        public void S2500DoTrabalhadorDoProcessoVaiParaAFilaEValida()
         {
             MensageriaTeste.PrepararEmpregador();
             ProcessoTrabalhistaBLL bll = new ProcessoTrabalhistaBLL();
-            bll.IncluirProcesso(new ProcessoTrabalhista { IdEmpregador = "12345678", NumeroProcesso = "00012345620235020001", OrigemProcesso = OrigemProcessoTrabalhista.ProcessoJudicial,
-                DataSentenca = new DateTime(2023, 11, 20), MunicipioVara = "3550308", IdVara = "12" });
-            Funcionario funcionario = new Funcionario("12345678", "00012345620235020001") { CpfFuncionario = "98765432100", CodigoEmpresa = "0001", CodigoFuncionario = "000001", Nome = "ANA BEATRIZ SOUZA" };
-            bll.IncluirFuncionario(funcionario);
+            Funcionario funcionario = IncluirProcessoComContrato(bll, "00012345620235020001");
 
             bll.GerarS2500(funcionario, TipoOperacao.Inclusao);
 
@@ -30,13 +65,42 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.Equal("Processo: 00012345620235020001 - CPF: 98765432100", s2500.Identificacao);
             Assert.Equal(3, (int)BancoTeste.Linha("select statusesocial from proctrabfuncionarios where nrprocesso = '00012345620235020001'")[0]);
 
-            // a notificação da fila dá ao evento a identificação do empregador e as chaves da tabela de controle
-            JObject notificacao = JObject.Parse(BancoTeste.Linha("select notification from esocialcontingencia where chave = '" + s2500.ChaveContingencia + "'")[0].ToString());
-            Evento evento = GeracaoEvento.Gerar(notificacao, "S2500", "1", StatusEvento.NaoEnviado);
+            // a notificação da fila dá ao evento a identificação do empregador, as chaves da tabela de controle e o conteúdo do processo
+            Evento evento = GerarEValidar(s2500, "S2500");
             Assert.Equal("12345678", evento.IdEmpregador);
             Assert.Equal(", '00012345620235020001', '98765432100', 'ANA BEATRIZ SOUZA'", evento.ValoresChave);
+            string xml = File.ReadAllText(evento.DiretorioEvento.FullName);
+            Assert.Contains("<ufVara>SP</ufVara>", xml);
+            Assert.Contains("<dtAdmRespDir>2019-02-01</dtAdmRespDir>", xml);
+            Assert.Contains("<perRef>2022-08</perRef>", xml);
 
             fila.ExcluirEventos(new List<EventoFilaEnvio> { s2500 });
+        }
+
+        [Fact]
+        public void S2501DosTributosDoPeriodoVaiParaAFilaEValida()
+        {
+            MensageriaTeste.PrepararEmpregador();
+            ProcessoTrabalhistaBLL bll = new ProcessoTrabalhistaBLL();
+            const string Processo = "00054321020245020002";
+            IncluirProcessoComContrato(bll, Processo);
+            Tributo tributo = new Tributo { IdEmpregador = "12345678", NumeroProcesso = Processo, CpfFuncionario = Cpf, Competencia = "032024", Observacao = "Pagamento do acordo." };
+            bll.IncluirTributo(tributo);
+            bll.IncluirPeriodoTributo(new PeriodoTributo("12345678", Processo, Cpf, "032024") { CompetenciaReferencia = "082022", ValorBaseCpMensal = 3250.40 });
+            bll.IncluirContribuicaoPrevidenciariaCR(new ContribuicaoPrevidenciariaCR("12345678", Processo, Cpf, "032024", "082022") { CodigoReceita = CodigoReceita.CR113851, Valor = 357.54 });
+            bll.IncluirIrrfCR(new IrrfCR("12345678", Processo, Cpf, "032024") { CodigoReceita = CodigoReceitaIRRF.CR593656, Valor = 812.35, RendimentoTributavel = 6630.55 });
+
+            bll.GerarS2501(tributo, TipoOperacao.Inclusao);
+
+            FilaEnvioBLL fila = new FilaEnvioBLL();
+            EventoFilaEnvio s2501 = Assert.Single(fila.BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-2501");
+            Assert.Equal("Processo: 00054321020245020002 - Período: 2024-03", s2501.Identificacao);
+            Evento evento = GerarEValidar(s2501, "S2501");
+            string xml = File.ReadAllText(evento.DiretorioEvento.FullName);
+            Assert.Contains("perApurPgto=\"2024-03\"", xml);
+            Assert.Contains("tpCR=\"113851\"", xml);
+
+            fila.ExcluirEventos(new List<EventoFilaEnvio> { s2501 });
         }
     }
 }
