@@ -1656,6 +1656,14 @@ language sql immutable as $$
                 else p_competencia end;
 $$;
 
+-- perApur de um evento periódico: AAAA-MM na apuração mensal (1), AAAA na anual (2, 13º salário).
+-- Aceita 'MMAAAA', 'AAAA-MM' ou 'AAAA'.
+create function fn_esocialperiodoapuracao(p_indapuracao int, p_competencia text) returns text
+language sql immutable as $$
+    select case when p_indapuracao = 2 then left(fn_esocialformatacompetencia(p_competencia), 4)
+                else fn_esocialformatacompetencia(p_competencia) end;
+$$;
+
 -- Texto da operação: grupo 1 = eventos de tabela, grupo 2 = demais eventos.
 create function fn_esocialtextooperacao(p_grupo int, p_operacao text) returns text
 language sql immutable as $$
@@ -3204,11 +3212,12 @@ end;
 $$;
 
 -- S-1298 (reabertura dos periódicos). Também grava nrInsc/perApur no topo da notificação, que é onde
--- TabelaEmpregadorDAL.HabilitarReaberturaEstabelecimentosBase os procura.
+-- TabelaEmpregadorDAL.HabilitarReaberturaEstabelecimentosBase os procura. perApur: AAAA-MM no mensal,
+-- AAAA no anual (indApuracao 2), como nos S-1299/S-1298 que fn_esocialconsistestatusfechamento procura.
 create function tg_esocial_1298(p_idempregador text, p_indapuracao int, p_periodoapuracao text) returns void
 language plpgsql as $$
 declare
-    v_periodo text := fn_esocialformatacompetencia(p_periodoapuracao);
+    v_periodo text := fn_esocialperiodoapuracao(p_indapuracao, p_periodoapuracao);
 begin
     perform fn_esocialenfileirar('s1298', fn_esocialnotificacao('s1298', p_idempregador, 1, v_periodo,
         jsonb_build_object('indapuracao', p_indapuracao::text),
@@ -3217,13 +3226,13 @@ begin
 end;
 $$;
 
--- S-1299 (fechamento dos periódicos) com as respostas da tela de fechamento.
+-- S-1299 (fechamento dos periódicos) com as respostas da tela de fechamento. perApur como no S-1298.
 create function tg_esocial_1299(p_idempregador text, p_indapuracao int, p_periodoapuracao text,
                                 p_evtremun text, p_evtpgtos text, p_evtcomprod text, p_evtcontratavnp text,
                                 p_evtinfocomplper text, p_indexcapur1250 text) returns void
 language plpgsql as $$
 declare
-    v_periodo     text := fn_esocialformatacompetencia(p_periodoapuracao);
+    v_periodo     text := fn_esocialperiodoapuracao(p_indapuracao, p_periodoapuracao);
     v_competencia text := fn_esocialcompetenciaperiodo(v_periodo);
 begin
     perform fn_esocialenfileirar('s1299', fn_esocialnotificacao('s1299', p_idempregador, 1, v_periodo,

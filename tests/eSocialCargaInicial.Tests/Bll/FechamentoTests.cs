@@ -43,5 +43,21 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.StartsWith("1.2.", reabertura[0].ToString());
             Assert.Equal(3, (int)reabertura[1]);
         }
+
+        [Fact]
+        public void ReaberturaAnualTemOAnoComoPeriodo()
+        {
+            MensageriaTeste.PrepararEmpregador();
+
+            // apuração anual (13º salário): perApur AAAA, como fn_esocialconsistestatusfechamento e a habilitação da reabertura anual o procuram
+            new TabelaEmpregadorBLL().NotificarReabertura(new Reabertura("12345678", (sbyte)IndicativoApuracao.Anual, Parametro.Competencia));
+
+            Assert.Single(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1298" && p.Identificacao == "Período: 2025");
+            MensageriaTeste.TransmitirFila();
+
+            object[] reabertura = BancoTeste.Linha("select recibo, status from esocialevtreabreevper where idempregador = '12345678' and indicativoapuracao = 2 and periodoapuracao = '2025'");
+            Assert.StartsWith("1.2.", reabertura[0].ToString());
+            Assert.Equal(3, (int)reabertura[1]);
+        }
     }
 }
