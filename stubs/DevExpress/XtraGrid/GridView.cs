@@ -63,6 +63,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private CheckEdit caixaMarcacao;
         private bool edicaoNoMouseDown;
         private int[] selecaoAnterior = new int[0];
+        internal int avisosSelecao;
+        internal int avisosAntesDoClique;
 
         public GridView()
         {
@@ -1632,6 +1634,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!atual.SequenceEqual(selecaoAnterior))
             {
                 selecaoAnterior = atual;
+                avisosSelecao++;
                 SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
             }
         }
@@ -1913,6 +1916,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 MudarFoco(teste.RowIndex, true, false);
             }
             focoColuna = coluna;
+            if (OptionsSelection.MultiSelect && avisosSelecao == avisosAntesDoClique)
+            {
+                // O clique refaz a seleção (limpa e seleciona a linha) e avisa SelectionChanged mesmo quando ela fica igual.
+                SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
+            }
 
             RepositoryItem editor = EditorDaCelula(teste.RowIndex, coluna);
             if (EhMarcacao(coluna, editor))
@@ -1992,6 +2000,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            visao.avisosAntesDoClique = visao.avisosSelecao;
             base.OnMouseDown(e);
             visao.AoPressionarMouse(e);
         }
