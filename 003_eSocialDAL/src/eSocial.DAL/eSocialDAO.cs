@@ -88,12 +88,12 @@ namespace eSocial.DAL
                                     {
                                         string lAuxiliarIsCsp = lProvedoresDigitais.Find(p => p == keyInfo.ProviderName);
                                         lCertificado.Status = String.IsNullOrEmpty(lAuxiliarIsCsp) ?
-                                            StatusCertificado.AlgoritmoInvalido :
+                                            StatusCertificado.ProvedorNaoHomologado :
                                             StatusCertificado.Ok;
                                     }
                                     else
                                     {
-                                        lCertificado.Status = StatusCertificado.AlgoritmoInvalido;
+                                        lCertificado.Status = StatusCertificado.ProvedorNaoHomologado;
                                     }
                                 }
                             }

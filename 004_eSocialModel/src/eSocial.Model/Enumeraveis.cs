@@ -249,7 +249,9 @@ namespace eSocial.Model.Enumeraveis
         [Display(Name = "Chave inacessível")]
         ChaveInacessivel = 2,
         [Display(Name = "Algoritmo inválido")]
-        AlgoritmoInvalido = 3
+        AlgoritmoInvalido = 3,
+        [Display(Name = "Provedor não homologado")]
+        ProvedorNaoHomologado = 4
     }
 
     public enum StatusControleEvento
