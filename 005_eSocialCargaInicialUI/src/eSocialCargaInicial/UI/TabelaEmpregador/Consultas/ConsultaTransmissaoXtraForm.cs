@@ -339,7 +339,7 @@ namespace eSocialCargaInicial.UI
                 foreach (KeyValuePair<string, string> transmissao in transmissoes)
                 {
                     // [NOME_CHAVES]Evento, [NOME_CHAVES]Retorno, [NOME_CHAVES]TotCS, [NOME_CHAVES]TotIRRF, [NOME_CHAVES]TotFGTS, [NOME_CHAVES]TribProcTrab.
-                    eSocial.BLL.EventoBLL.SalvarXml(transmissao.Value, inDiretorio + "\\" + nome + transmissao.Key + ".xml");
+                    eSocial.BLL.EventoBLL.SalvarXml(transmissao.Value, inDiretorio + System.IO.Path.DirectorySeparatorChar + nome + transmissao.Key + ".xml");
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace eSocialCargaInicial.UI
                     return;
 
                 // Nome do documento Excel.
-                string caminho = folderBrowserDialog.SelectedPath + "\\" + EventoTabbedView.ActiveDocument.Caption + "_" + IdEmpregador + "_" + Parametro.Competencia;
+                string caminho = folderBrowserDialog.SelectedPath + System.IO.Path.DirectorySeparatorChar + EventoTabbedView.ActiveDocument.Caption + "_" + IdEmpregador + "_" + Parametro.Competencia;
                 caminho += string.Format("_{0:ddMMyyyyHHmmss}.xlsx", System.DateTime.Now);
 
                 // Customizar a função.
