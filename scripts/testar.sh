@@ -5,4 +5,4 @@ cd "$(dirname "$0")/.."
 
 bash scripts/instalar-dependencias.sh
 dotnet build eSocialCargaInicial.sln -nologo -v q
-LANG=pt_BR.UTF-8 xvfb-run -a dotnet test eSocialCargaInicial.sln --no-build -nologo
+LANG=pt_BR.UTF-8 DOTNET_CLI_UI_LANGUAGE=en xvfb-run -a dotnet test eSocialCargaInicial.sln --no-build -nologo
