@@ -2371,6 +2371,16 @@ begin
 end;
 $$;
 
+-- Na retificação: a notificação com o recibo da última transmissão aceita (status 3) do evento com estas
+-- chaves em ideevento.nrrecibo; sem transmissão aceita, a notificação como veio.
+create function fn_esocialcomreciboaceito(p_notificacao jsonb, p_tipoevento text, p_idempregador text,
+                                          p_chaves jsonb) returns jsonb
+language sql stable as $$
+    select coalesce((select jsonb_set(p_notificacao, '{ideevento,nrrecibo}', to_jsonb(t.recibo))
+                       from fn_esocialultimatransmissao(p_tipoevento, p_idempregador, null, null, p_chaves) t
+                      where t.status = 3 and t.recibo is not null), p_notificacao);
+$$;
+
 -- Inscrição do estabelecimento (empresa): CNPJ (1) da pessoa jurídica ou CAEPF (3) da pessoa física, no
 -- exercício (ou no mais recente, se a empresa não o tiver).
 create function fn_esocialinscricaoestab(p_empresa text, p_exercicio int) returns jsonb
@@ -2944,7 +2954,6 @@ declare
     v_ide         jsonb;
     v_notificacao jsonb;
     v_chaves      jsonb;
-    v_recibo      text;
 begin
     select cpf, matriculaesocial, nomecompleto into f
       from funcionarios where empresa = v_empresa and funcionario = v_funcionario;
@@ -2976,12 +2985,7 @@ begin
         if lower(p_evento) = 's2230' then
             v_chaves := v_chaves || jsonb_build_object('dataafastamento', p_metadados -> 'inicioafastamento');
         end if;
-        select t.recibo into v_recibo
-          from fn_esocialultimatransmissao(p_evento, v_id, null, null, v_chaves) t
-         where t.status = 3;
-        if v_recibo is not null then
-            v_notificacao := jsonb_set(v_notificacao, '{ideevento,nrrecibo}', to_jsonb(v_recibo));
-        end if;
+        v_notificacao := fn_esocialcomreciboaceito(v_notificacao, p_evento, v_id, v_chaves);
     end if;
 
     return v_notificacao;
@@ -3452,7 +3456,6 @@ declare
     v_nome        text;
     v_corpo       jsonb;
     v_notificacao jsonb;
-    v_recibo      text;
 begin
     select nome into v_nome from proctrabfuncionarios
      where idempregador = p_idempregador and nrprocesso = p_nrprocesso and cpf = p_cpf;
@@ -3473,13 +3476,8 @@ begin
         v_notificacao := jsonb_set(v_notificacao, '{ideempregador,ideresp}', v_corpo -> 'ideresp');
     end if;
     if p_operacao = 2 then
-        select t.recibo into v_recibo
-          from fn_esocialultimatransmissao('S2500', p_idempregador, null, null,
-                                           jsonb_build_object('nrprocesso', p_nrprocesso, 'cpf', p_cpf)) t
-         where t.status = 3;
-        if v_recibo is not null then
-            v_notificacao := jsonb_set(v_notificacao, '{ideevento,nrrecibo}', to_jsonb(v_recibo));
-        end if;
+        v_notificacao := fn_esocialcomreciboaceito(v_notificacao, 'S2500', p_idempregador,
+                                                   jsonb_build_object('nrprocesso', p_nrprocesso, 'cpf', p_cpf));
     end if;
 
     perform fn_esocialenfileirar('s2500', v_notificacao);
@@ -3497,7 +3495,6 @@ language plpgsql as $$
 declare
     v_periodo     text := fn_esocialformatacompetencia(p_periodoapuracao);
     v_notificacao jsonb;
-    v_recibo      text;
 begin
     if not coalesce(p_forcar, false)
        and fn_esocialnafila('s2501', jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo)) then
@@ -3508,13 +3505,8 @@ begin
         jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo),
         fn_esocialcorpo2501(p_idempregador, p_nrprocesso, p_periodoapuracao));
     if p_operacao = 2 then
-        select t.recibo into v_recibo
-          from fn_esocialultimatransmissao('S2501', p_idempregador, null, null,
-                                           jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo)) t
-         where t.status = 3;
-        if v_recibo is not null then
-            v_notificacao := jsonb_set(v_notificacao, '{ideevento,nrrecibo}', to_jsonb(v_recibo));
-        end if;
+        v_notificacao := fn_esocialcomreciboaceito(v_notificacao, 'S2501', p_idempregador,
+                                                   jsonb_build_object('nrprocesso', p_nrprocesso, 'periodoapuracao', v_periodo));
     end if;
 
     perform fn_esocialenfileirar('s2501', v_notificacao);
