@@ -18,12 +18,7 @@ namespace eSocialCargaInicial.Tests
 
         public BancoTeste()
         {
-            using (Process processo = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(RaizProjeto, "scripts", "criar-banco.sh")}\" {NomeBanco}") { UseShellExecute = false }))
-            {
-                processo.WaitForExit();
-                if (processo.ExitCode != 0)
-                    throw new InvalidOperationException("Falha ao criar o banco de teste.");
-            }
+            ExecutarScript("criar-banco.sh", NomeBanco);
 
             ConexaoUI.Servidor = "127.0.0.1";
             ConexaoUI.Porta = "5432";
@@ -39,6 +34,17 @@ namespace eSocialCargaInicial.Tests
             Parametro.Modulo = Modulo.CargaInicial;
 
             new eSocialDAO().ConectarBancoPadrao();
+        }
+
+        /// <summary>Roda um script de scripts/ do projeto e espera o fim; falha se ele falhar.</summary>
+        public static void ExecutarScript(string inScript, string inArgumentos)
+        {
+            using (Process processo = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(RaizProjeto, "scripts", inScript)}\" {inArgumentos}") { UseShellExecute = false }))
+            {
+                processo.WaitForExit();
+                if (processo.ExitCode != 0)
+                    throw new InvalidOperationException($"Falha ao executar {inScript} {inArgumentos}.");
+            }
         }
 
         /// <summary>Os valores da única linha que o comando devolve.</summary>

@@ -1,7 +1,5 @@
 using eSocial.BLL;
 using eSocial.Model;
-using System;
-using System.Diagnostics;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 
@@ -20,9 +18,7 @@ namespace eSocialCargaInicial.Tests
         public static string Gerar(string inNomeArquivo)
         {
             string arquivo = Path.Combine(Path.GetTempPath(), inNomeArquivo);
-            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../scripts/gerar-certificado.sh"));
-            using (Process processo = Process.Start(new ProcessStartInfo("bash", $"\"{script}\" \"{arquivo}\" {Senha}") { UseShellExecute = false }))
-                processo.WaitForExit();
+            BancoTeste.ExecutarScript("gerar-certificado.sh", $"\"{arquivo}\" {Senha}");
 
             return arquivo;
         }

@@ -18,7 +18,8 @@ namespace eSocialCargaInicial.Tests
     {
         public const string IdEmpregador = "12345678";
 
-        public static void PrepararEmpregador()
+        /// <summary>Faz a fase 1 da carga inicial do empregador como a tela Carga Inicial e devolve o empregador com os status.</summary>
+        public static EmpregadorCargaInicial PrepararEmpregador()
         {
             Parametro.TipoAmbiente = TipoAmbiente.ProducaoRestrita;
             Parametro.TipoAmbienteString = null;
@@ -28,6 +29,8 @@ namespace eSocialCargaInicial.Tests
 
             new CargaInicial(new SplashScreenManager(null, typeof(WaitForm), false, false), false).Iniciar(new List<EmpregadorCargaInicial> { empregador });
             CertificadoTeste.GravarNoEmpregador(IdEmpregador);
+
+            return empregador;
         }
 
         /// <summary>Transmite a fila de envio como a mensageria depois do NOTIFY (Monitoramento), com o certificado de cada empregador.</summary>

@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 
 namespace eSocialCargaInicial.Tests
 {
@@ -9,22 +7,12 @@ namespace eSocialCargaInicial.Tests
     {
         public ServicosTeste()
         {
-            Executar("");
-        }
-
-        private static void Executar(string inArgumento)
-        {
-            using (Process processo = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(RaizProjeto, "scripts", "iniciar-servicos.sh")}\" {inArgumento}") { UseShellExecute = false }))
-            {
-                processo.WaitForExit();
-                if (processo.ExitCode != 0)
-                    throw new InvalidOperationException("Falha ao iniciar/parar os serviços substitutos.");
-            }
+            ExecutarScript("iniciar-servicos.sh", string.Empty);
         }
 
         public void Dispose()
         {
-            Executar("parar");
+            ExecutarScript("iniciar-servicos.sh", "parar");
         }
     }
 }

@@ -1,5 +1,3 @@
-using DevExpress.XtraSplashScreen;
-using DevExpress.XtraWaitForm;
 using eSocial.BLL;
 using eSocial.DAL;
 using eSocial.Model;
@@ -17,19 +15,13 @@ namespace eSocialCargaInicial.Tests.Bll
         [Fact]
         public void Fase1TransmiteOsEventosDeTabelaEGravaRecibosEStatus()
         {
-            Parametro.TipoAmbiente = TipoAmbiente.ProducaoRestrita;
-            Parametro.TipoAmbienteString = null;
-            Parametro.Certificado = CertificadoTeste.Certificado;
-            Parametro.IdeTransmissor = new eSocialBLL().BuscarIdeTransmissor(Parametro.Certificado);
-            EmpregadorCargaInicial empregador = new TabelaEmpregadorBLL().BuscarEmpregadoresCargaInicial().Single(p => p.Id == "12.345.678");
-
-            new CargaInicial(new SplashScreenManager(null, typeof(WaitForm), false, false), false).Iniciar(new List<EmpregadorCargaInicial> { empregador });
+            EmpregadorCargaInicial empregador = MensageriaTeste.PrepararEmpregador();
 
             Assert.Equal(StatusControleEvento.Sucesso, empregador.StatusControleS1000);
             Assert.Equal(StatusControleEvento.Sucesso, empregador.StatusControleS1005);
             Assert.Equal(StatusControleEvento.Sucesso, empregador.StatusControleS1010);
             Assert.Equal(StatusControleEvento.Sucesso, empregador.StatusControleS1020);
-            object[] s1000 = new eSocialDAO().Query("select recibo, status from esocialevtinfoempregador where idempregador = '12345678'").ResultSet[1].Rows.Single().Values;
+            object[] s1000 = BancoTeste.Linha("select recibo, status from esocialevtinfoempregador where idempregador = '12345678'");
             Assert.StartsWith("1.2.", s1000[0].ToString());
             Assert.Equal(3, (int)s1000[1]);
         }
@@ -44,7 +36,7 @@ namespace eSocialCargaInicial.Tests.Bll
 
             Evento evento = eventos.First();
             Assert.Equal(StatusEvento.Falha, evento.Status);
-            object[] ocorrencia = new eSocialDAO().Query("select codigo, descricao from esocialocorrenciaseventos where idevento = '" + evento.Id + "'").ResultSet[1].Rows.Single().Values;
+            object[] ocorrencia = BancoTeste.Linha("select codigo, descricao from esocialocorrenciaseventos where idevento = '" + evento.Id + "'");
             Assert.Equal("130", ocorrencia[0]);
         }
     }
