@@ -25,10 +25,10 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using ServicosSubstitutos;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 
 namespace eConsignadoApi
 {
@@ -80,55 +80,8 @@ namespace eConsignadoApi
                 return 2;
             }
 
-            var ouvinte = new HttpListener();
-            ouvinte.Prefixes.Add($"http://127.0.0.1:{porta}/");
-            try
-            {
-                ouvinte.Start();
-            }
-            catch (Exception ex) when (ex is HttpListenerException || ex is System.Net.Sockets.SocketException)
-            {
-                Console.Error.WriteLine($"não foi possível escutar em 127.0.0.1:{porta}: {ex.Message}");
-                return 1;
-            }
-
-            // fim da entrada padrão encerra o servidor
-            new Thread(() =>
-            {
-                try
-                {
-                    while (Console.In.ReadLine() != null) { }
-                }
-                catch (IOException) { }
-                ouvinte.Close();
-                Environment.Exit(0);
-            }) { IsBackground = true }.Start();
-
-            Console.WriteLine($"eConsignadoApi pronto em http://127.0.0.1:{porta}/ (dados: {arquivo})");
-            Console.Out.Flush();
-
-            while (true)
-            {
-                HttpListenerContext contexto;
-                try
-                {
-                    contexto = ouvinte.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException || ex is InvalidOperationException)
-                {
-                    return 0;
-                }
-
-                try
-                {
-                    Atender(empregadores, contexto);
-                }
-                catch (Exception ex)
-                {
-                    Console.Error.WriteLine(ex);
-                    try { contexto.Response.Abort(); } catch { }
-                }
-            }
+            return ServidorLocal.Servir(porta, $"eConsignadoApi pronto em http://127.0.0.1:{porta}/ (dados: {arquivo})",
+                contexto => Atender(empregadores, contexto));
         }
 
         private static void Atender(JObject inEmpregadores, HttpListenerContext inContexto)

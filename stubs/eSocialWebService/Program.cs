@@ -11,9 +11,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using ServicosSubstitutos;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml;
 
 namespace eSocialWebService
@@ -39,55 +39,7 @@ namespace eSocialWebService
             }
 
             var servico = new ServicoLotes(new Esquemas(pastaEsquemas));
-            var ouvinte = new HttpListener();
-            ouvinte.Prefixes.Add($"http://127.0.0.1:{porta}/");
-            try
-            {
-                ouvinte.Start();
-            }
-            catch (Exception ex) when (ex is HttpListenerException || ex is System.Net.Sockets.SocketException)
-            {
-                Console.Error.WriteLine($"não foi possível escutar em 127.0.0.1:{porta}: {ex.Message}");
-                return 1;
-            }
-
-            // fim da entrada padrão encerra o servidor
-            new Thread(() =>
-            {
-                try
-                {
-                    while (Console.In.ReadLine() != null) { }
-                }
-                catch (IOException) { }
-                ouvinte.Close();
-                Environment.Exit(0);
-            }) { IsBackground = true }.Start();
-
-            Console.WriteLine($"eSocialWebService pronto em http://127.0.0.1:{porta}/");
-            Console.Out.Flush();
-
-            while (true)
-            {
-                HttpListenerContext contexto;
-                try
-                {
-                    contexto = ouvinte.GetContext();
-                }
-                catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException || ex is InvalidOperationException)
-                {
-                    return 0;
-                }
-
-                try
-                {
-                    Atender(servico, contexto);
-                }
-                catch (Exception ex)
-                {
-                    Console.Error.WriteLine(ex);
-                    try { contexto.Response.Abort(); } catch { }
-                }
-            }
+            return ServidorLocal.Servir(porta, $"eSocialWebService pronto em http://127.0.0.1:{porta}/", contexto => Atender(servico, contexto));
         }
 
         private static void Atender(ServicoLotes inServico, HttpListenerContext inContexto)
