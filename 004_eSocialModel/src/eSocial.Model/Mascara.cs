@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -109,7 +110,7 @@ namespace eSocial.Model
 
             foreach (string padrao in inPadroes)
             {
-                if (ContarDigitos(padrao) != digitos.Length)
+                if (padrao.Count(p => p == '0') != digitos.Length)
                 {
                     continue;
                 }
@@ -126,21 +127,6 @@ namespace eSocial.Model
             }
 
             return inValor;
-        }
-
-        private static int ContarDigitos(string inPadrao)
-        {
-            int quantidade = 0;
-
-            foreach (char caractere in inPadrao)
-            {
-                if (caractere == '0')
-                {
-                    quantidade++;
-                }
-            }
-
-            return quantidade;
         }
 
         /// <summary>
