@@ -320,6 +320,7 @@ namespace DevExpress.XtraBars
             inVisual.Text = Caption;
             inVisual.Enabled = Enabled;
             inVisual.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
+            inVisual.Owner?.PerformLayout();
             inVisual.ToolTipText = string.IsNullOrEmpty(Hint) ? Caption : Hint;
             Image imagem = vinculo != null && vinculo.Grande ? ImageOptions.LargeImage ?? ImageOptions.Image : ImageOptions.Image ?? ImageOptions.LargeImage;
             if (inVisual.Image != imagem)
