@@ -2058,7 +2058,7 @@ language sql as $$
        set statusmensageria =
            (select case when bool_or(s.value::int = 2) then 2
                         when bool_or(s.value::int = 4) then 4
-                        when bool_and(s.value::int = 1) then 1
+                        when coalesce(bool_and(s.value::int = 1), true) then 1
                         when bool_or(s.value::int = 5) then 5
                         else 3 end
               from jsonb_each_text(to_jsonb(c)) s
