@@ -2207,12 +2207,12 @@ begin
 end;
 $$;
 
--- Tira da fila o que já foi aceito (status 3) e os lotes que ficaram sem eventos.
+-- Tira da fila o que já foi aceito (status 3) ou falhou (2) e os lotes que ficaram sem eventos.
 create function fn_esocialagenteexclusao() returns void
 language sql as $$
-    delete from esocialcontingencialotes where status = 3;
+    delete from esocialcontingencialotes where status in (2, 3);
     delete from esocialcontingencia c
-     where c.status = 3
+     where c.status in (2, 3)
         or (c.tipo in ('FOL', 'RUBR')
             and not exists (select 1 from esocialcontingencialotes l
                              where l.loteorigem = c.notification::jsonb ->> 'lote'));
