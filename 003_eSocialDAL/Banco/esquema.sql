@@ -2180,12 +2180,18 @@ $$;
 ------------------------------------------------------------------------------------------------------
 
 -- Recalcula o controle de todos os empregadores registrados na competência mais recente do exercício
--- (0 = a mais recente de todas).
+-- (0 = a mais recente de todas). Nos que já entraram no eSocial, põe na fila pelas tg_esocial_NNNN o que
+-- não está nela: o S-1010 das rubricas da competência sem transmissão aceita e, desde o início do
+-- empregador no eSocial até hoje e sem transmissão, o S-2210 da CAT, o S-2230 do afastamento e o S-2299
+-- (empregado) ou S-2399 (sem vínculo) da rescisão não complementar.
 create function fn_esocialagente(p_exercicio int) returns void
 language plpgsql as $$
 declare
     v_ids         text[];
     v_competencia text;
+    v_id          text;
+    v_empresas    text[];
+    v_inicio      date;
 begin
     select array_agg(idempregador) into v_ids from esocialcontroleeventos;
     if v_ids is null then
@@ -2204,6 +2210,56 @@ begin
         perform fn_esocialconsistestatusperiodicos(v_competencia, v_ids);
     end if;
     perform fn_esocialconsistestatusmensageria(v_ids);
+
+    foreach v_id in array v_ids loop
+        continue when v_competencia is null or not fn_esocialempregadornoesocial(v_id);
+        v_empresas := fn_esocialretornaempresasvalidas(v_id, v_competencia);
+        v_inicio := to_date(fn_esocialiniciovalidade(v_id, v_competencia), 'YYYY-MM');
+
+        perform tg_esocial_1010(v_id, r.evento, right(v_competencia, 4)::int, v_competencia, 1)
+          from (select evento from eventos where competencia = v_competencia and coalesce(rubrica, '') <> ''
+                union
+                select evento from eventosvirtuais where competencia = v_competencia and coalesce(rubrica, '') <> '') r
+         where not exists (select 1 from esocialevttabrubrica
+                            where idempregador = v_id and eventogd = r.evento
+                              and status = 3 and coalesce(operacao, 1) <> 3)
+           and not fn_esocialnafila('s1010', jsonb_build_object('eventogd', r.evento::text), v_id);
+
+        perform tg_esocial_2210(c.empresa, c.funcionario, right(v_competencia, 4)::int, v_competencia,
+                                c.dtacidente, c.hracidente, c.tipocat, c.recibocatorigem, 1)
+          from funcionarioscat c,
+               jsonb_strip_nulls(jsonb_build_object('empresa', c.empresa, 'funcionario', c.funcionario,
+                   'dataacidente', c.dtacidente, 'horaacidente', c.hracidente, 'tipocat', c.tipocat)) k
+         where c.empresa = any(v_empresas) and c.dtacidente between v_inicio and current_date
+           and (fn_esocialultimatransmissao('S2210', v_id, null, null, k)).status is null
+           and not fn_esocialnafila('s2210', k);
+
+        perform tg_esocial_2230(a.empresa, a.funcionario, a.dataafastamento, right(v_competencia, 4)::int,
+                                v_competencia, 2, 1)
+          from funcionariosafastamentos a
+         where a.empresa = any(v_empresas) and a.dataafastamento between v_inicio and current_date
+           and (fn_esocialultimatransmissao('S2230', v_id, null, null, jsonb_build_object('empresa', a.empresa,
+                    'funcionario', a.funcionario, 'dataafastamento', a.dataafastamento))).status is null
+           and not fn_esocialnafila('s2230', jsonb_build_object('empresa', a.empresa, 'funcionario', a.funcionario,
+                                                                'inicioafastamento', a.dataafastamento));
+
+        perform case v.evento
+                    when 's2299' then tg_esocial_2299(r.empresa, r.funcionario, right(v_competencia, 4)::int,
+                        coalesce(nullif(r.competenciacalculo, ''), v_competencia), 1,
+                        case when f.causademissao = '06' then 2 else 1 end)
+                    else tg_esocial_2399(r.empresa, r.funcionario, right(v_competencia, 4)::int,
+                        coalesce(nullif(r.competenciacalculo, ''), v_competencia), 1, 2) end
+          from rescisoes r
+          join funcionarios f on f.empresa = r.empresa and f.funcionario = r.funcionario,
+               jsonb_build_object('empresa', r.empresa, 'funcionario', r.funcionario) k,
+               lateral (select case fn_esocialretornatipovinculo(r.empresa, r.funcionario, v_competencia)
+                                   when 1 then 's2299' when 2 then 's2399' end as evento) v
+         where r.empresa = any(v_empresas) and coalesce(r.complemento, 0) = 0
+           and coalesce(f.datademissao, r.datahomologacao) between v_inicio and current_date
+           and v.evento is not null
+           and (fn_esocialultimatransmissao(v.evento, v_id, null, null, k)).status is null
+           and not fn_esocialnafila(v.evento, k);
+    end loop;
 end;
 $$;
 
@@ -2308,12 +2364,13 @@ begin
 end;
 $$;
 
--- Há notificação do evento na fila (não interrompida) com estes metadados.
-create function fn_esocialnafila(p_tipo text, p_metadados jsonb) returns boolean
+-- Há notificação do evento na fila (não interrompida) com estes metadados (e do empregador, se informado).
+create function fn_esocialnafila(p_tipo text, p_metadados jsonb, p_idempregador text default null) returns boolean
 language sql stable as $$
     select exists (select 1 from esocialcontingencia
                     where tipo = lower(p_tipo) and coalesce(status, 1) <> 8
-                      and notification::jsonb -> 'metadados' @> p_metadados);
+                      and notification::jsonb -> 'metadados' @> p_metadados
+                      and (p_idempregador is null or notification::jsonb #>> '{ideempregador,nrinsc}' = p_idempregador));
 $$;
 
 -- Início de validade das tabelas do empregador: a competência em que ele entrou no eSocial ou, antes
