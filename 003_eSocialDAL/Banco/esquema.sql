@@ -3544,6 +3544,22 @@ begin
 end;
 $$;
 
+-- Retorno do S-2500 (esocialevtproctrab): o trabalhador do processo passa a sucesso (2) com a transmissão
+-- aceita (3), a falha (1) com falha ou aguardando reenvio (2, 6, como no status do processo em
+-- ProcessoTrabalhistaDAL.ConsistirStatusGeralProcesso) e, nos demais, a processando (3).
+create function fn_esocialstatustrabalhadorprocesso() returns trigger
+language plpgsql as $$
+begin
+    update proctrabfuncionarios
+       set statusesocial = case when new.status = 3 then 2 when new.status in (2, 6) then 1 else 3 end
+     where idempregador = new.idempregador and nrprocesso = new.nrprocesso and cpf = new.cpf;
+    return null;
+end;
+$$;
+
+create trigger esocialevtproctrab_status after insert or update of status on esocialevtproctrab
+    for each row execute function fn_esocialstatustrabalhadorprocesso();
+
 -- S-2501 (tributos do processo trabalhista) do período; marca os tributos do período como processando.
 -- Na retificação (operação 2), o recibo da última transmissão aceita do processo no período.
 create function tg_esocial_2501(p_idempregador text, p_nrprocesso text, p_periodoapuracao text, p_operacao int,
