@@ -242,7 +242,7 @@ namespace eSocialWebService
                    .Com("nrRecibo", recibo)
                    .Com("hash", Convert.ToBase64String(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(documento.DocumentElement.OuterXml))));
 
-            foreach (var totalizador in totalizadores.Gerar(retornoEvento.OwnerDocument, nome, evt, recibo,
+            foreach (var totalizador in totalizadores.Gerar(retornoEvento.OwnerDocument, nome, evt, recibo, $"{ambiente}|{tpInsc}|{nrInsc}",
                          (codRubr, ideTabRubr) => rubricas.TryGetValue($"{ambiente}|{tpInsc}|{nrInsc}|{codRubr}|{ideTabRubr}", out Rubrica r) ? r : null))
             {
                 XmlElement tot = retornoEvento.Novo("tot");
@@ -354,6 +354,7 @@ namespace eSocialWebService
                 registros.Remove(chave);
             foreach (string chave in rubricas.Keys.Where(p => p.StartsWith(inEmpregador + "|")).ToList())
                 rubricas.Remove(chave);
+            totalizadores.Esquecer(inEmpregador);
         }
 
         private static Periodo LerPeriodo(XmlElement inIdentificacao)

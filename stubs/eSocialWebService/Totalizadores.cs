@@ -1,11 +1,16 @@
 // Substitui os eventos totalizadores que o eSocial do governo devolve junto do retorno de alguns eventos
 // (elemento "tot" do retorno do processamento), só nos casos em que o eSocial os gera e só com o que sai
-// do próprio evento e das rubricas aceitas antes (S-1010):
+// do próprio evento, das rubricas aceitas antes (S-1010) e, no fechamento, dos S-1200 e S-1210 aceitos do período
+// (guardados em memória por empregador e período; de cada trabalhador vale o último S-1200 aceito):
 //   S-1200 (evtRemun) -> S-5001 (evtBasesTrab) e, na apuração mensal com base de FGTS, S-5003 (evtBasesFGTS)
 //   S-1210 (evtPgtos) -> S-5002 (evtIrrfBenef), com os pagamentos informados
+//   S-1299 (evtFechaEvPer) -> S-5011 (evtCS) e, na apuração mensal, S-5012 (evtIrrf) e S-5013 (evtFGTS)
+//   S-2500 (evtProcTrab) -> S-5503 (evtFGTSProcTrab), com as bases de FGTS dos períodos que as têm
+//   S-2501 (evtContProc) -> S-5501 (evtTribProcTrab), com os valores por código de receita (e período de referência)
 // Simplificações: o tipo de valor (tpValor) é o código de incidência da rubrica (codIncCP ou codIncFGTS);
 // rubricas de desconto (tpRubr 2) subtraem, as informativas (3 e 4) e as desconhecidas ficam de fora;
-// não há cálculo de contribuição nem de imposto. Os totalizadores de fechamento (S-5011/S-5012/S-5013) não são gerados.
+// no S-5011 as bases de CP (codIncCP 1x e 2x) vão somadas em vrBcCp00 por estabelecimento, lotação e categoria;
+// não há cálculo de contribuição nem de imposto (o S-5012 só diz, em indExistInfo, se houve S-1210 no período).
 
 using System;
 using System.Collections.Generic;
@@ -29,6 +34,11 @@ namespace eSocialWebService
 
         private long sequencia;
 
+        // "tpAmb|tpInsc|nrInsc|indApuracao|perApur|cpfTrab" -> itens do último S-1200 aceito do trabalhador no período
+        private readonly Dictionary<string, List<Item>> remuneracoes = new Dictionary<string, List<Item>>();
+        // "tpAmb|tpInsc|nrInsc|perApur" dos períodos com S-1210 aceito
+        private readonly HashSet<string> pagamentos = new HashSet<string>();
+
         private class Item
         {
             public string TpInsc, NrInsc, CodLotacao, Matricula, CodCateg, CodIncCP, CodIncFGTS;
@@ -37,23 +47,53 @@ namespace eSocialWebService
 
         /// <summary>Totalizadores do evento aceito: pares (tipo "S5001"..., elemento eSocial do totalizador).</summary>
         public List<KeyValuePair<string, XmlElement>> Gerar(XmlDocument inDocumento, string inNome, XmlElement inEvt, string inRecibo,
-            Func<string, string, Rubrica> inRubrica)
+            string inEmpregador, Func<string, string, Rubrica> inRubrica)
         {
+            string indApuracao = inEvt.Texto("ideEvento", "indApuracao");
+            string perApur = inEvt.Texto("ideEvento", "perApur");
             List<KeyValuePair<string, XmlElement>> totalizadores = new List<KeyValuePair<string, XmlElement>>();
             switch (inNome)
             {
                 case "evtRemun":
                     List<Item> itens = LerRemuneracao(inEvt, inRubrica);
+                    remuneracoes[$"{inEmpregador}|{indApuracao}|{perApur}|{inEvt.Texto("ideTrabalhador", "cpfTrab")}"] = itens;
                     totalizadores.Add(new KeyValuePair<string, XmlElement>("S5001", BasesTrabalhador(inDocumento, inEvt, inRecibo, itens)));
-                    if (inEvt.Texto("ideEvento", "indApuracao") == "1" && itens.Any(p => TemIncidencia(p.CodIncFGTS)))
+                    if (indApuracao == "1" && itens.Any(p => TemIncidencia(p.CodIncFGTS)))
                         totalizadores.Add(new KeyValuePair<string, XmlElement>("S5003", BasesFgts(inDocumento, inEvt, inRecibo, itens)));
                     break;
                 case "evtPgtos":
+                    pagamentos.Add($"{inEmpregador}|{perApur}");
                     totalizadores.Add(new KeyValuePair<string, XmlElement>("S5002", IrrfBeneficiario(inDocumento, inEvt, inRecibo)));
+                    break;
+                case "evtFechaEvPer":
+                    List<List<Item>> periodo = remuneracoes.Where(p => p.Key.StartsWith($"{inEmpregador}|{indApuracao}|{perApur}|")).Select(p => p.Value).ToList();
+                    List<Item> itensPeriodo = periodo.SelectMany(p => p).ToList();
+                    totalizadores.Add(new KeyValuePair<string, XmlElement>("S5011", ContribuicoesSociais(inDocumento, inEvt, inRecibo, periodo.Count > 0, itensPeriodo)));
+                    if (indApuracao == "1")
+                    {
+                        totalizadores.Add(new KeyValuePair<string, XmlElement>("S5012",
+                            Fechamento(inDocumento, "evtIrrf", "infoIRRF", inEvt, inRecibo, pagamentos.Contains($"{inEmpregador}|{perApur}"), false).ParentNode.ParentNode as XmlElement));
+                        totalizadores.Add(new KeyValuePair<string, XmlElement>("S5013", Fgts(inDocumento, inEvt, inRecibo, periodo.Count > 0, itensPeriodo)));
+                    }
+                    break;
+                case "evtProcTrab":
+                    if (inEvt.Filho("ideTrab").Filhos("infoContr").Any(p => PeriodosFgts(p).Any()))
+                        totalizadores.Add(new KeyValuePair<string, XmlElement>("S5503", FgtsProcessoTrabalhista(inDocumento, inEvt, inRecibo)));
+                    break;
+                case "evtContProc":
+                    totalizadores.Add(new KeyValuePair<string, XmlElement>("S5501", TributosProcessoTrabalhista(inDocumento, inEvt, inRecibo)));
                     break;
             }
 
             return totalizadores;
+        }
+
+        /// <summary>Esquece os S-1200 e S-1210 guardados do empregador ("tpAmb|tpInsc|nrInsc").</summary>
+        public void Esquecer(string inEmpregador)
+        {
+            foreach (string chave in remuneracoes.Keys.Where(p => p.StartsWith(inEmpregador + "|")).ToList())
+                remuneracoes.Remove(chave);
+            pagamentos.RemoveWhere(p => p.StartsWith(inEmpregador + "|"));
         }
 
         private static List<Item> LerRemuneracao(XmlElement inEvt, Func<string, string, Rubrica> inRubrica)
@@ -152,7 +192,96 @@ namespace eSocialWebService
             return evento.ParentNode as XmlElement;
         }
 
-        /// <summary>eSocial/evtX com Id, ideEvento (recibo do evento de origem, apuração) e ideEmpregador; devolve evtX.</summary>
+        private XmlElement ContribuicoesSociais(XmlDocument inDocumento, XmlElement inEvt, string inRecibo, bool inMovimento, List<Item> inItens)
+        {
+            List<Item> bases = inItens.Where(p => p.CodIncCP != null && (p.CodIncCP.StartsWith("1") || p.CodIncCP.StartsWith("2"))).ToList();
+            XmlElement infoCs = Fechamento(inDocumento, "evtCS", "infoCS", inEvt, inRecibo, inMovimento, bases.Count > 0);
+            foreach (var estabelecimento in bases.GroupBy(p => new { p.TpInsc, p.NrInsc }))
+            {
+                XmlElement ideEstab = infoCs.Novo("ideEstab").Com("tpInsc", estabelecimento.Key.TpInsc).Com("nrInsc", estabelecimento.Key.NrInsc);
+                foreach (var lotacao in estabelecimento.GroupBy(p => p.CodLotacao))
+                {
+                    XmlElement ideLotacao = ideEstab.Novo("ideLotacao").Com("codLotacao", lotacao.Key);
+                    foreach (var categoria in lotacao.GroupBy(p => p.CodCateg))
+                        ideLotacao.Novo("basesRemun").Com("indIncid", "1").Com("codCateg", categoria.Key)
+                                  .Novo("basesCp").Com("vrBcCp00", Valor(categoria.Sum(p => p.Valor)));
+                }
+            }
+
+            return infoCs.ParentNode.ParentNode as XmlElement;
+        }
+
+        private XmlElement Fgts(XmlDocument inDocumento, XmlElement inEvt, string inRecibo, bool inMovimento, List<Item> inItens)
+        {
+            List<Item> bases = inItens.Where(p => TemIncidencia(p.CodIncFGTS)).ToList();
+            XmlElement infoFgts = Fechamento(inDocumento, "evtFGTS", "infoFGTS", inEvt, inRecibo, inMovimento, bases.Count > 0);
+            if (bases.Count > 0)
+            {
+                XmlElement infoBase = infoFgts.Novo("infoBaseFGTS");
+                foreach (var incidencia in bases.GroupBy(p => p.CodIncFGTS).OrderBy(p => p.Key))
+                    infoBase.Novo("basePerApur").Com("tpValor", incidencia.Key).Com("baseFGTS", Valor(incidencia.Sum(p => p.Valor)));
+            }
+
+            return infoFgts.ParentNode.ParentNode as XmlElement;
+        }
+
+        /// <summary>
+        /// eSocial/evtX de fechamento com infoX: recibo do S-1299 e indExistInfo (1 há informações, 2 há movimento sem elas,
+        /// 3 não há movimento no período); devolve infoX.
+        /// </summary>
+        private XmlElement Fechamento(XmlDocument inDocumento, string inNome, string inInfo, XmlElement inEvt, string inRecibo, bool inMovimento,
+            bool inInformacoes)
+        {
+            return Cabecalho(inDocumento, inNome, inEvt, null, inNome == "evtCS").Novo(inInfo)
+                .Com("nrRecArqBase", inRecibo)
+                .Com("indExistInfo", inInformacoes ? "1" : inMovimento ? "2" : "3");
+        }
+
+        private XmlElement FgtsProcessoTrabalhista(XmlDocument inDocumento, XmlElement inEvt, string inRecibo)
+        {
+            XmlElement evento = Cabecalho(inDocumento, "evtFGTSProcTrab", inEvt, inRecibo, false);
+            evento.Novo("ideProc").Com("origem", inEvt.Texto("infoProcesso", "origem")).Com("nrProcTrab", inEvt.Texto("infoProcesso", "nrProcTrab"));
+            XmlElement ideTrab = evento.Novo("ideTrab").Com("cpfTrab", inEvt.Texto("ideTrab", "cpfTrab"));
+            foreach (XmlElement contrato in inEvt.Filho("ideTrab").Filhos("infoContr").Where(p => PeriodosFgts(p).Any()))
+            {
+                XmlElement ideEstab = ideTrab.Novo("infoTrabFGTS").Com("matricula", contrato.Texto("matricula")).Com("codCateg", contrato.Texto("codCateg"))
+                    .Novo("infoFGTSProcTrab").Novo("ideEstab").Com("tpInsc", contrato.Texto("ideEstab", "tpInsc")).Com("nrInsc", contrato.Texto("ideEstab", "nrInsc"));
+                foreach (XmlElement periodo in PeriodosFgts(contrato))
+                    ideEstab.Novo("basePerRef").Com("perRef", periodo.Texto("perRef")).Com("remFGTSProcTrab", periodo.Texto("infoFGTS", "vrBcFGTSProcTrab"));
+            }
+
+            return evento.ParentNode as XmlElement;
+        }
+
+        private static IEnumerable<XmlElement> PeriodosFgts(XmlElement inContrato)
+        {
+            return inContrato.Filho("ideEstab").Filho("infoVlr").Filhos("idePeriodo").Where(p => p.Filho("infoFGTS") != null);
+        }
+
+        private XmlElement TributosProcessoTrabalhista(XmlDocument inDocumento, XmlElement inEvt, string inRecibo)
+        {
+            XmlElement evento = Cabecalho(inDocumento, "evtTribProcTrab", inEvt, inRecibo, false);
+            XmlElement processo = inEvt.Filho("ideProc");
+            XmlElement ideProc = evento.Novo("ideProc").Com("nrProcTrab", processo.GetAttribute("nrProcTrab")).Com("perApurPgto", processo.GetAttribute("perApurPgto"));
+            foreach (var periodo in inEvt.Filhos("ideTrab").SelectMany(p => p.Filhos("calcTrib")).SelectMany(p => p.Filhos("infoCRContrib"))
+                                         .GroupBy(p => ((XmlElement)p.ParentNode).GetAttribute("perRef")).OrderBy(p => p.Key))
+            {
+                XmlElement infoTributos = ideProc.Novo("infoTributos").Com("perRef", periodo.Key);
+                foreach (var receita in periodo.GroupBy(p => p.GetAttribute("tpCR")).OrderBy(p => p.Key))
+                    infoTributos.Novo("infoCRContrib").Com("tpCR", receita.Key).Com("vrCR", SomarCR(receita));
+            }
+            foreach (var receita in inEvt.Filhos("ideTrab").SelectMany(p => p.Filhos("infoCRIRRF")).GroupBy(p => p.GetAttribute("tpCR")).OrderBy(p => p.Key))
+                ideProc.Novo("infoCRIRRF").Com("tpCR", receita.Key).Com("vrCR", SomarCR(receita));
+
+            return evento.ParentNode as XmlElement;
+        }
+
+        private static string SomarCR(IEnumerable<XmlElement> inReceitas)
+        {
+            return Valor(inReceitas.Sum(p => decimal.Parse(p.GetAttribute("vrCR"), NumberStyles.Number, CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>eSocial/evtX com Id, ideEvento (recibo do evento de origem, quando dado; apuração) e ideEmpregador; devolve evtX.</summary>
         private XmlElement Cabecalho(XmlDocument inDocumento, string inNome, XmlElement inEvt, string inRecibo, bool inIndApuracao)
         {
             string tpInsc = inEvt.Texto("ideEmpregador", "tpInsc");
