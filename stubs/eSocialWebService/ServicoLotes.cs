@@ -16,6 +16,8 @@
 //     130 = "Empregador não cadastrado." (evento de empregador sem S-1000 de inclusão aceito)
 //     106 = registro de tabela já cadastrado com período de validade conflitante (inclusão duplicada;
 //           EventoDAO trata 106 como duplicidade)
+//     1012 = empregador removido da Produção Restrita (S-1000 com classTrib 00 em tpAmb 2: o substituto esquece o
+//           empregador, os seus registros e eventos; TabelaEmpregadorBLL.ExcluirEmpregadoresBaseEsocial lê 1012 como sucesso)
 //   formatos: protocolo 1.{tpAmb}.{aaaaMM}.{sequência de 19 dígitos}; recibo 1.{tpAmb}.{sequência de 19 dígitos}
 
 using System;
@@ -39,6 +41,7 @@ namespace eSocialWebService
         private const string CodigoEmpregadorLote = "610";
         private const string CodigoEmpregadorNaoCadastrado = "130";
         private const string CodigoDuplicidade = "106";
+        private const string CodigoEmpregadorRemovido = "1012";
         private const string CodigoLoteNaoLocalizado = "662";
 
         private readonly Esquemas esquemas;
@@ -263,6 +266,13 @@ namespace eSocialWebService
                 XmlElement acao = inEvt.Filho("infoEmpregador").PrimeiroFilho();
                 Periodo periodo = LerPeriodo(acao.Filho("idePeriodo"));
                 string local = $"/eSocial/evtInfoEmpregador/infoEmpregador/{acao.LocalName}/idePeriodo/iniValid";
+
+                if (inEvt.Texto("ideEvento", "tpAmb") == "2" && acao.Texto("infoCadastro", "classTrib") == "00")
+                {
+                    EsquecerEmpregador(inEmpregador);
+                    return new Ocorrencia(CodigoEmpregadorRemovido, "Empregador e todos os seus eventos removidos da Produção Restrita.",
+                        $"/eSocial/evtInfoEmpregador/infoEmpregador/{acao.LocalName}/infoCadastro/classTrib");
+                }
 
                 switch (acao.LocalName)
                 {
