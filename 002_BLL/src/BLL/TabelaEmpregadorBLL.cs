@@ -370,7 +370,7 @@ namespace eSocial.BLL
 
         bool tipoAmbEmpregadorRestrito = inEmpregadorCargaInicial.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
         bool tipoAmbParametroRestrito = Parametro.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
-        if ((tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && !tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito))
+        if (tipoAmbEmpregadorRestrito || !tipoAmbParametroRestrito || inEmpregadorCargaInicial.TipoAmbiente == TipoAmbiente.None)
           inEmpregadorCargaInicial.Configurado = true;
       }
       else
@@ -418,7 +418,7 @@ namespace eSocial.BLL
 
         bool tipoAmbEmpregadorRestrito = inEmpregadorMensageria.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
         bool tipoAmbParametroRestrito = Parametro.TipoAmbiente == TipoAmbiente.ProducaoRestrita;
-        if ((tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && !tipoAmbParametroRestrito) || (!tipoAmbEmpregadorRestrito && tipoAmbParametroRestrito))
+        if (tipoAmbEmpregadorRestrito || !tipoAmbParametroRestrito || inEmpregadorMensageria.TipoAmbiente == TipoAmbiente.None)
           inEmpregadorMensageria.Configurado = true;
       }
       else
@@ -1189,7 +1189,7 @@ namespace eSocial.BLL
           {
             if (codigo == 1012 || codigo == 255)
             {
-              LimparBancoDados(empregadorExcluido, TipoAmbiente.Producao);
+              LimparBancoDados(empregadorExcluido, TipoAmbiente.ProducaoRestrita);
             }
           }
         }

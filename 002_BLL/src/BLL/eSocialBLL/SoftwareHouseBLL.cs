@@ -92,13 +92,13 @@ namespace eSocial.BLL
         /// <summary>
         /// Excluir uma Software House
         /// </summary>
-        public void Excluir(SoftwareHouse inSoftwareHouse)
+        public void Excluir(SoftwareHouse inSoftwareHouse, int inOperacao)
         {
             if (inSoftwareHouse is null)
             {
                 return;
             }
-            SoftwareHouseDAL.Excluir(inSoftwareHouse);
+            SoftwareHouseDAL.Excluir(inSoftwareHouse, inOperacao);
         }
 
         #endregion Métodos

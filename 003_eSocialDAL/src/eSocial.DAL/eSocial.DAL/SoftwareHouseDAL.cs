@@ -86,7 +86,7 @@ namespace eSocial.DAL
             eSocialDAO.NonQuery(strSql.ToString());
         }
 
-        public void Excluir(SoftwareHouse inSoftwareHouse)
+        public void Excluir(SoftwareHouse inSoftwareHouse, int inOperacao)
         {
             StringBuilder sql = new StringBuilder();
             sql.Append("delete from softwarehouseesocial where idempregador = '" + Texto(inSoftwareHouse.IdEmpregador) + "' and cnpj = '" + Texto(TratamentoRegex.RgxNaoNumericos.Replace(inSoftwareHouse.Cnpj, string.Empty)) + "';");
@@ -94,7 +94,7 @@ namespace eSocial.DAL
 
             sql.Clear();
             sql.Append(@"select tg_esocial_1000('" + inSoftwareHouse.IdEstabelecimentoMatriz + "', "
-                                      + Parametro.Exercicio + ", '" + Parametro.Competencia + "', 1)");
+                                      + Parametro.Exercicio + ", '" + Parametro.Competencia + "', " + inOperacao + ")");
             eSocialDAO.NonQuery(sql.ToString());
         }
     }

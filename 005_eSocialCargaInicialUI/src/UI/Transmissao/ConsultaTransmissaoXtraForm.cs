@@ -163,6 +163,7 @@ namespace eSocialCargaInicial.UI
             IndicativoMatriz indicativoMatriz = inEmpregador.Estabelecimentos.Find(p => p.Id == inEmpregador.IdEstabelecimentoMatriz).IndicativoMatriz;
             IndicativoEmpregador = indicativoMatriz == IndicativoMatriz.MatrizComFilialFora ? IndicativoEmpregador.EstabelecimentoForaBase : IndicativoEmpregador.TodosEstabelecimentosBase;
             IdsEstabelecimentos = inEmpregador.Estabelecimentos.Select(p => TratamentoRegex.RgxNaoNumericos.Replace(p.Id, string.Empty)).ToList();
+            EmpregadorCargaInicial = new EmpregadorCargaInicial { Id = inEmpregador.Id, Estabelecimentos = inEmpregador.Estabelecimentos };
             Text = $"{Text} - {Mascara.IdEmpregador(IdEmpregador)} - {RazaoSocialMatriz} - {Mascara.Aplicar(TipoMascara.Competencia, Parametro.Competencia)}";
 
             bool mensageria = Parametro.TelaCargaInicial == eSocial.Model.Enumeraveis.TelaCargaInicial.ConsultaMensageria;

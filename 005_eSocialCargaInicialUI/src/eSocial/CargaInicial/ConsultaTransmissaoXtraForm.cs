@@ -438,7 +438,7 @@ namespace eSocialCargaInicial.UI
                     EventoBLL.MarcarPraConsulta(listaConsultas, TabelasControle.TabelaPorEvento[codigoEvento]);
                     this.AtualizarBarButtonItem.PerformClick();
 
-                    this.EmpregadorCargaInicial.Transmitir = true;
+                    this.TelaCargaInicial.Empregadores.Find(p => p.Id == this.EmpregadorCargaInicial.Id).Transmitir = true;
                     this.TelaCargaInicial.TransmitirSimpleButton.PerformClick();
                     this.AtualizarBarButtonItem.PerformClick();
                 }

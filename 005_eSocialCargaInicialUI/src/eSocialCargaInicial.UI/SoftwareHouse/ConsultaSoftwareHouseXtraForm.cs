@@ -150,7 +150,7 @@ namespace eSocialCargaInicial.UI
             try
             {
                 softwareHouse.IdEstabelecimentoMatriz = IdEstabelecimentoMatriz;
-                SoftwareHouseBLL.Excluir(softwareHouse);
+                SoftwareHouseBLL.Excluir(softwareHouse, OperacaoS1000);
             }
             catch (Exception ex)
             {

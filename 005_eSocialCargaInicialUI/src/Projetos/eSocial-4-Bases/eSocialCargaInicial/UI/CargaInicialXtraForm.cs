@@ -124,7 +124,7 @@ namespace eSocialCargaInicial.UI
 
         TabelaEmpregadorBLL TabelaEmpregadorBLL = new TabelaEmpregadorBLL();
         CronogramaBLL CronogramaBLL = new CronogramaBLL();
-        List<EmpregadorCargaInicial> Empregadores = new List<EmpregadorCargaInicial>();
+        internal List<EmpregadorCargaInicial> Empregadores = new List<EmpregadorCargaInicial>();
         List<EmpregadorFiltro> EmpregadoresFiltro = new List<EmpregadorFiltro>();
 
         private IContainer components = null;
