@@ -4,6 +4,7 @@ using eSocial.Model.Enumeraveis;
 using System;
 using System.Configuration;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 
 namespace eSocialCargaInicial.UI
 {
@@ -16,7 +17,10 @@ namespace eSocialCargaInicial.UI
             Application.SetCompatibleTextRenderingDefault(false);
 
             Configurar();
-            Application.Run(CriarTelaInicial());
+            Form lTelaInicial = CriarTelaInicial();
+            if (Parametro.Modulo == Modulo.Mensageria)
+                IniciarMonitoramento(lTelaInicial);
+            Application.Run(lTelaInicial);
         }
 
         /// <summary>Lê as configurações (banco, competência, exercício, tela inicial) e conecta ao banco.</summary>
@@ -32,6 +36,7 @@ namespace eSocialCargaInicial.UI
             Parametro.CompetenciaEConsignado = Parametro.Competencia;
             Parametro.Exercicio = ConfigurationManager.AppSettings["Exercicio"];
             Parametro.TelaCargaInicial = (TelaCargaInicial)Enum.Parse(typeof(TelaCargaInicial), ConfigurationManager.AppSettings["TelaCargaInicial"]);
+            Parametro.Modulo = Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria ? Modulo.Mensageria : Modulo.CargaInicial;
 
             new eSocialDAO().ConectarBancoPadrao();
         }
@@ -42,6 +47,34 @@ namespace eSocialCargaInicial.UI
                 return new ConsultaMensageriaXtraForm();
 
             return new CargaInicialXtraForm();
+        }
+
+        /// <summary>
+        /// Mensageria: escuta as notificações da fila de envio nos bancos de &lt;connectionStrings&gt;, transmite a fila
+        /// a cada 5 minutos e chama os agentes verificadores a cada 2 horas, enquanto a tela estiver aberta.
+        /// </summary>
+        public static Monitoramento IniciarMonitoramento(Form inTela)
+        {
+            // uma cópia: o Dispose do Monitoramento limpa a coleção que recebe
+            ConnectionStringSettingsCollection lConexoes = new ConnectionStringSettingsCollection();
+            foreach (ConnectionStringSettings lConexao in ConfigurationManager.ConnectionStrings)
+                lConexoes.Add(lConexao);
+
+            Monitoramento lMonitoramento = new Monitoramento(lConexoes);
+            lMonitoramento.Listen();
+
+            Timer lTimerContingencia = new Timer { Interval = 5 * 60 * 1000, Enabled = true };
+            lTimerContingencia.Tick += (sender, e) => lMonitoramento.TimerContingencia_Tick();
+            Timer lTimerAgentesVerificadores = new Timer { Interval = 2 * 60 * 60 * 1000, Enabled = true };
+            lTimerAgentesVerificadores.Tick += (sender, e) => lMonitoramento.TimerAgentesVerificadores_Tick();
+
+            inTela.FormClosed += (sender, e) =>
+            {
+                lTimerContingencia.Dispose();
+                lTimerAgentesVerificadores.Dispose();
+                lMonitoramento.Dispose();
+            };
+            return lMonitoramento;
         }
     }
 }

@@ -1,12 +1,13 @@
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWaitForm;
 using eSocial.BLL;
-using eSocial.DAL;
 using eSocial.Model;
 using eSocial.Model.Empregadores;
 using eSocial.Model.Enumeraveis;
+using eSocialCargaInicial.UI;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace eSocialCargaInicial.Tests
 {
@@ -33,18 +34,26 @@ namespace eSocialCargaInicial.Tests
             return empregador;
         }
 
-        /// <summary>Transmite a fila de envio como a mensageria depois do NOTIFY (Monitoramento), com o certificado de cada empregador.</summary>
+        /// <summary>Abre uma tela com a Mensageria monitorando a fila, como o início do programa com TelaCargaInicial = ConsultaMensageria; fechar a tela a encerra.</summary>
+        public static Form AbrirMensageria()
+        {
+            Parametro.TelaCargaInicial = TelaCargaInicial.ConsultaMensageria;
+            Parametro.Modulo = Modulo.Mensageria;
+            Form tela = new Form();
+            tela.FormClosed += (sender, e) =>
+            {
+                Parametro.TelaCargaInicial = TelaCargaInicial.CargaInicial;
+                Parametro.Modulo = Modulo.CargaInicial;
+            };
+            Program.IniciarMonitoramento(tela);
+            tela.Show();
+            return tela;
+        }
+
+        /// <summary>Transmite a fila de envio como a Mensageria ao iniciar, com o certificado de cada empregador.</summary>
         public static void TransmitirFila()
         {
-            Parametro.Modulo = Modulo.Mensageria;
-            try
-            {
-                FilaEnvioDAL.VerificarContingencia(ConexaoUI.ConstruirStringConexao());
-            }
-            finally
-            {
-                Parametro.Modulo = Modulo.CargaInicial;
-            }
+            AbrirMensageria().Close();
         }
     }
 }

@@ -2,7 +2,10 @@ using eSocial.BLL;
 using eSocial.DAL;
 using eSocial.Model;
 using eSocial.Model.Enumeraveis;
+using System.Diagnostics;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace eSocialCargaInicial.Tests.Bll
@@ -11,26 +14,29 @@ namespace eSocialCargaInicial.Tests.Bll
     public class FilaEnvioTests
     {
         [Fact]
-        public void AdmissaoNaFolhaEntraNaFilaEAMensageriaTransmite()
+        public void AdmissaoNaFolhaEntraNaFilaEAMensageriaMonitorandoTransmite()
         {
             MensageriaTeste.PrepararEmpregador();
 
-            // a folha admite um empregado (cópia do 000002) em 01/2025, depois do início do empregador no eSocial
-            new eSocialDAO().NonQuery("insert into funcionarios select (jsonb_populate_record(f, '{\"funcionario\": \"000009\", \"cpf\": \"86288366757\", " +
-                "\"matriculaesocial\": \"0001000009\", \"nomecompleto\": \"GUSTAVO NOVAES\", \"dataadmissao\": \"2025-01-15\"}')).* from funcionarios f where empresa = '0001' and funcionario = '000002'");
-            new eSocialDAO().NonQuery("insert into funcionarioscompetencias (empresa, funcionario, competencia, categoriaesocial, estrangeiroprevidpaisorigem) values ('0001', '000009', '012025', 101, 0)");
+            using (Form mensageria = MensageriaTeste.AbrirMensageria())
+            {
+                // a folha admite um empregado (cópia do 000002) em 01/2025, depois do início do empregador no eSocial
+                new eSocialDAO().NonQuery("insert into funcionarios select (jsonb_populate_record(f, '{\"funcionario\": \"000009\", \"cpf\": \"86288366757\", " +
+                    "\"matriculaesocial\": \"0001000009\", \"nomecompleto\": \"GUSTAVO NOVAES\", \"dataadmissao\": \"2025-01-15\"}')).* from funcionarios f where empresa = '0001' and funcionario = '000002'");
+                new eSocialDAO().NonQuery("insert into funcionarioscompetencias (empresa, funcionario, competencia, categoriaesocial, estrangeiroprevidpaisorigem) values ('0001', '000009', '012025', 101, 0)");
 
-            EventoFilaEnvio evento = Assert.Single(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.Identificacao == "Empresa: 0001 - Funcionário: 000009");
-            Assert.Equal("S-2200", evento.TipoEvento);
-            Assert.Equal(StatusEvento.Aguardando1Envio, evento.StatusEvento);
-
-            MensageriaTeste.TransmitirFila();
+                // o NOTIFY da fila chega à Mensageria, que transmite sem outra ação
+                Stopwatch espera = Stopwatch.StartNew();
+                while ((int)BancoTeste.Linha("select count(*)::int from esocialevtadmissao where funcionario = '000009' and status = 3")[0] == 0 && espera.Elapsed.TotalSeconds < 60)
+                    Thread.Sleep(500);
+                mensageria.Close();
+            }
 
             object[] admissao = BancoTeste.Linha("select recibo, status, modulo from esocialevtadmissao where empresa = '0001' and funcionario = '000009'");
             Assert.StartsWith("1.2.", admissao[0].ToString());
             Assert.Equal(new object[] { 3, 2 }, admissao.Skip(1));
             Assert.Equal(3, (int)BancoTeste.Linha("select s2200 from esocialcontroleeventos where idempregador = '12345678'")[0]);
-            Assert.DoesNotContain(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.ChaveContingencia == evento.ChaveContingencia);
+            Assert.DoesNotContain(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.Identificacao == "Empresa: 0001 - Funcionário: 000009");
         }
     }
 }
