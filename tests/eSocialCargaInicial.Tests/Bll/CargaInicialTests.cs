@@ -39,5 +39,37 @@ namespace eSocialCargaInicial.Tests.Bll
             object[] ocorrencia = BancoTeste.Linha("select codigo, descricao from esocialocorrenciaseventos where idevento = '" + evento.Id + "'");
             Assert.Equal("130", ocorrencia[0]);
         }
+
+        [Fact]
+        public void SoEmpregadorEmProducaoNaoESelecionavelNaHomologacao()
+        {
+            TabelaEmpregadorBLL bll = new TabelaEmpregadorBLL();
+            EmpregadorCargaInicial empregador = bll.BuscarEmpregadoresCargaInicial().Single(p => p.Id == "12.345.678");
+            bool Configurado(TipoAmbiente inAmbienteEmpregador, TipoAmbiente inAmbienteTela)
+            {
+                empregador.TipoAmbiente = inAmbienteEmpregador;
+                Parametro.TipoAmbiente = inAmbienteTela;
+                empregador.Configurado = false;
+                bll.ConfigurarEmpregador(empregador);
+                return empregador.Configurado;
+            }
+
+            Assert.False(Configurado(TipoAmbiente.Producao, TipoAmbiente.ProducaoRestrita));
+            Assert.True(Configurado(TipoAmbiente.ProducaoRestrita, TipoAmbiente.Producao));
+            Assert.True(Configurado(TipoAmbiente.None, TipoAmbiente.ProducaoRestrita));
+            Parametro.TipoAmbiente = TipoAmbiente.ProducaoRestrita;
+        }
+
+        [Fact]
+        public void RemocaoDaHomologacaoLimpaOHistoricoDaProducaoRestrita()
+        {
+            EmpregadorCargaInicial empregador = MensageriaTeste.PrepararEmpregador();
+
+            // como Limpar Empregador da tela Carga Inicial em Homologação: S-1000 com classTrib 00
+            EmpregadorCargaInicial removido = Assert.Single(new TabelaEmpregadorBLL().ExcluirEmpregadoresBaseEsocial(new List<EmpregadorCargaInicial> { empregador }));
+
+            Assert.True(removido.Excluido);
+            Assert.Equal(0L, BancoTeste.Linha("select count(*) from esocialevtinfoempregador where idempregador = '12345678' and tipoambiente = 2")[0]);
+        }
     }
 }

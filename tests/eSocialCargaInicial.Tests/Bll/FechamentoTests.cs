@@ -21,9 +21,10 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.Single(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1299" && p.Identificacao == "Período: 2025-01");
             MensageriaTeste.TransmitirFila();
 
-            object[] fechamento = BancoTeste.Linha("select recibo, status from esocialevtfechaevper where idempregador = '12345678' and periodoapuracao = '2025-01'");
+            object[] fechamento = BancoTeste.Linha("select recibo, status, cs from esocialevtfechaevper where idempregador = '12345678' and periodoapuracao = '2025-01'");
             Assert.StartsWith("1.2.", fechamento[0].ToString());
             Assert.Equal(3, (int)fechamento[1]);
+            Assert.Contains("evtCS", fechamento[2].ToString());
             Assert.Equal(StatusControleFechamento.PeriodoFechado, bll.BuscarEmpregadoresControleFechamento(IndicativoApuracao.Mensal, IndicativoEmpregador.TodosEstabelecimentosBase)
                 .Find(p => p.Id == "12.345.678").StatusControleFechamento);
         }

@@ -2,6 +2,7 @@ using eSocial.BLL;
 using eSocial.DAL;
 using eSocial.Model;
 using eSocial.Model.Enumeraveis;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
@@ -37,6 +38,23 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.Equal(new object[] { 3, 2 }, admissao.Skip(1));
             Assert.Equal(3, (int)BancoTeste.Linha("select s2200 from esocialcontroleeventos where idempregador = '12345678'")[0]);
             Assert.DoesNotContain(new FilaEnvioBLL().BuscarEventosFilaEnvio(), p => p.Identificacao == "Empresa: 0001 - Funcionário: 000009");
+        }
+
+        [Fact]
+        public void AgentesVerificadoresPoemNaFilaOS1010DaRubricaNuncaEnviada()
+        {
+            MensageriaTeste.PrepararEmpregador();
+            FilaEnvioBLL fila = new FilaEnvioBLL();
+            // rubrica nova na folha; o S-1010 que o gatilho pôs na fila é excluído antes de ser enviado
+            new eSocialDAO().NonQuery("insert into eventos (competencia, evento, descricao, rubrica, tiporubrica, codinccp, codincirrf, codincfgts, evt1010) values ('012025', 900, 'BONUS', '1000', 1, '11', '11', '11', 0)");
+            fila.ExcluirEventos(fila.BuscarEventosFilaEnvio().FindAll(p => p.TipoEvento == "S-1010"));
+
+            // como o botão Forçar Agente da Mensageria
+            EventoBLL.ChamarAgentesVerificadores();
+            EventoBLL.ChamarAgentesVerificadores();
+
+            EventoFilaEnvio s1010 = Assert.Single(fila.BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1010");
+            fila.ExcluirEventos(new List<EventoFilaEnvio> { s1010 });
         }
     }
 }

@@ -74,7 +74,10 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.Contains("<dtAdmRespDir>2019-02-01</dtAdmRespDir>", xml);
             Assert.Contains("<perRef>2022-08</perRef>", xml);
 
-            fila.ExcluirEventos(new List<EventoFilaEnvio> { s2500 });
+            // aceito pela Mensageria: o trabalhador passa a sucesso e o S-5503 fica gravado
+            MensageriaTeste.TransmitirFila();
+            Assert.Equal(2, (int)BancoTeste.Linha("select statusesocial from proctrabfuncionarios where nrprocesso = '00012345620235020001'")[0]);
+            Assert.Contains("evtFGTSProcTrab", BancoTeste.Linha("select fgtsproctrab from esocialevtproctrab where nrprocesso = '00012345620235020001'")[0].ToString());
         }
 
         [Fact]

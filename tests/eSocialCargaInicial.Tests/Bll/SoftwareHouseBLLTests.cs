@@ -9,7 +9,7 @@ namespace eSocialCargaInicial.Tests.Bll
     public class SoftwareHouseBLLTests
     {
         [Fact]
-        public void InclusaoGravaASoftwareHouseEPoeAAlteracaoDoS1000NaFila()
+        public void InclusaoEExclusaoPoemAAlteracaoDoS1000NaFila()
         {
             MensageriaTeste.PrepararEmpregador();
             SoftwareHouseBLL bll = new SoftwareHouseBLL();
@@ -23,7 +23,15 @@ namespace eSocialCargaInicial.Tests.Bll
             FilaEnvioBLL fila = new FilaEnvioBLL();
             EventoFilaEnvio s1000 = Assert.Single(fila.BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1000");
             Assert.Equal("Alteração", s1000.Operacao);
+            fila.ExcluirEventos(new List<EventoFilaEnvio> { s1000 });
 
+            // a exclusão, com a mesma operação da tela, também altera o S-1000
+            gravada.IdEstabelecimentoMatriz = "0001";
+            bll.Excluir(gravada, 2);
+
+            Assert.Empty(bll.BuscarSoftwareHouses("12345678", "ALFA COMERCIO", "0001"));
+            s1000 = Assert.Single(fila.BuscarEventosFilaEnvio(), p => p.TipoEvento == "S-1000");
+            Assert.Equal("Alteração", s1000.Operacao);
             fila.ExcluirEventos(new List<EventoFilaEnvio> { s1000 });
         }
     }

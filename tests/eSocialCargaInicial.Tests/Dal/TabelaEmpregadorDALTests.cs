@@ -25,5 +25,15 @@ namespace eSocialCargaInicial.Tests.Dal
             Exception erro = Assert.Throws<Exception>(() => new eSocialDAO().NonQuery(comando));
             Assert.Equal("Registro já existe.", erro.Message);
         }
+
+        [Fact]
+        public void EmpregadorSemNadaEnviadoPelaMensageriaFicaNaoIniciado()
+        {
+            new eSocialDAO().NonQuery("insert into esocialcontroleeventos (idempregador, tipoambiente, s1000c) values ('88888888', 2, 3)");
+
+            new TabelaEmpregadorDAL().ConsistirStatusMensageria("'88888888'");
+
+            Assert.Equal(1, (int)BancoTeste.Linha("select statusmensageria from esocialcontroleeventos where idempregador = '88888888'")[0]);
+        }
     }
 }
