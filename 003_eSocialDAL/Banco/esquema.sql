@@ -2624,6 +2624,90 @@ language sql stable as $$
                       where idempregador = p_idempregador and nrprocesso = p_nrprocesso));
 $$;
 
+-- Lançamentos da folha do trabalhador que vão ao eSocial, com os filtros de TabelaEmpregadorDAL.
+-- BuscarRemuneracoesPendentesEmpregador: valor positivo, evento com rubrica e fora das bases de cálculo.
+create function fn_esociallancamentosfolha(p_empresa text, p_funcionario text, p_competencia text)
+returns table (evento int, tiporubrica int, valor numeric)
+language sql stable as $$
+    select l.evento, e.tiporubrica, l.valorcalculado
+      from lancamentosfolha l
+      join eventos e on e.competencia = l.competencia and e.evento = l.evento
+     where l.empresa = p_empresa and l.funcionario = p_funcionario and l.competencia = p_competencia
+       and coalesce(l.valorcalculado, 0) > 0 and coalesce(e.rubrica, '') <> ''
+       and l.evento not in (300, 301, 302, 303, 310, 529, 660, 800, 801, 802, 803, 805, 806, 807, 808, 809, 810,
+                            811, 812, 813, 814, 815, 820, 821, 823, 840, 841, 842, 843, 844, 860, 861, 865, 870, 871,
+                            872, 874);
+$$;
+
+-- Identificador do demonstrativo (ideDmDev) da folha do trabalhador na competência: o S-1210 que a paga
+-- usa o mesmo.
+create function fn_esocialidedmdev(p_empresa text, p_funcionario text, p_competencia text) returns text
+language sql immutable as $$
+    select 'FOLHA-' || invertecompetencia(p_competencia) || '-' || p_empresa || '-' || p_funcionario;
+$$;
+
+-- S-1200: remuneração do trabalhador (CPF) na folha mensal da competência, um dmDev por contrato com
+-- lançamentos nas empresas do empregador (estabelecimento, lotação da empresa e rubricas). O 13º salário
+-- (apuração anual) não tem lançamentos à parte na folha: no anual, só a identificação do trabalhador.
+create function fn_esocialcorpo1200(p_idempregador text, p_cpf text, p_competencia text, p_indapuracao int)
+returns jsonb
+language sql stable as $$
+    select jsonb_strip_nulls(jsonb_build_object(
+               'idetrabalhador', jsonb_build_object('cpftrab', p_cpf),
+               'dmdev', jsonb_agg(jsonb_build_object(
+                   'idedmdev', fn_esocialidedmdev(f.empresa, f.funcionario, p_competencia),
+                   'codcateg', fn_esocialcategoria(f.empresa, f.funcionario, p_competencia)::text,
+                   'infoperapur', jsonb_build_object('ideestablot', jsonb_build_array(
+                       fn_esocialinscricaoestab(f.empresa, right(p_competencia, 4)::int)
+                       || jsonb_build_object('codlotacao', fn_esocialcodigolotacaoempresa(f.empresa, p_competencia),
+                                             'remunperapur', jsonb_build_array(jsonb_build_object(
+                                                 'matricula', f.matriculaesocial, 'itensremun', i.itens))))))
+                   order by f.empresa, f.funcionario)))
+      from folhafuncionarios p
+      join funcionarios f on f.empresa = p.empresa and f.funcionario = p.funcionario
+     cross join lateral (select jsonb_agg(jsonb_build_object(
+                                    'codrubr', fn_esocialcodigorubrica(p_idempregador, l.evento),
+                                    'idetabrubr', fn_esocialtabelarubrica(p_idempregador, l.evento),
+                                    'vrrubr', l.valor) order by l.evento) as itens
+                           from fn_esociallancamentosfolha(p.empresa, p.funcionario, p.competencia) l) i
+     where p.empresa = any(fn_esocialretornaempresasvalidas(p_idempregador, p_competencia))
+       and p.competencia = p_competencia
+       and f.cpf = p_cpf
+       and p_indapuracao = 1
+       and i.itens is not null;
+$$;
+
+-- S-1210: pagamentos ao beneficiário (CPF) no mês da competência, um infoPgto (tpPgto 1) por folha das
+-- empresas do empregador paga no mês, com o ideDmDev do S-1200 dela e o líquido (vencimentos menos
+-- descontos dos lançamentos do S-1200). A data é a do apontamento da empresa para a categoria (autônomo,
+-- contrato verde e amarelo, pró-labore ou folha, como em TabelaEmpregadorDAL.
+-- BuscarPagamentosPendentesEmpregador) ou, sem ela, o último dia da competência da folha.
+create function fn_esocialcorpo1210(p_idempregador text, p_cpf text, p_competencia text) returns jsonb
+language sql stable as $$
+    select jsonb_build_object('idebenef', jsonb_strip_nulls(jsonb_build_object(
+               'cpfbenef', p_cpf,
+               'infopgto', jsonb_agg(jsonb_build_object(
+                   'dtpgto', x.dtpgto, 'tppgto', 1, 'perref', fn_esocialformatacompetencia(x.competencia),
+                   'idedmdev', fn_esocialidedmdev(x.empresa, x.funcionario, x.competencia), 'vrliq', x.vrliq)
+                   order by invertecompetencia(x.competencia), x.empresa, x.funcionario))))
+      from (select p.empresa, p.funcionario, p.competencia,
+                   coalesce(case when c.categoria in (701, 711, 712, 741, 761, 781) then a.datapagtoirautonomo
+                                 when c.categoria in (107, 108) then a.datapagtocontratova
+                                 when c.categoria in (721, 722, 723) then a.datapagtoirprolabore
+                                 else a.datapagtoir end,
+                            (to_date(p.competencia, 'MMYYYY') + interval '1 month - 1 day')::date) as dtpgto,
+                   (select sum(case l.tiporubrica when 1 then l.valor when 2 then -l.valor else 0 end)
+                      from fn_esociallancamentosfolha(p.empresa, p.funcionario, p.competencia) l) as vrliq
+              from folhafuncionarios p
+              join funcionarios f on f.empresa = p.empresa and f.funcionario = p.funcionario
+              left join apontamentosempresa a on a.empresa = p.empresa and a.competencia = p.competencia
+             cross join lateral fn_esocialcategoria(p.empresa, p.funcionario, p.competencia) c (categoria)
+             where p.empresa = any(fn_esocialretornaempresasvalidas(p_idempregador, p_competencia))
+               and f.cpf = p_cpf) x
+     where to_char(x.dtpgto, 'MMYYYY') = p_competencia
+       and x.vrliq is not null;
+$$;
+
 -- Dados pessoais do trabalhador: o grupo trabalhador do S-2200/S-2300 (o S-2205 usa os mesmos).
 create function fn_esocialtrabalhador(p_empresa text, p_funcionario text) returns jsonb
 language sql stable as $$
@@ -3211,8 +3295,7 @@ begin
     perform fn_esocialenfileirarlote('FOL', 's1200', v_ident, fn_esocialnotificacao('s1200', p_idempregador,
         p_operacao, v_periodo,
         v_ident || jsonb_build_object('nomefuncionario', t.nome, 'indapuracao', p_indapuracao::text),
-        jsonb_build_object('idetrabalhador', jsonb_build_object('cpftrab', p_cpf)),
-        p_indapuracao));
+        fn_esocialcorpo1200(p_idempregador, p_cpf, p_competencia, p_indapuracao), p_indapuracao));
 end;
 $$;
 
@@ -3242,8 +3325,7 @@ begin
     perform fn_esocialenfileirarlote('FOL', 's1210', v_ident, fn_esocialnotificacao('s1210', p_idempregador,
         p_operacao, v_periodo,
         v_ident || jsonb_build_object('nomefuncionario', t.nome, 'indapuracao', '1'),
-        jsonb_build_object('idebenef', jsonb_build_object('cpfbenef', p_cpf)),
-        1));
+        fn_esocialcorpo1210(p_idempregador, p_cpf, p_competencia), 1));
 end;
 $$;
 
