@@ -152,7 +152,7 @@ namespace ModulosGestao
                 Console.WriteLine($"  {lProcesso.IdEmpregador} {lProcesso.RazaoSocial}: processo {lProcesso.NumeroProcesso} de {lProcesso.DataSentenca:dd/MM/yyyy}, " +
                                   $"status {lProcesso.Status.BuscarDescricaoEnum() ?? lProcesso.Status.ToString()}, tributos {lProcesso.TemTributos.BuscarDescricaoEnum() ?? lProcesso.TemTributos.ToString()}");
                 foreach (Funcionario lTrabalhador in lProcesso.Funcionarios)
-                    Console.WriteLine($"    {lTrabalhador.CpfFuncionario} {lTrabalhador.Nome}");
+                    Console.WriteLine($"    {lTrabalhador.CpfFuncionario} {lTrabalhador.Nome}, status {lTrabalhador.Status.BuscarDescricaoEnum() ?? lTrabalhador.Status.ToString()}");
             }
 
             if (lFuncionario == null) return;
