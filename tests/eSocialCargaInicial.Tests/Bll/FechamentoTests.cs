@@ -1,4 +1,5 @@
 using eSocial.BLL;
+using eSocial.DAL;
 using eSocial.Model;
 using eSocial.Model.Enumeraveis;
 using eSocial.Model.Eventos.Suporte;
@@ -14,6 +15,13 @@ namespace eSocialCargaInicial.Tests.Bll
         {
             MensageriaTeste.PrepararEmpregador();
             TabelaEmpregadorBLL bll = new TabelaEmpregadorBLL();
+
+            // o sistema de folha fecha a folha: S-1200 e S-1210 de cada trabalhador na fila; aceitos, liberam o fechamento
+            new eSocialDAO().NonQuery("select tg_esocial_1200('12345678', f.cpf, 2025, '012025', 1, 1, false), tg_esocial_1210('12345678', f.cpf, 2025, '012025', 1, false) " +
+                "from (select distinct f.cpf from folhafuncionarios p join funcionarios f using (empresa, funcionario) where p.competencia = '012025' and p.empresa in ('0001', '0002')) f");
+            MensageriaTeste.TransmitirFila();
+            Assert.Equal(new object[] { 4L, 4L }, BancoTeste.Linha("select count(*) filter (where r.status = 3), count(*) filter (where g.status = 3) from esocialevtremun r full join esocialevtpgtos g using (idempregador, cpf) where idempregador = '12345678'"));
+            Assert.True(bll.BuscarEmpregadoresControleFechamento(IndicativoApuracao.Mensal, IndicativoEmpregador.TodosEstabelecimentosBase).Find(p => p.Id == "12.345.678").LiberadoTransmitir);
 
             // como ControleFechamentoXtraForm: o empregador da grade e a competência do programa
             bll.NotificarFechamento(new Fechamento("12.345.678", (sbyte)IndicativoApuracao.Mensal, Parametro.Competencia));
