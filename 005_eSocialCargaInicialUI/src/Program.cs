@@ -53,7 +53,7 @@ namespace eSocialCargaInicial.UI
         /// Mensageria: escuta as notificações da fila de envio nos bancos de &lt;connectionStrings&gt;, transmite a fila
         /// a cada 5 minutos e chama os agentes verificadores a cada 2 horas, enquanto a tela estiver aberta.
         /// </summary>
-        public static Monitoramento IniciarMonitoramento(Form inTela)
+        public static void IniciarMonitoramento(Form inTela)
         {
             // uma cópia: o Dispose do Monitoramento limpa a coleção que recebe
             ConnectionStringSettingsCollection lConexoes = new ConnectionStringSettingsCollection();
@@ -74,7 +74,6 @@ namespace eSocialCargaInicial.UI
                 lTimerAgentesVerificadores.Dispose();
                 lMonitoramento.Dispose();
             };
-            return lMonitoramento;
         }
     }
 }
