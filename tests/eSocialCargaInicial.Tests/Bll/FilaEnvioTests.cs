@@ -26,9 +26,10 @@ namespace eSocialCargaInicial.Tests.Bll
                     "\"matriculaesocial\": \"0001000009\", \"nomecompleto\": \"GUSTAVO NOVAES\", \"dataadmissao\": \"2025-01-15\"}')).* from funcionarios f where empresa = '0001' and funcionario = '000002'");
                 new eSocialDAO().NonQuery("insert into funcionarioscompetencias (empresa, funcionario, competencia, categoriaesocial, estrangeiroprevidpaisorigem) values ('0001', '000009', '012025', 101, 0)");
 
-                // o NOTIFY da fila chega à Mensageria, que transmite sem outra ação
+                // o NOTIFY da fila chega à Mensageria, que transmite sem outra ação (espera ela terminar o processamento)
                 Stopwatch espera = Stopwatch.StartNew();
-                while ((int)BancoTeste.Linha("select count(*)::int from esocialevtadmissao where funcionario = '000009' and status = 3")[0] == 0 && espera.Elapsed.TotalSeconds < 60)
+                while ((Parametro.ProcessosEmExecucao > 0 || (int)BancoTeste.Linha("select count(*)::int from esocialevtadmissao where funcionario = '000009' and status = 3")[0] == 0)
+                       && espera.Elapsed.TotalSeconds < 60)
                     Thread.Sleep(500);
                 mensageria.Close();
             }
