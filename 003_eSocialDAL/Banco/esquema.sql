@@ -3642,6 +3642,22 @@ $$;
 create trigger esocialevtproctrab_status after insert or update of status on esocialevtproctrab
     for each row execute function fn_esocialstatustrabalhadorprocesso();
 
+-- Retorno do S-2501 (esocialevtcontproc): os tributos do período (competencia MMAAAA do perApur AAAA-MM)
+-- seguem o resultado como o trabalhador no S-2500.
+create function fn_esocialstatustributosprocesso() returns trigger
+language plpgsql as $$
+begin
+    update proctrabfuncinfotributos
+       set statusesocial = case when new.status = 3 then 2 when new.status in (2, 6) then 1 else 3 end
+     where idempregador = new.idempregador and nrprocesso = new.nrprocesso
+       and fn_esocialformatacompetencia(competencia) = new.periodoapuracao;
+    return null;
+end;
+$$;
+
+create trigger esocialevtcontproc_status after insert or update of status on esocialevtcontproc
+    for each row execute function fn_esocialstatustributosprocesso();
+
 -- S-2501 (tributos do processo trabalhista) do período; marca os tributos do período como processando.
 -- Na retificação (operação 2), o recibo da última transmissão aceita do processo no período.
 create function tg_esocial_2501(p_idempregador text, p_nrprocesso text, p_periodoapuracao text, p_operacao int,

@@ -153,6 +153,8 @@ namespace ModulosGestao
                                   $"status {lProcesso.Status.BuscarDescricaoEnum() ?? lProcesso.Status.ToString()}, tributos {lProcesso.TemTributos.BuscarDescricaoEnum() ?? lProcesso.TemTributos.ToString()}");
                 foreach (Funcionario lTrabalhador in lProcesso.Funcionarios)
                     Console.WriteLine($"    {lTrabalhador.CpfFuncionario} {lTrabalhador.Nome}, status {lTrabalhador.Status.BuscarDescricaoEnum() ?? lTrabalhador.Status.ToString()}");
+                foreach (Tributo lTributoPeriodo in lBll.ListarTributos(lProcesso.IdEmpregador, lProcesso.NumeroProcesso))
+                    Console.WriteLine($"    tributos de {lTributoPeriodo.Competencia.Substring(0, 2)}/{lTributoPeriodo.Competencia.Substring(2)} de {lTributoPeriodo.CpfFuncionario}, status {lTributoPeriodo.Status.BuscarDescricaoEnum() ?? lTributoPeriodo.Status.ToString()}");
             }
 
             if (lFuncionario == null) return;

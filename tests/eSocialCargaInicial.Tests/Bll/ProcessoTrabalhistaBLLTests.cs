@@ -40,6 +40,17 @@ namespace eSocialCargaInicial.Tests.Bll
             return funcionario;
         }
 
+        /// <summary>Os tributos de 03/2024 do trabalhador do processo (período de referência 08/2022, CP e IRRF) gravados pela BLL.</summary>
+        private static Tributo IncluirTributos(ProcessoTrabalhistaBLL inBll, string inNumeroProcesso)
+        {
+            Tributo tributo = new Tributo { IdEmpregador = "12345678", NumeroProcesso = inNumeroProcesso, CpfFuncionario = Cpf, Competencia = "032024", Observacao = "Pagamento do acordo." };
+            inBll.IncluirTributo(tributo);
+            inBll.IncluirPeriodoTributo(new PeriodoTributo("12345678", inNumeroProcesso, Cpf, "032024") { CompetenciaReferencia = "082022", ValorBaseCpMensal = 3250.40 });
+            inBll.IncluirContribuicaoPrevidenciariaCR(new ContribuicaoPrevidenciariaCR("12345678", inNumeroProcesso, Cpf, "032024", "082022") { CodigoReceita = CodigoReceita.CR113851, Valor = 357.54 });
+            inBll.IncluirIrrfCR(new IrrfCR("12345678", inNumeroProcesso, Cpf, "032024") { CodigoReceita = CodigoReceitaIRRF.CR593656, Valor = 812.35, RendimentoTributavel = 6630.55 });
+            return tributo;
+        }
+
         /// <summary>Gera o evento da notificação da fila como a mensageria, assina e valida pelo esquema: nenhuma ocorrência.</summary>
         private static Evento GerarEValidar(EventoFilaEnvio inEventoFila, string inTipoEvento)
         {
@@ -74,9 +85,11 @@ namespace eSocialCargaInicial.Tests.Bll
             Assert.Contains("<dtAdmRespDir>2019-02-01</dtAdmRespDir>", xml);
             Assert.Contains("<perRef>2022-08</perRef>", xml);
 
-            // aceito pela Mensageria: o trabalhador passa a sucesso e o S-5503 fica gravado
+            // aceitos pela Mensageria com o S-2501 do período: o trabalhador e os tributos passam a sucesso e o S-5503 fica gravado
+            bll.GerarS2501(IncluirTributos(bll, "00012345620235020001"), TipoOperacao.Inclusao);
             MensageriaTeste.TransmitirFila();
             Assert.Equal(2, (int)BancoTeste.Linha("select statusesocial from proctrabfuncionarios where nrprocesso = '00012345620235020001'")[0]);
+            Assert.Equal(2, (int)BancoTeste.Linha("select statusesocial from proctrabfuncinfotributos where nrprocesso = '00012345620235020001'")[0]);
             Assert.Contains("evtFGTSProcTrab", BancoTeste.Linha("select fgtsproctrab from esocialevtproctrab where nrprocesso = '00012345620235020001'")[0].ToString());
         }
 
@@ -87,11 +100,7 @@ namespace eSocialCargaInicial.Tests.Bll
             ProcessoTrabalhistaBLL bll = new ProcessoTrabalhistaBLL();
             const string Processo = "00054321020245020002";
             IncluirProcessoComContrato(bll, Processo);
-            Tributo tributo = new Tributo { IdEmpregador = "12345678", NumeroProcesso = Processo, CpfFuncionario = Cpf, Competencia = "032024", Observacao = "Pagamento do acordo." };
-            bll.IncluirTributo(tributo);
-            bll.IncluirPeriodoTributo(new PeriodoTributo("12345678", Processo, Cpf, "032024") { CompetenciaReferencia = "082022", ValorBaseCpMensal = 3250.40 });
-            bll.IncluirContribuicaoPrevidenciariaCR(new ContribuicaoPrevidenciariaCR("12345678", Processo, Cpf, "032024", "082022") { CodigoReceita = CodigoReceita.CR113851, Valor = 357.54 });
-            bll.IncluirIrrfCR(new IrrfCR("12345678", Processo, Cpf, "032024") { CodigoReceita = CodigoReceitaIRRF.CR593656, Valor = 812.35, RendimentoTributavel = 6630.55 });
+            Tributo tributo = IncluirTributos(bll, Processo);
 
             bll.GerarS2501(tributo, TipoOperacao.Inclusao);
 
