@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace ModulosGestao
 {
@@ -153,8 +154,8 @@ namespace ModulosGestao
                                   $"status {lProcesso.Status.BuscarDescricaoEnum() ?? lProcesso.Status.ToString()}, tributos {lProcesso.TemTributos.BuscarDescricaoEnum() ?? lProcesso.TemTributos.ToString()}");
                 foreach (Funcionario lTrabalhador in lProcesso.Funcionarios)
                     Console.WriteLine($"    {lTrabalhador.CpfFuncionario} {lTrabalhador.Nome}, status {lTrabalhador.Status.BuscarDescricaoEnum() ?? lTrabalhador.Status.ToString()}");
-                foreach (Tributo lTributoPeriodo in lBll.ListarTributos(lProcesso.IdEmpregador, lProcesso.NumeroProcesso))
-                    Console.WriteLine($"    tributos de {lTributoPeriodo.Competencia.Substring(0, 2)}/{lTributoPeriodo.Competencia.Substring(2)} de {lTributoPeriodo.CpfFuncionario}, status {lTributoPeriodo.Status.BuscarDescricaoEnum() ?? lTributoPeriodo.Status.ToString()}");
+                foreach (Tributo lTributoPeriodo in lBll.ListarTributos(Regex.Replace(lProcesso.IdEmpregador, @"\D", ""), Regex.Replace(lProcesso.NumeroProcesso, @"\D", "")))
+                    Console.WriteLine($"    tributos de {lTributoPeriodo.Competencia.Substring(0, 2)}/{lTributoPeriodo.Competencia.Substring(2)} de {lTributoPeriodo.Nome}, status {lTributoPeriodo.Status.BuscarDescricaoEnum() ?? lTributoPeriodo.Status.ToString()}");
             }
 
             if (lFuncionario == null) return;
