@@ -3626,14 +3626,20 @@ begin
 end;
 $$;
 
--- Retorno do S-2500 (esocialevtproctrab): o trabalhador do processo passa a sucesso (2) com a transmissão
--- aceita (3), a falha (1) com falha ou aguardando reenvio (2, 6, como no status do processo em
--- ProcessoTrabalhistaDAL.ConsistirStatusGeralProcesso) e, nos demais, a processando (3).
+-- Status do processo trabalhista (StatusBuddy) pelo da transmissão: sucesso (2) com a transmissão aceita (3),
+-- falha (1) com falha ou aguardando reenvio (2, 6, como no status do processo em
+-- ProcessoTrabalhistaDAL.ConsistirStatusGeralProcesso) e, nos demais, processando (3).
+create function fn_esocialstatusretornoprocesso(p_status int) returns int
+language sql immutable as $$
+    select case when p_status = 3 then 2 when p_status in (2, 6) then 1 else 3 end;
+$$;
+
+-- Retorno do S-2500 (esocialevtproctrab): o trabalhador do processo segue o status da transmissão.
 create function fn_esocialstatustrabalhadorprocesso() returns trigger
 language plpgsql as $$
 begin
     update proctrabfuncionarios
-       set statusesocial = case when new.status = 3 then 2 when new.status in (2, 6) then 1 else 3 end
+       set statusesocial = fn_esocialstatusretornoprocesso(new.status)
      where idempregador = new.idempregador and nrprocesso = new.nrprocesso and cpf = new.cpf;
     return null;
 end;
@@ -3648,7 +3654,7 @@ create function fn_esocialstatustributosprocesso() returns trigger
 language plpgsql as $$
 begin
     update proctrabfuncinfotributos
-       set statusesocial = case when new.status = 3 then 2 when new.status in (2, 6) then 1 else 3 end
+       set statusesocial = fn_esocialstatusretornoprocesso(new.status)
      where idempregador = new.idempregador and nrprocesso = new.nrprocesso
        and fn_esocialformatacompetencia(competencia) = new.periodoapuracao;
     return null;

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Text;
-using System.Text.RegularExpressions;
 
 namespace ModulosGestao
 {
@@ -154,8 +153,8 @@ namespace ModulosGestao
                                   $"status {lProcesso.Status.BuscarDescricaoEnum() ?? lProcesso.Status.ToString()}, tributos {lProcesso.TemTributos.BuscarDescricaoEnum() ?? lProcesso.TemTributos.ToString()}");
                 foreach (Funcionario lTrabalhador in lProcesso.Funcionarios)
                     Console.WriteLine($"    {lTrabalhador.CpfFuncionario} {lTrabalhador.Nome}, status {lTrabalhador.Status.BuscarDescricaoEnum() ?? lTrabalhador.Status.ToString()}");
-                foreach (Tributo lTributoPeriodo in lBll.ListarTributos(Regex.Replace(lProcesso.IdEmpregador, @"\D", ""), Regex.Replace(lProcesso.NumeroProcesso, @"\D", "")))
-                    Console.WriteLine($"    tributos de {lTributoPeriodo.Competencia.Substring(0, 2)}/{lTributoPeriodo.Competencia.Substring(2)} de {lTributoPeriodo.Nome}, status {lTributoPeriodo.Status.BuscarDescricaoEnum() ?? lTributoPeriodo.Status.ToString()}");
+                foreach (Tributo lTributoPeriodo in lBll.ListarTributos(TratamentoRegex.RemoverMascara(lProcesso.IdEmpregador), TratamentoRegex.RemoverMascara(lProcesso.NumeroProcesso)))
+                    Console.WriteLine($"    tributos de {Mascara.Aplicar(TipoMascara.Competencia, lTributoPeriodo.Competencia)} de {lTributoPeriodo.Nome}, status {lTributoPeriodo.Status.BuscarDescricaoEnum() ?? lTributoPeriodo.Status.ToString()}");
             }
 
             if (lFuncionario == null) return;
