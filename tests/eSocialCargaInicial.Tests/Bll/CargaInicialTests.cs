@@ -1,3 +1,5 @@
+using DevExpress.XtraSplashScreen;
+using DevExpress.XtraWaitForm;
 using eSocial.BLL;
 using eSocial.DAL;
 using eSocial.Model;
@@ -24,6 +26,31 @@ namespace eSocialCargaInicial.Tests.Bll
             object[] s1000 = BancoTeste.Linha("select recibo, status from esocialevtinfoempregador where idempregador = '12345678'");
             Assert.StartsWith("1.2.", s1000[0].ToString());
             Assert.Equal(3, (int)s1000[1]);
+        }
+
+        [Fact]
+        public void EmpregadorComS1000RecusadoNaoImpedeACargaDosSeguintes()
+        {
+            EmpregadorCargaInicial alfa = MensageriaTeste.PrepararEmpregador();
+            // como Limpar Empregador da tela Carga Inicial: o ALFA volta a não enviado
+            new TabelaEmpregadorBLL().ExcluirEmpregadoresBaseEsocial(new List<EmpregadorCargaInicial> { alfa });
+            new eSocialDAO().NonQuery("update empresacompetencias set classificacaotributaria = null where empresa = '0003'");
+            try
+            {
+                List<EmpregadorCargaInicial> empregadores = new TabelaEmpregadorBLL().BuscarEmpregadoresCargaInicial();
+                EmpregadorCargaInicial pessoaFisica = empregadores.Single(p => p.Id == "529.982.247-25");
+                alfa = empregadores.Single(p => p.Id == "12.345.678");
+
+                new CargaInicial(new SplashScreenManager(null, typeof(WaitForm), false, false), false).Iniciar(new List<EmpregadorCargaInicial> { pessoaFisica, alfa });
+
+                Assert.Equal(StatusControleEvento.Falha, pessoaFisica.StatusControleS1000);
+                Assert.Equal(StatusControleEvento.Sucesso, alfa.StatusControleS1000);
+                Assert.Equal(StatusControleEvento.Sucesso, alfa.StatusControleS1020);
+            }
+            finally
+            {
+                new eSocialDAO().NonQuery("update empresacompetencias set classificacaotributaria = '22' where empresa = '0003'");
+            }
         }
 
         [Fact]

@@ -42,14 +42,14 @@ namespace eSocial.BLL
                     }
                     #endregion
 
-                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Sucesso && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia) return;
+                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Sucesso && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia) continue;
 
                     #region S-1070
                     if (empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.SucessoComAdvertencia)
                     {
                         SplashScreenManager.SetWaitFormCaption("S-1070 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1070CargaInicial(empregadorCargaInicial);
-                        if (!empregadorCargaInicial.Existe) return;
+                        if (!empregadorCargaInicial.Existe) continue;
                     }
                     #endregion
 
@@ -58,10 +58,10 @@ namespace eSocial.BLL
                     {
                         SplashScreenManager.SetWaitFormCaption("S-1005 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1005CargaInicial(empregadorCargaInicial);
-                        if (!empregadorCargaInicial.Existe) return;
+                        if (!empregadorCargaInicial.Existe) continue;
                     }
 
-                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia && ((Model.Empregadores.Empregador)empregadorCargaInicial).TipoPessoa == 2) return;
+                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia && ((Model.Empregadores.Empregador)empregadorCargaInicial).TipoPessoa == 2) continue;
                     #endregion
 
                     #region S-1010
@@ -69,7 +69,7 @@ namespace eSocial.BLL
                     { 
                         SplashScreenManager.SetWaitFormCaption("S-1010 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1010CargaInicial(empregadorCargaInicial);
-                        if (!empregadorCargaInicial.Existe) return;
+                        if (!empregadorCargaInicial.Existe) continue;
                     }
                     #endregion
 
@@ -78,7 +78,7 @@ namespace eSocial.BLL
                     { 
                         SplashScreenManager.SetWaitFormCaption("S-1020 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S1020CargaInicial(empregadorCargaInicial);
-                        if (!empregadorCargaInicial.Existe) return;
+                        if (!empregadorCargaInicial.Existe) continue;
                     }
                     #endregion
                 }
@@ -89,7 +89,7 @@ namespace eSocial.BLL
                     {
                         SplashScreenManager.SetWaitFormCaption("S-2200 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S2200CargaInicial(empregadorCargaInicial);
-                        if (!empregadorCargaInicial.Existe) return;
+                        if (!empregadorCargaInicial.Existe) continue;
                     }
                     #endregion
 
@@ -98,7 +98,7 @@ namespace eSocial.BLL
                     {
                         SplashScreenManager.SetWaitFormCaption("S-2300 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
                         S2300CargaInicial(empregadorCargaInicial);
-                        if (!empregadorCargaInicial.Existe) return;
+                        if (!empregadorCargaInicial.Existe) continue;
                     }
                     #endregion
                 }
