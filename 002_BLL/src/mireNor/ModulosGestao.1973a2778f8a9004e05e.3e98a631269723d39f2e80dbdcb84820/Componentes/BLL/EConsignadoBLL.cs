@@ -62,7 +62,7 @@ namespace eSocial.BLL
             foreach (var empregador in inEmpregadores)
             {
                 var idEmpregador = TratamentoRegex.RgxNaoNumericos.Replace(empregador.Id, string.Empty);
-                var numeroInscricao = TratamentoRegex.RgxNaoNumericos.Replace(empregador.Estabelecimentos[0].NumeroInscricao, string.Empty);
+                var numeroInscricao = TratamentoRegex.RgxNaoNumericos.Replace(empregador.Estabelecimentos.FirstOrDefault()?.NumeroInscricao ?? string.Empty, string.Empty);
                 var certificado = new eSocial.DAL.CertificadoDAL().BuscarConstruirCertificadoAtivoEmpregador(idEmpregador);
                 if (certificado?.NotAfter <= DateTime.Now) certificado = null;
 
