@@ -53,6 +53,16 @@ namespace eSocial.DAL
                 catch (Exception)
                 {
                     conexao.Dispose();
+                    ConexoesInativas.Add(new ConexaoMensageriaUI
+                    {
+                        Provedor = conexaoString.ProviderName,
+                        Nome = conexaoString.Name,
+                        Servidor = conexaoString.ConnectionString.Split(';')[0].Split('=')[1],
+                        Porta = conexaoString.ConnectionString.Split(';')[1].Split('=')[1],
+                        BaseDados = conexaoString.ConnectionString.Split(';')[2].Split('=')[1],
+                        Usuario = conexaoString.ConnectionString.Split(';')[3].Split('=')[1],
+                        Senha = conexaoString.ConnectionString.Split(';')[4].Split('=')[1]
+                    });
                     continue;
                 }
 
@@ -94,6 +104,16 @@ namespace eSocial.DAL
                 catch (Exception)
                 {
                     conexao.Dispose();
+                    ConexoesInativas.Add(new ConexaoMensageriaUI
+                    {
+                        Provedor = conexaoString.ProviderName,
+                        Nome = conexaoString.Name,
+                        Servidor = conexaoString.ConnectionString.Split(';')[0].Split('=')[1],
+                        Porta = conexaoString.ConnectionString.Split(';')[1].Split('=')[1],
+                        BaseDados = conexaoString.ConnectionString.Split(';')[2].Split('=')[1],
+                        Usuario = conexaoString.ConnectionString.Split(';')[3].Split('=')[1],
+                        Senha = conexaoString.ConnectionString.Split(';')[4].Split('=')[1]
+                    });
                     continue;
                 }
                 ConexoesAtivas.Add(conexao);                              
