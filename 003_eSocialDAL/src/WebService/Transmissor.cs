@@ -35,6 +35,8 @@ namespace eSocial.WebService
         private readonly HttpClient cliente;
         private readonly string urlEnvio;
         private readonly string urlConsulta;
+        private static readonly XmlSerializer serializadorConsulta =
+            new XmlSerializer(typeof(eSocialConsultaLoteEventos), new XmlRootAttribute("consultaLoteEventos") { Namespace = NamespaceConsulta });
 
         #endregion
 
@@ -82,7 +84,7 @@ namespace eSocial.WebService
             {
                 XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
                 namespaces.Add(string.Empty, NamespaceConsulta);
-                new XmlSerializer(typeof(eSocialConsultaLoteEventos), new XmlRootAttribute("consultaLoteEventos") { Namespace = NamespaceConsulta })
+                serializadorConsulta
                     .Serialize(texto, new eSocialConsultaLoteEventos { protocoloEnvio = inTransmissao.Protocolo }, namespaces);
                 consulta.LoadXml(texto.ToString());
             }
