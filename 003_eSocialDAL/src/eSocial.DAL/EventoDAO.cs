@@ -243,7 +243,7 @@ namespace eSocial.DAL
         private bool EnvioValido(string inChave, string inTipoEvento)
         {
             var dml = new StringBuilder(
-                "select fn_esocialvalidarenvio('" + inChave + "', '" + inTipoEvento + "') as valido;");
+                "select fn_esocialvalidarenvio('" + inChave.Replace("'", "''") + "', '" + inTipoEvento.Replace("'", "''") + "') as valido;");
 
             var tabela = new eSocialDAO().Query(dml.ToString(), StringConexao);
 
@@ -1007,10 +1007,13 @@ namespace eSocial.DAL
             dml.AppendLine("select exists(");
             dml.AppendLine("select 1 ");
             dml.AppendLine("  from " + inTabelaEvento + " ");
-            dml.AppendLine(" where recibo = '" + inRecibo + "' ");
-            dml.AppendLine("   and idevento <> '" + inIdEvento + "');");
+            dml.AppendLine(" where recibo = @recibo ");
+            dml.AppendLine("   and idevento <> @idevento);");
 
-            var tabela = new eSocialDAO().Query(dml.ToString());
+            var nomeParametros = new[] { "@recibo", "@idevento" };
+            var valoresParametros = new object[] { inRecibo ?? string.Empty, inIdEvento ?? string.Empty };
+
+            var tabela = new eSocialDAO().Query(dml.ToString(), nomeParametros, valoresParametros);
 
             bool resultado;
             if (bool.TryParse(tabela.ResultSet[1].Rows[0].Values[0].ToString(), out resultado))
