@@ -82,9 +82,9 @@ namespace eSocial.DAL
                             {
                                 using (System.Security.Cryptography.RSACryptoServiceProvider key = certificado.PrivateKey as System.Security.Cryptography.RSACryptoServiceProvider)
                                 {
-                                    System.Security.Cryptography.CspKeyContainerInfo keyInfo = key.CspKeyContainerInfo;
-                                    lHardwareToken = keyInfo.HardwareDevice;
-                                    if (lHardwareToken.Value && keyInfo.ProviderType == PROV_RSA_FULL)
+                                    System.Security.Cryptography.CspKeyContainerInfo keyInfo = key?.CspKeyContainerInfo;
+                                    lHardwareToken = keyInfo?.HardwareDevice;
+                                    if (keyInfo != null && keyInfo.ProviderType == PROV_RSA_FULL)
                                     {
                                         string lAuxiliarIsCsp = lProvedoresDigitais.Find(p => p == keyInfo.ProviderName);
                                         lCertificado.Status = String.IsNullOrEmpty(lAuxiliarIsCsp) ?
