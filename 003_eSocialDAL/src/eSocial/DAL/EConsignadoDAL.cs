@@ -12,6 +12,11 @@ namespace eSocial.DAL
 {
 	public class EConsignadoDAL
 	{
+		private static string Escapar(object inValor)
+		{
+			return Convert.ToString(inValor).Replace("'", "''");
+		}
+
 		public DataTable BuscarCertificadosEmpregador(string inStringConexao, string inIdEmpregador)
 		{
 			StringBuilder sql = new StringBuilder();
@@ -57,7 +62,7 @@ namespace eSocial.DAL
             sql.AppendLine("     join empresacompetencias ec ");
             sql.AppendLine("       on e.empresa = ec.empresa ");
             sql.AppendLine("      and ec.competencia = '" + Parametro.Competencia + "' ");
-			sql.AppendLine("    where e.cnpj = '" + inCnpj + "'");
+			sql.AppendLine("    where e.cnpj = '" + Escapar(inCnpj) + "'");
             sql.AppendLine("      and e.exercicio = " + Parametro.Exercicio + " ");
             sql.AppendLine("      and coalesce(e.temfolha, 0) = -1 ");
             sql.AppendLine("      and coalesce(e.statusfolha, '') <> '2' ");
@@ -114,9 +119,9 @@ namespace eSocial.DAL
             sql.AppendLine("          on ec.empresa = f.empresa ");
 			sql.AppendLine("         and ec.competencia = '" + Parametro.Competencia + "' ");
             sql.AppendLine("         and coalesce(ec.fpas, 0) <> 868 ");
-            sql.AppendLine("       where e.idempregador = '" + inIdempregador + "' ");
-			sql.AppendLine("         and f.cpf = '" + inCpf + "' ");
-			sql.AppendLine("         and f.matriculaesocial = '" + inMatricula + "' ");
+            sql.AppendLine("       where e.idempregador = '" + Escapar(inIdempregador) + "' ");
+			sql.AppendLine("         and f.cpf = '" + Escapar(inCpf) + "' ");
+			sql.AppendLine("         and f.matriculaesocial = '" + Escapar(inMatricula) + "' ");
 			sql.AppendLine("         and to_char(f.dataadmissao, 'yyyymm') <= '" + compInvertida + "' ");
             sql.AppendLine("         and (f.datatransferencia is null ");
             sql.AppendLine("          or to_char(f.datatransferencia, 'yyyymm') <= '" + compInvertida + "') ");
@@ -160,7 +165,7 @@ namespace eSocial.DAL
 			sql.AppendLine("      and fec.funcionario = f.funcionario ");
 			sql.AppendLine("      and fec.competencia = '" + Parametro.CompetenciaEConsignado + "' ");
 			sql.AppendLine("    where f.empresa || f.funcionario not in (" + inCodigosEmpresaFuncionario + ") ");
-			sql.AppendLine("      and f.cpf = '" + inCpf + "' ");
+			sql.AppendLine("      and f.cpf = '" + Escapar(inCpf) + "' ");
 			sql.AppendLine("      and to_char(f.dataadmissao, 'yyyymm') <= '" + compInvertida + "'; ");
 
 			eSocialDAO dao = new eSocialDAO();
@@ -179,10 +184,10 @@ namespace eSocial.DAL
 			StringBuilder sql = new StringBuilder();
 			sql.AppendLine("   select contrato ");
 			sql.AppendLine("     from funcionarioseconsignado ");
-			sql.AppendLine("    where empresa = '" + inEmpresa + "' ");
-			sql.AppendLine("      and funcionario = '" + inFuncionario + "' ");
-			sql.AppendLine("      and instituicaofinanceira = '" + inBanco + "' ");
-			sql.AppendLine("      and contrato = '" + inContrato + "'; ");
+			sql.AppendLine("    where empresa = '" + Escapar(inEmpresa) + "' ");
+			sql.AppendLine("      and funcionario = '" + Escapar(inFuncionario) + "' ");
+			sql.AppendLine("      and instituicaofinanceira = '" + Escapar(inBanco) + "' ");
+			sql.AppendLine("      and contrato = '" + Escapar(inContrato) + "'; ");
 
 			eSocialDAO dao = new eSocialDAO();
 			DataTable tbRetorno = dao.Query(sql.ToString(), inStringConexao);
@@ -200,7 +205,7 @@ namespace eSocial.DAL
 			StringBuilder sql = new StringBuilder();
 			sql.AppendLine("  insert into funcionarioseconsignado ");
 			sql.AppendLine("         (empresa, funcionario, contrato, competenciainiciodesconto, instituicaofinanceira, situacaocontrato, incuser, incdata)");
-			sql.AppendLine($" values ('{inEmpresa}', '{inFuncionario}', '{inContrato}', '{inCompetenciaInicio}', '{inBanco}', 1, 'importado', '{DateTime.Now:yyyy-MM-dd HH:mm:ss}');");
+			sql.AppendLine($" values ('{inEmpresa}', '{inFuncionario}', '{Escapar(inContrato)}', '{Escapar(inCompetenciaInicio)}', '{Escapar(inBanco)}', 1, 'importado', '{DateTime.Now:yyyy-MM-dd HH:mm:ss}');");
 
 			eSocialDAO dao = new eSocialDAO();
 			dao.NonQuery(sql.ToString(), inStringConexao, null, null);
@@ -213,8 +218,8 @@ namespace eSocial.DAL
 			sql.AppendLine("     from funcionarioseconsignadocompetencias ");
 			sql.AppendLine("    where empresa = '" + inEmpresa + "' ");
 			sql.AppendLine("      and funcionario = '" + inFuncionario + "' ");
-			sql.AppendLine("      and instituicaofinanceira = '" + inBanco + "' ");
-			sql.AppendLine("      and contrato = '" + inContrato + "' ");
+			sql.AppendLine("      and instituicaofinanceira = '" + Escapar(inBanco) + "' ");
+			sql.AppendLine("      and contrato = '" + Escapar(inContrato) + "' ");
 			sql.AppendLine("      and competencia = '" + Parametro.CompetenciaEConsignado + "'; ");
 
 			eSocialDAO dao = new eSocialDAO();
@@ -237,10 +242,10 @@ namespace eSocial.DAL
 			sql.AppendLine("         competenciafimdesconto, totalparcelas, valoremprestimo, valorliberado, qtdpagamentos, ");
 			sql.AppendLine("         qtdescrituracoes, importado, sequencial, transferencia) ");
 			sql.AppendLine("  values  ");
-			sql.AppendLine("      ('" + inEmpresa + "', '" + inFuncionario + "', '" + inEmprestimo.ConcessoraCodigo + "', '" + inEmprestimo.Contrato + "', '" + Parametro.CompetenciaEConsignado + "', '" + Parametro.CompetenciaEConsignado.Substring(2) + Parametro.CompetenciaEConsignado.Substring(0, 2) + "', " + inEmprestimo.ValorParcela + ", ");
-			sql.AppendLine($"       'importado', '{DateTime.Now:yyyy-MM-dd HH:mm:ss.ffffff}', '{Convert.ToDateTime(inEmprestimo.DataInicioContrato):yyyy-MM-dd}',  '{Convert.ToDateTime(inEmprestimo.DataFimContrato):yyyy-MM-dd}', '{inEmprestimo.CompetenciaInicioDesconto.Replace("/", string.Empty)}', ");
-			sql.AppendLine($"       '{inEmprestimo.CompetenciaFimDesconto.Replace("/", string.Empty)}', {inEmprestimo.TotalParcelas}, {inEmprestimo.ValorEmprestimo}, {inEmprestimo.ValorLiberado ?? "0"}, {inEmprestimo.QtdPagamentos}, ");
-			sql.AppendLine($"       {inEmprestimo.QtdEscrituracoes}, {-1}, {inSequencial}, 0);");
+			sql.AppendLine("      ('" + Escapar(inEmpresa) + "', '" + Escapar(inFuncionario) + "', '" + Escapar(inEmprestimo.ConcessoraCodigo) + "', '" + Escapar(inEmprestimo.Contrato) + "', '" + Parametro.CompetenciaEConsignado + "', '" + Parametro.CompetenciaEConsignado.Substring(2) + Parametro.CompetenciaEConsignado.Substring(0, 2) + "', '" + Escapar(inEmprestimo.ValorParcela) + "', ");
+			sql.AppendLine($"       'importado', '{DateTime.Now:yyyy-MM-dd HH:mm:ss.ffffff}', '{Convert.ToDateTime(inEmprestimo.DataInicioContrato):yyyy-MM-dd}',  '{Convert.ToDateTime(inEmprestimo.DataFimContrato):yyyy-MM-dd}', '{Escapar(inEmprestimo.CompetenciaInicioDesconto.Replace("/", string.Empty))}', ");
+			sql.AppendLine($"       '{Escapar(inEmprestimo.CompetenciaFimDesconto.Replace("/", string.Empty))}', '{Escapar(inEmprestimo.TotalParcelas)}', '{Escapar(inEmprestimo.ValorEmprestimo)}', '{Escapar(inEmprestimo.ValorLiberado ?? "0")}', '{Escapar(inEmprestimo.QtdPagamentos)}', ");
+			sql.AppendLine($"       '{Escapar(inEmprestimo.QtdEscrituracoes)}', {-1}, {inSequencial}, 0);");
 
 			eSocialDAO dao = new eSocialDAO();
 			dao.NonQuery(sql.ToString(), inStringConexao, null, null);
@@ -250,24 +255,24 @@ namespace eSocial.DAL
 		{
 			StringBuilder sql = new StringBuilder();
 			sql.AppendLine("  update funcionarioseconsignadocompetencias ");
-			sql.AppendLine("     set valorparcela = " + inEmprestimo.ValorParcela + ", ");
+			sql.AppendLine("     set valorparcela = '" + Escapar(inEmprestimo.ValorParcela) + "', ");
 			sql.AppendLine("         altuser = 'importado', ");
 			sql.AppendLine($"         altdata = '{DateTime.Now:yyyy-MM-dd HH:mm:ss.ffffff}', ");
 			sql.AppendLine($"         datainiciocontrato = '{Convert.ToDateTime(inEmprestimo.DataInicioContrato):yyyy-MM-dd}', ");
 			sql.AppendLine($"         datafimcontrato = '{Convert.ToDateTime(inEmprestimo.DataFimContrato):yyyy-MM-dd}', ");
-			sql.AppendLine("         competenciainiciodesconto = '" + inEmprestimo.CompetenciaInicioDesconto.Replace("/", string.Empty) + "', ");
-			sql.AppendLine("         competenciafimdesconto = '" + inEmprestimo.CompetenciaFimDesconto.Replace("/", string.Empty) + "', ");
-			sql.AppendLine($"         totalparcelas = {inEmprestimo.TotalParcelas}, ");
-			sql.AppendLine("         valoremprestimo = " + inEmprestimo.ValorEmprestimo + ", ");
-			sql.AppendLine("         valorliberado = " + (inEmprestimo.ValorLiberado ?? "0") + ", ");
-			sql.AppendLine($"         qtdpagamentos = {inEmprestimo.QtdPagamentos}, ");
-			sql.AppendLine($"         qtdescrituracoes = {inEmprestimo.QtdEscrituracoes}, ");
+			sql.AppendLine("         competenciainiciodesconto = '" + Escapar(inEmprestimo.CompetenciaInicioDesconto.Replace("/", string.Empty)) + "', ");
+			sql.AppendLine("         competenciafimdesconto = '" + Escapar(inEmprestimo.CompetenciaFimDesconto.Replace("/", string.Empty)) + "', ");
+			sql.AppendLine($"         totalparcelas = '{Escapar(inEmprestimo.TotalParcelas)}', ");
+			sql.AppendLine("         valoremprestimo = '" + Escapar(inEmprestimo.ValorEmprestimo) + "', ");
+			sql.AppendLine("         valorliberado = '" + Escapar(inEmprestimo.ValorLiberado ?? "0") + "', ");
+			sql.AppendLine($"         qtdpagamentos = '{Escapar(inEmprestimo.QtdPagamentos)}', ");
+			sql.AppendLine($"         qtdescrituracoes = '{Escapar(inEmprestimo.QtdEscrituracoes)}', ");
 			sql.AppendLine($"         importado = {-1}, ");
 			sql.AppendLine($"         sequencial = {inSequencial} ");
-			sql.AppendLine("   where empresa = '" + inEmpresa + "' ");
-			sql.AppendLine("     and funcionario = '" + inFuncionario + "' ");
-			sql.AppendLine("     and instituicaofinanceira = '" + inEmprestimo.ConcessoraCodigo + "' ");
-			sql.AppendLine("     and contrato = '" + inEmprestimo.Contrato + "' ");
+			sql.AppendLine("   where empresa = '" + Escapar(inEmpresa) + "' ");
+			sql.AppendLine("     and funcionario = '" + Escapar(inFuncionario) + "' ");
+			sql.AppendLine("     and instituicaofinanceira = '" + Escapar(inEmprestimo.ConcessoraCodigo) + "' ");
+			sql.AppendLine("     and contrato = '" + Escapar(inEmprestimo.Contrato) + "' ");
 			sql.AppendLine("     and competencia = '" + Parametro.CompetenciaEConsignado + "'; ");
 
 			eSocialDAO dao = new eSocialDAO();
@@ -420,7 +425,7 @@ namespace eSocial.DAL
 			sql.AppendLine("  insert into econsignadologsconsultas ");
 			sql.AppendLine("        (idempregador, data_consulta, competencia, qtd_emprestimos, resultado) ");
 			sql.AppendLine("  values  ");
-			sql.AppendLine($"       ('{inLogConsulta.IdEmpregador}','{inLogConsulta.DataConsulta:yyyy-MM-dd HH:mm:ss}','{inLogConsulta.Competencia}', {inLogConsulta.QtdEmprestimos}, '{inLogConsulta.Resultado}');");
+			sql.AppendLine($"       ('{Escapar(inLogConsulta.IdEmpregador)}','{inLogConsulta.DataConsulta:yyyy-MM-dd HH:mm:ss}','{Escapar(inLogConsulta.Competencia)}', {inLogConsulta.QtdEmprestimos}, '{Escapar(inLogConsulta.Resultado)}');");
 
 			eSocialDAO dao = new eSocialDAO();
 			dao.NonQuery(sql.ToString());
@@ -430,11 +435,11 @@ namespace eSocial.DAL
 		{
 			StringBuilder sql = new StringBuilder();
 			sql.AppendLine("  update econsignadologsconsultas ");
-			sql.AppendLine("     set idempregador = '" + inLogConsulta.IdEmpregador + "', ");
+			sql.AppendLine("     set idempregador = '" + Escapar(inLogConsulta.IdEmpregador) + "', ");
 			sql.AppendLine($"         data_consulta = '{inLogConsulta.DataConsulta:yyyy-MM-dd HH:mm:ss}', ");
-			sql.AppendLine("         competencia = '" + inLogConsulta.Competencia + "', ");
+			sql.AppendLine("         competencia = '" + Escapar(inLogConsulta.Competencia) + "', ");
 			sql.AppendLine($"         qtd_emprestimos = {inLogConsulta.QtdEmprestimos}, ");
-			sql.AppendLine("         resultado = '" + inLogConsulta.Resultado + "' ");
+			sql.AppendLine("         resultado = '" + Escapar(inLogConsulta.Resultado) + "' ");
 			sql.AppendLine($"   where id = {inLogConsulta.Id}; ");
 
 			eSocialDAO dao = new eSocialDAO();
@@ -485,7 +490,7 @@ namespace eSocial.DAL
 			sql.AppendLine("        ON c.id = e.id_consulta ");
 			sql.AppendLine("     WHERE empresa = '" + inEmpresa + "' ");
 			sql.AppendLine("       AND funcionario = '" + inFuncionario + "' ");
-			sql.AppendLine("       AND contrato = '" + inContrato + "' ");
+			sql.AppendLine("       AND contrato = '" + Escapar(inContrato) + "' ");
 			sql.AppendLine("  ORDER BY c.data_consulta DESC ");
 			sql.AppendLine("     LIMIT 1) a ");
 
@@ -510,11 +515,11 @@ namespace eSocial.DAL
 			sql.AppendLine("         valor_parcela, valor_emprestimo, valor_liberado, qtd_pagamentos, ");
 			sql.AppendLine("         qtd_escrituracoes, novo_contrato, dados_alterados) ");
 			sql.AppendLine("  values  ");
-			sql.AppendLine($"       ({inLogEmprestimo.IdConsulta}, '{inLogEmprestimo.Empresa}', '{inLogEmprestimo.Funcionario}', '{inLogEmprestimo.NomeFuncionario}', '{inLogEmprestimo.Cpf}', ");
-			sql.AppendLine($"        {inLogEmprestimo.Sequencial}, '{inLogEmprestimo.InstituicaoFinanceira}', '{inLogEmprestimo.Contrato}', '{inLogEmprestimo.InicioContrato:yyyy-MM-dd}', ");
-			sql.AppendLine($"        '{inLogEmprestimo.FimContrato:yyyy-MM-dd}', '{inLogEmprestimo.CompetenciaInicio}','{inLogEmprestimo.CompetenciaFim}', {inLogEmprestimo.TotalParcelas}, ");
-			sql.AppendLine($"        {inLogEmprestimo.ValorParcela}, {inLogEmprestimo.ValorEmprestimo},{inLogEmprestimo.ValorLiberado ?? "0"}, {inLogEmprestimo.QuantidadePagamentos}, ");
-			sql.AppendLine($"        {inLogEmprestimo.QuantidadeEscrituracoes}, {inLogEmprestimo.NovoContrato}, {inLogEmprestimo.DadosAlterados}); ");
+			sql.AppendLine($"       ({inLogEmprestimo.IdConsulta}, '{Escapar(inLogEmprestimo.Empresa)}', '{Escapar(inLogEmprestimo.Funcionario)}', '{Escapar(inLogEmprestimo.NomeFuncionario)}', '{Escapar(inLogEmprestimo.Cpf)}', ");
+			sql.AppendLine($"        {inLogEmprestimo.Sequencial}, '{Escapar(inLogEmprestimo.InstituicaoFinanceira)}', '{Escapar(inLogEmprestimo.Contrato)}', '{inLogEmprestimo.InicioContrato:yyyy-MM-dd}', ");
+			sql.AppendLine($"        '{inLogEmprestimo.FimContrato:yyyy-MM-dd}', '{Escapar(inLogEmprestimo.CompetenciaInicio)}','{Escapar(inLogEmprestimo.CompetenciaFim)}', '{Escapar(inLogEmprestimo.TotalParcelas)}', ");
+			sql.AppendLine($"        '{Escapar(inLogEmprestimo.ValorParcela)}', '{Escapar(inLogEmprestimo.ValorEmprestimo)}','{Escapar(inLogEmprestimo.ValorLiberado ?? "0")}', '{Escapar(inLogEmprestimo.QuantidadePagamentos)}', ");
+			sql.AppendLine($"        '{Escapar(inLogEmprestimo.QuantidadeEscrituracoes)}', {inLogEmprestimo.NovoContrato}, {inLogEmprestimo.DadosAlterados}); ");
 
 			eSocialDAO dao = new eSocialDAO();
 			dao.NonQuery(sql.ToString());
@@ -528,7 +533,7 @@ namespace eSocial.DAL
 			sql.AppendLine("         status_consulta) ");
 			sql.AppendLine("  values  ");
 			sql.AppendLine($"      ('{Parametro.Empresa}', '{Parametro.Funcionario}', '0', '0', '{inDataConsulta:yyyy-MM-dd HH:mm:ss}', ");
-			sql.AppendLine("       '" + inStatus + "');");
+			sql.AppendLine("       '" + Escapar(inStatus) + "');");
 
 			eSocialDAO dao = new eSocialDAO();
 			dao.NonQuery(sql.ToString(), inStringConexao, null, null);
@@ -541,8 +546,8 @@ namespace eSocial.DAL
 			sql.AppendLine("        (empresa, funcionario, instituicaofinanceira, contrato, data_consulta, ");
 			sql.AppendLine("         status_consulta, valorsaldodevedor, garantiafgts, percverbarescisoriagarantia) ");
 			sql.AppendLine("  values  ");
-			sql.AppendLine($"      ('{Parametro.Empresa}', '{Parametro.Funcionario}', '{inEmprestimo.ConcessoraCodigo}', '{inEmprestimo.Contrato}', '{inDataConsulta:yyyy-MM-dd HH:mm:ss}', ");
-			sql.AppendLine($"       '{inStatus}', {inEmprestimo.ValorSaldoDevedor ?? "0"}, {(inEmprestimo.TemGarantias == "true" ? -1 : 0)}, {inEmprestimo.PercentualVerbasRescisorias ?? "0"});");
+			sql.AppendLine($"      ('{Parametro.Empresa}', '{Parametro.Funcionario}', '{Escapar(inEmprestimo.ConcessoraCodigo)}', '{Escapar(inEmprestimo.Contrato)}', '{inDataConsulta:yyyy-MM-dd HH:mm:ss}', ");
+			sql.AppendLine($"       '{Escapar(inStatus)}', '{Escapar(inEmprestimo.ValorSaldoDevedor ?? "0")}', {(inEmprestimo.TemGarantias == "true" ? -1 : 0)}, '{Escapar(inEmprestimo.PercentualVerbasRescisorias ?? "0")}');");
 
 			eSocialDAO dao = new eSocialDAO();
 			dao.NonQuery(sql.ToString(), inStringConexao, null, null);
