@@ -408,7 +408,7 @@ namespace eSocial.DAL
             {
                 foreach (KeyValuePair<string, string> registro in evento.ValorPorChave)
                 {
-                    comando.AppendLine("         " + registro.Key + " = '" + registro.Value + "' and ");
+                    comando.AppendLine("         " + registro.Key + " = '" + (registro.Value ?? string.Empty).Replace("'", "''") + "' and ");
                 }
             }
 
@@ -1877,8 +1877,8 @@ namespace eSocial.DAL
             comando.AppendLine("select f.empresa, f.funcionario, f.nomecompleto ");
             comando.AppendLine("from funcionarios f ");
             comando.AppendLine("join funcionarioscompetencias fc on fc.empresa = f.empresa and fc.funcionario = f.funcionario and fc.competencia = '" + Parametro.Competencia + "' ");
-            comando.AppendLine("where f.empresa = any(fn_esocialretornaempresasvalidas('" + inIdEmpregador + "', '" + Parametro.Competencia + "')) and f.cpf = '" + inCpf + "' ");
-            comando.AppendLine("and case when coalesce('" + inMatricula + "','') <> '' then f.matriculaesocial = '" + inMatricula + "' else fc.categoriaesocial = " + (!string.IsNullOrEmpty(inCodigoCategoria) ? inCodigoCategoria : "null") + " end;");
+            comando.AppendLine("where f.empresa = any(fn_esocialretornaempresasvalidas('" + inIdEmpregador + "', '" + Parametro.Competencia + "')) and f.cpf = '" + (inCpf ?? string.Empty).Replace("'", "''") + "' ");
+            comando.AppendLine("and case when coalesce('" + (inMatricula ?? string.Empty).Replace("'", "''") + "','') <> '' then f.matriculaesocial = '" + (inMatricula ?? string.Empty).Replace("'", "''") + "' else fc.categoriaesocial = " + (!string.IsNullOrEmpty(inCodigoCategoria) ? "'" + inCodigoCategoria.Replace("'", "''") + "'" : "null") + " end;");
 
             SelectedData dadosComando = eSocialDAO.Query(comando.ToString());
             if (dadosComando.ResultSet[1] == null) return null;
@@ -2364,7 +2364,7 @@ namespace eSocial.DAL
             comando.AppendLine("select funcionario ");
             comando.AppendLine("from esocialevtremun ");
             comando.AppendLine("where empresa = '" + inCodigoEmpresa + "' and coalesce(status,0) = 3 and (periodoapuracao = fn_esocialformatacompetencia('" + Parametro.Competencia + "') ");
-            comando.AppendLine("or case when left('" + Parametro.Competencia + "',2) = '12' then periodoapuracao = right('" + Parametro.Competencia + "',4) else true end) ");
+            comando.AppendLine("or case when left('" + Parametro.Competencia + "',2) = '12' then periodoapuracao = right('" + Parametro.Competencia + "',4) else false end) ");
             comando.AppendLine("   union ");
             comando.AppendLine("select funcionario ");
             comando.AppendLine("from esocialevtpgtos ");
