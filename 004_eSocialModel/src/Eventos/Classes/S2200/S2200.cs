@@ -1069,7 +1069,7 @@ public class eSocial : Evento, IValidador {
             if (ocorrencia.PrimeiroPaiCampoInvalidoEsocial == "dependente")
             {
                 var i = (XElement)o;
-                ocorrencia.CampoInvalidoEsocial = ocorrencia.CampoInvalidoEsocial + " - " + i.Parent.DescendantNodes().ElementAt(3).ToString();
+                ocorrencia.CampoInvalidoEsocial = ocorrencia.CampoInvalidoEsocial + " - " + i.Parent.Elements().FirstOrDefault(x => x.Name.LocalName == "nmDep")?.Value;
             }
             if (Parametro.TelaCargaInicial == TelaCargaInicial.CargaInicial)
             {

@@ -1186,7 +1186,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVInicio
                     XElement _XElement = (XElement)o;
                     vOcorrencia.CampoInvalidoEsocial = vOcorrencia.CampoInvalidoEsocial +
                                                        " - " +
-                                                       _XElement.Parent.DescendantNodes().ElementAt(3).ToString();
+                                                       _XElement.Parent.Elements().FirstOrDefault(x => x.Name.LocalName == "nmDep")?.Value;
                 }
 
                 if (Parametro.TelaCargaInicial == Enumeraveis.TelaCargaInicial.CargaInicial)
