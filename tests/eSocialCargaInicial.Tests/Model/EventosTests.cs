@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 
 namespace eSocialCargaInicial.Tests.Model
@@ -57,6 +58,14 @@ namespace eSocialCargaInicial.Tests.Model
             Assert.Equal("/eSocial/evtAdmissao/trabalhador/cpfTrab", ocorrencia.LocalizacaoCampoInvalidoEsocial);
             Assert.False(string.IsNullOrEmpty(ocorrencia.CampoInvalidoIxsatro));
             Assert.StartsWith("Cadastros", ocorrencia.LocalizacaoCampoInvalidoIxsatro);
+        }
+
+        [Fact]
+        public void MesesFracionadosDoRraVaoNoS2399()
+        {
+            Evento evento = Gerar("S2399.json", p => p["infotsvtermino"]["verbasresc"]["dmdev"][0]["inforra"]["qtdmesesrra"] = 12.5m);
+
+            Assert.Equal("12.5", XDocument.Load(evento.DiretorioEvento.FullName).Descendants().Single(p => p.Name.LocalName == "qtdMesesRRA").Value);
         }
 
         [Fact]

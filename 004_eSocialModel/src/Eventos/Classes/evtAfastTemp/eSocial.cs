@@ -65,7 +65,7 @@ namespace eSocial.Model.Eventos.Classes.evtAfastTemp
             "', '" + TratamentoJson.BuscarTag<DateTime>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "metadados"), "inicioafastamento").ToString("yyyy-MM-dd HH:mm:ss") +
             "', '" + EscaparAspas(TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "metadados"), "motivoafastamento")) +
             "', '" + EscaparAspas(TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "metadados"), "tipoafastamento")) + "'" +
-            (DateTime.TryParse(TratamentoJson.BuscarTag<JObject>(inNotificacao, "metadados")["fimafastamento"].ToString(), out DateTime fimafastamento) ? ", '" + fimafastamento.ToString("yyyy-MM-dd HH:mm:ss") + "'" : ", null");
+            (DateTime.TryParse(TratamentoJson.BuscarTag<JObject>(inNotificacao, "metadados")["fimafastamento"]?.ToString(), out DateTime fimafastamento) ? ", '" + fimafastamento.ToString("yyyy-MM-dd HH:mm:ss") + "'" : ", null");
         }
 
         private static string EscaparAspas(string inValor)
