@@ -318,7 +318,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVTermino
                 }
                 if (!TratamentoJson.TagNulaOuBranca(lInfoRRA, "qtdmesesrra"))
                 {
-                    dmDev.infoRRA.qtdMesesRRA = (decimal)TratamentoJson.BuscarTagSbyte(lInfoRRA, "qtdmesesrra");
+                    dmDev.infoRRA.qtdMesesRRA = TratamentoJson.BuscarTag<decimal>(lInfoRRA, "qtdmesesrra");
                 }
                 if (!TratamentoJson.TagNulaOuBranca(lInfoRRA, "despprocjud") && lInfoRRA["despprocjud"].Type == JTokenType.Object)
                 {
