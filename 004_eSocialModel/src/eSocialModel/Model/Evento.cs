@@ -181,7 +181,7 @@ namespace eSocial.Model
         public int Compare(string x, string y)
         {
             if (x == "s3000")
-                return -1;
+                return y == "s3000" ? 0 : -1;
             else if (y == "s3000")
                 return 1;
             else
