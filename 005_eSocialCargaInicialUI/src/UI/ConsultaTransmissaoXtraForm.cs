@@ -236,7 +236,7 @@ namespace eSocialCargaInicial.UI
                 return null;
             }
 
-            var abaEvento = ( XtraUserControl )EventoTabbedView.ActiveDocument.Control;
+            var abaEvento = EventoTabbedView.ActiveDocument.Control as XtraUserControl;
 
             if( abaEvento == null )
             {
