@@ -184,7 +184,7 @@ namespace eSocialCargaInicial.UI
                 return;
             }
 
-            EventoBLL.InformarRecibo(IdEmpregador, IdEventoTextEdit.Text, ReciboTextEdit.EditValue.ToString(), TipoEvento);
+            EventoBLL.InformarRecibo(IdEmpregador, IdEventoTextEdit.Text, ReciboTextEdit.EditValue?.ToString(), TipoEvento);
 
             this.Close();
         }
