@@ -1,5 +1,5 @@
 // Substitui os serviços de lote do eSocial do governo (WsEnviarLoteEventos e WsConsultarLoteEventos),
-// como o cliente do programa (003_eSocialDAL/src/WebService/Transmissor.cs) os chama: SOAP 1.1 sobre HTTP,
+// como o cliente do programa (003_eSocialDAL/src/eSocial.WebService/Transmissor.cs) os chama: SOAP 1.1 sobre HTTP,
 // aqui sem TLS e só em 127.0.0.1. As respostas saem do que foi recebido (protocolo, recibos e ocorrências
 // atribuídos por este servidor); nada é resposta fixa.
 //
