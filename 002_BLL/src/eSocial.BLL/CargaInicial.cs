@@ -30,24 +30,24 @@ namespace eSocial.BLL
 
             foreach (EmpregadorCargaInicial empregadorCargaInicial in inEmpregadoresCargaInicial)
             {
-                TabelaEmpregadorDAL.RegistrarEmpregador(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)empregadorCargaInicial).Id, string.Empty));
+                TabelaEmpregadorDAL.RegistrarEmpregador(RgxNaoNumericos.Replace(empregadorCargaInicial.Id, string.Empty));
 
                 if (!Faseamento2)
                 {
                     #region S-1000
-                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Sucesso && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia)
+                    if (empregadorCargaInicial.StatusControleS1000 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia)
                     {
-                        SplashScreenManager.SetWaitFormCaption("S-1000 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-1000 - " + empregadorCargaInicial.Id);
                         S1000CargaInicial(empregadorCargaInicial);
                     }
                     #endregion
 
-                    if (((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.Sucesso && ((Model.Empregadores.Empregador)empregadorCargaInicial).StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia) continue;
+                    if (empregadorCargaInicial.StatusControleS1000 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1000 != StatusControleEvento.SucessoComAdvertencia) continue;
 
                     #region S-1070
                     if (empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1070 != StatusControleEvento.SucessoComAdvertencia)
                     {
-                        SplashScreenManager.SetWaitFormCaption("S-1070 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-1070 - " + empregadorCargaInicial.Id);
                         S1070CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) continue;
                     }
@@ -56,18 +56,18 @@ namespace eSocial.BLL
                     #region S-1005
                     if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia)
                     {
-                        SplashScreenManager.SetWaitFormCaption("S-1005 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-1005 - " + empregadorCargaInicial.Id);
                         S1005CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) continue;
                     }
 
-                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia && ((Model.Empregadores.Empregador)empregadorCargaInicial).TipoPessoa == 2) continue;
+                    if (empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1005 != StatusControleEvento.SucessoComAdvertencia && empregadorCargaInicial.TipoPessoa == 2) continue;
                     #endregion
 
                     #region S-1010
                     if (empregadorCargaInicial.StatusControleS1010 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1010 != StatusControleEvento.SucessoComAdvertencia)
                     { 
-                        SplashScreenManager.SetWaitFormCaption("S-1010 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-1010 - " + empregadorCargaInicial.Id);
                         S1010CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) continue;
                     }
@@ -76,7 +76,7 @@ namespace eSocial.BLL
                     #region S-1020
                     if (empregadorCargaInicial.StatusControleS1020 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS1020 != StatusControleEvento.SucessoComAdvertencia)
                     { 
-                        SplashScreenManager.SetWaitFormCaption("S-1020 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-1020 - " + empregadorCargaInicial.Id);
                         S1020CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) continue;
                     }
@@ -87,7 +87,7 @@ namespace eSocial.BLL
                     #region S-2200
                     if (empregadorCargaInicial.StatusControleS2200 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS2200 != StatusControleEvento.SucessoComAdvertencia)
                     {
-                        SplashScreenManager.SetWaitFormCaption("S-2200 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-2200 - " + empregadorCargaInicial.Id);
                         S2200CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) continue;
                     }
@@ -96,7 +96,7 @@ namespace eSocial.BLL
                     #region S-2300
                     if (empregadorCargaInicial.StatusControleS2300 != StatusControleEvento.Sucesso && empregadorCargaInicial.StatusControleS2300 != StatusControleEvento.SucessoComAdvertencia)
                     {
-                        SplashScreenManager.SetWaitFormCaption("S-2300 - " + ((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                        SplashScreenManager.SetWaitFormCaption("S-2300 - " + empregadorCargaInicial.Id);
                         S2300CargaInicial(empregadorCargaInicial);
                         if (!empregadorCargaInicial.Existe) continue;
                     }
@@ -107,7 +107,7 @@ namespace eSocial.BLL
 
                 if (empregadorCargaInicial.StatusCargaInicial == StatusCargaInicial.ConcluidaFaseamento2 || empregadorCargaInicial.StatusCargaInicial == StatusCargaInicial.ConcluidaFaseamento2ComAdvertencia)
                 {
-                    TabelaEmpregadorDAL.GerarEventosNaoPeriodicosEmAtraso(((Model.Empregadores.Empregador)empregadorCargaInicial).Id);
+                    TabelaEmpregadorDAL.GerarEventosNaoPeriodicosEmAtraso(empregadorCargaInicial.Id);
                 }
             }
         }
@@ -129,12 +129,12 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                ((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1000c", "S1000", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS1000 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1000c", "S1000", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
 
-                if (((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 == StatusControleEvento.Sucesso || ((Model.Empregadores.Empregador)inEmpregadorCargaInicial).StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia)
+                if (inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.Sucesso || inEmpregadorCargaInicial.StatusControleS1000 == StatusControleEvento.SucessoComAdvertencia)
                 {
-                    TabelaEmpregadorBLL.PreencherInicioeSocial(eventos[0].Status, RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                    TabelaEmpregadorBLL.PreencherInicioeSocial(eventos[0].Status, RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 }
             }
             catch (InvalidOperationException)
@@ -148,7 +148,7 @@ namespace eSocial.BLL
             {
                 SplashScreenManager.SetWaitFormDescription("Buscando eventos S1070");
 
-                bool existeProcesso = TabelaEmpregadorBLL.VerificarExistenciaProcesso(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                bool existeProcesso = TabelaEmpregadorBLL.VerificarExistenciaProcesso(RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 if (!existeProcesso)
                 {
                     inEmpregadorCargaInicial.StatusControleS1070 = StatusControleEvento.Sucesso;
@@ -167,7 +167,7 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                inEmpregadorCargaInicial.StatusControleS1070 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("S1070c", "S1070", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS1070 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("S1070c", "S1070", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
             }
             catch (InvalidOperationException)
@@ -192,7 +192,7 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                inEmpregadorCargaInicial.StatusControleS1005 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1005c", "S1005", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS1005 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1005c", "S1005", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
             }
             catch (InvalidOperationException)
@@ -217,7 +217,7 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                inEmpregadorCargaInicial.StatusControleS1010 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1010c", "S1010", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS1010 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1010c", "S1010", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
             }
             catch (InvalidOperationException)
@@ -242,7 +242,7 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                inEmpregadorCargaInicial.StatusControleS1020 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1020c", "S1020", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS1020 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s1020c", "S1020", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
             }
             catch (InvalidOperationException)
@@ -256,7 +256,7 @@ namespace eSocial.BLL
             {
                 SplashScreenManager.SetWaitFormDescription("Buscando eventos S2200");
 
-                bool existeFuncionario = TabelaEmpregadorBLL.VerificarExistenciaFuncionario(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty), Faseamento2);
+                bool existeFuncionario = TabelaEmpregadorBLL.VerificarExistenciaFuncionario(RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty), Faseamento2);
                 if (!existeFuncionario)
                 {
                     inEmpregadorCargaInicial.StatusControleS2200 = StatusControleEvento.Sucesso;
@@ -275,7 +275,7 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                inEmpregadorCargaInicial.StatusControleS2200 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s2200c", "S2200", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS2200 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s2200c", "S2200", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
             }
             catch (InvalidOperationException)
@@ -289,7 +289,7 @@ namespace eSocial.BLL
             {
                 SplashScreenManager.SetWaitFormDescription("Buscando eventos S2300");
 
-                bool existeFuncionarioSemVinculo = TabelaEmpregadorBLL.VerificarExistenciaFuncionarioSemVinculo(RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty), Faseamento2);
+                bool existeFuncionarioSemVinculo = TabelaEmpregadorBLL.VerificarExistenciaFuncionarioSemVinculo(RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty), Faseamento2);
                 if (!existeFuncionarioSemVinculo)
                 {
                     inEmpregadorCargaInicial.StatusControleS2300 = StatusControleEvento.Sucesso;
@@ -308,7 +308,7 @@ namespace eSocial.BLL
 
                 AddOcorrencias(inEmpregadorCargaInicial, eventos);
 
-                inEmpregadorCargaInicial.StatusControleS2300 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s2300c", "S2300", RgxNaoNumericos.Replace(((Model.Empregadores.Empregador)inEmpregadorCargaInicial).Id, string.Empty));
+                inEmpregadorCargaInicial.StatusControleS2300 = TabelaEmpregadorDAL.ConsistirStatusControleEvento("s2300c", "S2300", RgxNaoNumericos.Replace(inEmpregadorCargaInicial.Id, string.Empty));
                 TabelaEmpregadorBLL.ConsistirStatusCargaInicial(inEmpregadorCargaInicial);
             }
             catch (InvalidOperationException)
