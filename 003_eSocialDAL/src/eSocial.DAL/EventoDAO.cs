@@ -577,7 +577,7 @@ namespace eSocial.DAL
                 ConsistirStatusEventos(inTransmissao, StatusEvento.Processando);
             }
             else if (inTransmissao.RetornoEnvioLoteEventos == RetornoEnvioLoteEventos.None ||
-                     (int)inTransmissao.RetornoEnvioLoteEventos == 404)
+                     inTransmissao.RetornoEnvioLoteEventos == RetornoEnvioLoteEventos.ErroCertificado)
             {
                 ConsistirStatusEventos(inTransmissao, StatusEvento.AguardandoReenvio);
             }
@@ -592,8 +592,8 @@ namespace eSocial.DAL
         public void ConsistirConsulta(Transmissao inTransmissao, TipoAmbiente inTipoAmbiente)
         {
             if (inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.None ||
-                (int)inTransmissao.RetornoProcessamentoLoteEventos == 69 ||
-                (int)inTransmissao.RetornoProcessamentoLoteEventos == 501)
+                inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.ErroSistemaCnpj ||
+                inTransmissao.RetornoProcessamentoLoteEventos == RetornoProcessamentoLoteEventos.ConsultaErroPreenchimento)
             {
                 ConsistirStatusEventos(inTransmissao, StatusEvento.AguardandoReenvio);
             }
