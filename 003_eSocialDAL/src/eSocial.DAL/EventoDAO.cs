@@ -299,7 +299,7 @@ namespace eSocial.DAL
                     if (loteEventos == null)
                     {
                         ConsistirTransmissao(transmissao, inTipoAmbiente);
-                        listaEvento = IteragirLote(eventosSemErroLeiaute, ref indexLista);
+                        listaEvento = IterarLote(eventosSemErroLeiaute, ref indexLista);
                         continue;
                     }
 
@@ -316,7 +316,7 @@ namespace eSocial.DAL
 
                     if (!EmpregadorExiste(transmissao)) return;
 
-                    listaEvento = IteragirLote(eventosSemErroLeiaute, ref indexLista);
+                    listaEvento = IterarLote(eventosSemErroLeiaute, ref indexLista);
                 }
 
                 if (eventosComErroLeiaute.Count > 0)
@@ -543,7 +543,7 @@ namespace eSocial.DAL
             return true;
         }
 
-        private List<Evento> IteragirLote(List<Evento> inEventos, ref int inIndexLista)
+        private List<Evento> IterarLote(List<Evento> inEventos, ref int inIndexLista)
         {
             return inEventos.Skip(++inIndexLista * 50)
                             .Take(50).ToList();
