@@ -197,10 +197,10 @@ namespace eSocial.DAL
             }
         }
 
-        private static void AtualizarStatusContingenciaLote(JObject inIdentificaoLote, string inTipoEvento, StatusEvento inStatusEvento, string inStringConexao)
+        private static void AtualizarStatusContingenciaLote(JObject inIdentificacaoLote, string inTipoEvento, StatusEvento inStatusEvento, string inStringConexao)
         {
             var comando = new StringBuilder();
-            comando.AppendLine($"update esocialcontingencialotes set status = {(int)inStatusEvento} where identificacao::jsonb @> '{EscaparTexto(inIdentificaoLote.ToString(Formatting.None))}'::jsonb and tipo = '{EscaparTexto(inTipoEvento.ToLower())}';");
+            comando.AppendLine($"update esocialcontingencialotes set status = {(int)inStatusEvento} where identificacao::jsonb @> '{EscaparTexto(inIdentificacaoLote.ToString(Formatting.None))}'::jsonb and tipo = '{EscaparTexto(inTipoEvento.ToLower())}';");
 
             new eSocialDAO().NonQuery(comando.ToString(), inStringConexao);
         }
@@ -230,10 +230,10 @@ namespace eSocial.DAL
             }
         }
 
-        public static void ExcluirEventoContingenciaLote(JObject inIdentificaoLote, string inTipoEvento, string inStringConexao = null)
+        public static void ExcluirEventoContingenciaLote(JObject inIdentificacaoLote, string inTipoEvento, string inStringConexao = null)
         {
             var comando = new StringBuilder();
-            comando.AppendLine("delete from esocialcontingencialotes where identificacao::jsonb @> '" + EscaparTexto(inIdentificaoLote.ToString(Formatting.None)) + "'::jsonb and tipo = '" + EscaparTexto(inTipoEvento.ToLower()) + "';");
+            comando.AppendLine("delete from esocialcontingencialotes where identificacao::jsonb @> '" + EscaparTexto(inIdentificacaoLote.ToString(Formatting.None)) + "'::jsonb and tipo = '" + EscaparTexto(inTipoEvento.ToLower()) + "';");
 
             new eSocialDAO().NonQuery(comando.ToString(), inStringConexao);
         }
@@ -327,7 +327,7 @@ namespace eSocial.DAL
 
                 PrepararEventosContingencia(contingenciasOrigem, inStringConexao);
 
-                var evenDAO = new EventoDAO(inStringConexao);
+                var eventoDAO = new EventoDAO(inStringConexao);
                 foreach (DataRow infRow in contingenciasOrigem.Rows)
                 {
                     var notificacaoEvento = (JObject)JsonConvert.DeserializeObject(infRow["notification"].ToString());
@@ -336,7 +336,7 @@ namespace eSocial.DAL
 
                     var lstListaNotificacao = GerarListaNotificacao(notificacaoEvento, tipoEvento, status, inStringConexao);
 
-                    evenDAO.GerarEventosMensageria(lstListaNotificacao);
+                    eventoDAO.GerarEventosMensageria(lstListaNotificacao);
                 }
             }
             finally
