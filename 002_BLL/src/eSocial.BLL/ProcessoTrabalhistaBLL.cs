@@ -1172,10 +1172,10 @@ namespace eSocial.BLL
             processoTrabalhistaDAL.AlterarObservacao(inObservacao);
         }
 
-        public void AlterarMudancaCategoria(MudancaCategoria inMundanca)
+        public void AlterarMudancaCategoria(MudancaCategoria inMudanca)
         {
-            if (inMundanca == null) return;
-            processoTrabalhistaDAL.AlterarMudancaCategoria(inMundanca);
+            if (inMudanca == null) return;
+            processoTrabalhistaDAL.AlterarMudancaCategoria(inMudanca);
         }
 
         public void AlterarUnicidadeContrato(UnicidadeContrato inUnicidade)

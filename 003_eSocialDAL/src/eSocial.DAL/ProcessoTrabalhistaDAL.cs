@@ -2324,23 +2324,23 @@ namespace eSocial.DAL
             eSocialDAO.NonQuery(updateSql.ToString());
         }
 
-        public void AlterarMudancaCategoria(MudancaCategoria inMundanca)
+        public void AlterarMudancaCategoria(MudancaCategoria inMudanca)
         {
             #region UpdateSql
 
             StringBuilder updateSql = new StringBuilder();
 
             updateSql.AppendLine("update proctrabfunccontrmudancacat ");
-            updateSql.AppendLine("  set categoriaesocial = " + TratarValor(inMundanca.CategoriaEsocial) + ", ");
-            updateSql.AppendLine("      natatividade = " + TratarValor(((int)inMundanca.NaturezaAtividade).ToString("d")) + ", ");
-            updateSql.AppendLine("      dtmudanca = " + TratarValor(inMundanca.DataMudanca) + ", ");
-            updateSql.AppendLine("      altuser = " + TratarValor(inMundanca.UsuarioAlteracao) + ", ");
-            updateSql.AppendLine("      altdata = " + TratarValor(inMundanca.DataAlteracao) + " ");
-            updateSql.AppendLine("where idempregador = '" + inMundanca.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inMundanca.NumeroProcesso) + \"' ");
-            updateSql.AppendLine("  and cpf = '" + inMundanca.CpfFuncionario + "' ");
-            updateSql.AppendLine(string.Format("  and contrato = {0} ", inMundanca.ContratoID));
-            updateSql.AppendLine(string.Format("  and mudanca = {0} ", inMundanca.MudancaID));
+            updateSql.AppendLine("  set categoriaesocial = " + TratarValor(inMudanca.CategoriaEsocial) + ", ");
+            updateSql.AppendLine("      natatividade = " + TratarValor(((int)inMudanca.NaturezaAtividade).ToString("d")) + ", ");
+            updateSql.AppendLine("      dtmudanca = " + TratarValor(inMudanca.DataMudanca) + ", ");
+            updateSql.AppendLine("      altuser = " + TratarValor(inMudanca.UsuarioAlteracao) + ", ");
+            updateSql.AppendLine("      altdata = " + TratarValor(inMudanca.DataAlteracao) + " ");
+            updateSql.AppendLine("where idempregador = '" + inMudanca.IdEmpregador + "' ");
+            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inMudanca.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and cpf = '" + inMudanca.CpfFuncionario + "' ");
+            updateSql.AppendLine(string.Format("  and contrato = {0} ", inMudanca.ContratoID));
+            updateSql.AppendLine(string.Format("  and mudanca = {0} ", inMudanca.MudancaID));
 
             #endregion UpdateSql
 
