@@ -245,15 +245,15 @@ namespace eSocial.BLL
             return lLista;
         }
 
-        public ProcessoTrabalhista BuscarProcessoTrabalhista(string inIdempregador, string inNumeroProcesso)
+        public ProcessoTrabalhista BuscarProcessoTrabalhista(string inIdEmpregador, string inNumeroProcesso)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarProcessoTrabalhista(inIdempregador, inNumeroProcesso);
+            var lSelect = processoTrabalhistaDAL.BuscarProcessoTrabalhista(inIdEmpregador, inNumeroProcesso);
 
             if (lSelect.Count == 0) return null;
 
             var lProcesso = new ProcessoTrabalhista
             {
-                IdEmpregador = Mascara.IdEmpregador(inIdempregador),
+                IdEmpregador = Mascara.IdEmpregador(inIdEmpregador),
                 NumeroProcesso = inNumeroProcesso,
                 OrigemProcesso = lSelect[0].Values[0].ToString().ToOrigemProcessoTrabalhista(),
                 Observacao = lSelect[0].Values[1].ToString(),
@@ -266,20 +266,20 @@ namespace eSocial.BLL
                 TipoCcp = lSelect[0].Values[8].ToString().ToTipoCcp(),
                 CnpjCcp = lSelect[0].Values[9].ToString(),
                 CotaPatronal = !string.IsNullOrEmpty(lSelect[0].Values[10].ToString()) ? Convert.ToDouble(lSelect[0].Values[10].ToString()) : (double?)null,
-                Status = ConsistirStatusGeralProcesso(inIdempregador, inNumeroProcesso)
+                Status = ConsistirStatusGeralProcesso(inIdEmpregador, inNumeroProcesso)
             };
             return lProcesso;
         }
 
-        public List<Funcionario> ListarFuncionarios(string inIdempregador, string inNumeroProcesso)
+        public List<Funcionario> ListarFuncionarios(string inIdEmpregador, string inNumeroProcesso)
         {
-            var lSelect = processoTrabalhistaDAL.ListarFuncionarios(inIdempregador, inNumeroProcesso);
+            var lSelect = processoTrabalhistaDAL.ListarFuncionarios(inIdEmpregador, inNumeroProcesso);
             var lFuncionarios = new List<Funcionario>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lFuncionario = new Funcionario
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = Mascara.Aplicar(TipoMascara.CPF, row.Values[0].ToString()),
                     Nome = row.Values[1].ToString(),
@@ -291,15 +291,15 @@ namespace eSocial.BLL
             return lFuncionarios;
         }
 
-        public Funcionario BuscarFuncionario(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario)
+        public Funcionario BuscarFuncionario(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarFuncionario(inIdempregador, inNumeroProcesso, inCpfFuncionario);
+            var lSelect = processoTrabalhistaDAL.BuscarFuncionario(inIdEmpregador, inNumeroProcesso, inCpfFuncionario);
 
             if (lSelect.Count == 0) return null;
 
             var lFuncionario = new Funcionario
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 CodigoEmpresa = lSelect[0].Values[0].ToString(),
@@ -362,15 +362,15 @@ namespace eSocial.BLL
             return lDependente;
         }
 
-        public List<Contrato> ListarContratos(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario)
+        public List<Contrato> ListarContratos(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario)
         {
-            var lSelect = processoTrabalhistaDAL.ListarContratos(inIdempregador, inNumeroProcesso, inCpfFuncionario);
+            var lSelect = processoTrabalhistaDAL.ListarContratos(inIdEmpregador, inNumeroProcesso, inCpfFuncionario);
             var lContratos = new List<Contrato>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lContrato = new Contrato
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = Convert.ToInt32(row.Values[0].ToString()),
@@ -386,15 +386,15 @@ namespace eSocial.BLL
             return lContratos;
         }
 
-        public Contrato BuscarContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public Contrato BuscarContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarContrato(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.BuscarContrato(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
 
             if (lSelect.Count == 0) return null;
 
             var lContrato = new Contrato
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 ContratoID = inContratoID,
@@ -444,15 +444,15 @@ namespace eSocial.BLL
             return lContrato;
         }
 
-        public List<Remuneracao> ListarRemuneracoes(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<Remuneracao> ListarRemuneracoes(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarRemuneracoes(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.ListarRemuneracoes(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
             var lRemuneracoes = new List<Remuneracao>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lRemuneracao = new Remuneracao
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -466,15 +466,15 @@ namespace eSocial.BLL
             return lRemuneracoes;
         }
 
-        public Remuneracao BuscarRemuneracao(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inRemuneracaoID)
+        public Remuneracao BuscarRemuneracao(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inRemuneracaoID)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarRemuneracao(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inRemuneracaoID);
+            var lSelect = processoTrabalhistaDAL.BuscarRemuneracao(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inRemuneracaoID);
 
             if (lSelect.Count == 0) return null;
 
             var lRemuneracao = new Remuneracao
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 ContratoID = inContratoID,
@@ -487,15 +487,15 @@ namespace eSocial.BLL
             return lRemuneracao;
         }
 
-        public List<ObservacaoContrato> ListarObservacoes(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<ObservacaoContrato> ListarObservacoes(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarObservacoes(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.ListarObservacoes(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
             var lObservacoes = new List<ObservacaoContrato>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lObservacao = new ObservacaoContrato
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -507,15 +507,15 @@ namespace eSocial.BLL
             return lObservacoes;
         }
 
-        public List<MudancaCategoria> ListarMudancasCategoria(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<MudancaCategoria> ListarMudancasCategoria(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarMudancasCategoria(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.ListarMudancasCategoria(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
             var lMudancas = new List<MudancaCategoria>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lMudanca = new MudancaCategoria
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -529,15 +529,15 @@ namespace eSocial.BLL
             return lMudancas;
         }
 
-        public MudancaCategoria BuscarMudancaCategoria(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inMudancaID)
+        public MudancaCategoria BuscarMudancaCategoria(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inMudancaID)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarMudancaCategoria(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inMudancaID);
+            var lSelect = processoTrabalhistaDAL.BuscarMudancaCategoria(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inMudancaID);
 
             if (lSelect.Count == 0) return null;
 
             var lMudanca = new MudancaCategoria
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 ContratoID = inContratoID,
@@ -549,15 +549,15 @@ namespace eSocial.BLL
             return lMudanca;
         }
 
-        public List<UnicidadeContrato> ListarUnicidadesContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<UnicidadeContrato> ListarUnicidadesContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarUnicidadesContrato(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.ListarUnicidadesContrato(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
             var lUnicidades = new List<UnicidadeContrato>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lUnicidade = new UnicidadeContrato
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -571,15 +571,15 @@ namespace eSocial.BLL
             return lUnicidades;
         }
 
-        public UnicidadeContrato BuscarUnicidadeContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inUnicidadeID)
+        public UnicidadeContrato BuscarUnicidadeContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inUnicidadeID)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarUnicidadeContrato(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inUnicidadeID);
+            var lSelect = processoTrabalhistaDAL.BuscarUnicidadeContrato(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inUnicidadeID);
 
             if (lSelect.Count == 0) return null;
 
             var lUnicidade = new UnicidadeContrato
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 ContratoID = inContratoID,
@@ -591,15 +591,15 @@ namespace eSocial.BLL
             return lUnicidade;
         }
 
-        public List<Abono> ListarAbonos(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<Abono> ListarAbonos(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarAbonos(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.ListarAbonos(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
             var lAbonos = new List<Abono>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lAbono = new Abono
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -610,15 +610,15 @@ namespace eSocial.BLL
             return lAbonos;
         }
 
-        public List<PeriodoContrato> ListarPeriodosContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<PeriodoContrato> ListarPeriodosContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarPeriodos(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
+            var lSelect = processoTrabalhistaDAL.ListarPeriodos(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID);
             var lPeriodos = new List<PeriodoContrato>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lPeriodo = new PeriodoContrato
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -631,15 +631,15 @@ namespace eSocial.BLL
             return lPeriodos;
         }
 
-        public PeriodoContrato BuscarPeriodoContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, string inCompetencia)
+        public PeriodoContrato BuscarPeriodoContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, string inCompetencia)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarPeriodo(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inCompetencia);
+            var lSelect = processoTrabalhistaDAL.BuscarPeriodo(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inCompetencia);
 
             if (lSelect.Count == 0) return null;
 
             var lPeriodo = new PeriodoContrato
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 ContratoID = inContratoID,
@@ -657,15 +657,15 @@ namespace eSocial.BLL
             return lPeriodo;
         }
 
-        public List<InformacaoIntermitente> ListarInformacoesIntermitente(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, string inCompetencia)
+        public List<InformacaoIntermitente> ListarInformacoesIntermitente(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, string inCompetencia)
         {
-            var lSelect = processoTrabalhistaDAL.ListarInformacoesIntermitente(inIdempregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inCompetencia);
+            var lSelect = processoTrabalhistaDAL.ListarInformacoesIntermitente(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inContratoID, inCompetencia);
             var lInformacoes = new List<InformacaoIntermitente>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lInformacao = new InformacaoIntermitente
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     ContratoID = inContratoID,
@@ -678,15 +678,15 @@ namespace eSocial.BLL
             return lInformacoes;
         }
 
-        public List<Tributo> ListarTributos(string inIdempregador, string inNumeroProcesso)
+        public List<Tributo> ListarTributos(string inIdEmpregador, string inNumeroProcesso)
         {
-            var lSelect = processoTrabalhistaDAL.ListarTributos(inIdempregador, inNumeroProcesso);
+            var lSelect = processoTrabalhistaDAL.ListarTributos(inIdEmpregador, inNumeroProcesso);
             var lTributos = new List<Tributo>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lTributo = new Tributo
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = row.Values[0].ToString(),
                     Nome = row.Values[1].ToString(),
@@ -699,15 +699,15 @@ namespace eSocial.BLL
             return lTributos;
         }
 
-        public Tributo BuscarTributo(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia)
+        public Tributo BuscarTributo(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarTributo(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia);
+            var lSelect = processoTrabalhistaDAL.BuscarTributo(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia);
 
             if (lSelect.Count == 0) return null;
 
             var lTributo = new Tributo
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 Competencia = inCompetencia,
@@ -720,15 +720,15 @@ namespace eSocial.BLL
             return lTributo;
         }
 
-        public List<PeriodoTributo> ListarPeriodosReferencia(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia)
+        public List<PeriodoTributo> ListarPeriodosReferencia(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia)
         {
-            var lSelect = processoTrabalhistaDAL.ListarPeriodosReferencia(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia);
+            var lSelect = processoTrabalhistaDAL.ListarPeriodosReferencia(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia);
             var lPeriodos = new List<PeriodoTributo>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lPeriodo = new PeriodoTributo
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -741,15 +741,15 @@ namespace eSocial.BLL
             return lPeriodos;
         }
 
-        public PeriodoTributo BuscarPeriodoReferencia(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, string inCompetenciaReferencia)
+        public PeriodoTributo BuscarPeriodoReferencia(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, string inCompetenciaReferencia)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarPeriodoReferencia(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCompetenciaReferencia);
+            var lSelect = processoTrabalhistaDAL.BuscarPeriodoReferencia(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCompetenciaReferencia);
 
             if (lSelect.Count == 0) return null;
 
             var lPeriodo = new PeriodoTributo
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 Competencia = inCompetencia,
@@ -762,15 +762,15 @@ namespace eSocial.BLL
             return lPeriodo;
         }
 
-        public List<ContribuicaoPrevidenciariaCR> ListarContribuicoesPorCR(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, string inCompetenciaReferencia)
+        public List<ContribuicaoPrevidenciariaCR> ListarContribuicoesPorCR(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, string inCompetenciaReferencia)
         {
-            var lSelect = processoTrabalhistaDAL.ListarContribuicoesPorCR(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCompetenciaReferencia);
+            var lSelect = processoTrabalhistaDAL.ListarContribuicoesPorCR(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCompetenciaReferencia);
             var lContribuicoes = new List<ContribuicaoPrevidenciariaCR>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lContribuicao = new ContribuicaoPrevidenciariaCR
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -783,15 +783,15 @@ namespace eSocial.BLL
             return lContribuicoes;
         }
 
-        public List<IrrfCR> ListarIrrfPorCR(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia)
+        public List<IrrfCR> ListarIrrfPorCR(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia)
         {
-            var lSelect = processoTrabalhistaDAL.ListarIrrfPorCR(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia);
+            var lSelect = processoTrabalhistaDAL.ListarIrrfPorCR(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia);
             var lIrrfPorCR = new List<IrrfCR>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lIrrf = new IrrfCR
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -803,15 +803,15 @@ namespace eSocial.BLL
             return lIrrfPorCR;
         }
 
-        public IrrfCR BuscarIrrfCR(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, string inCodigoReceita)
+        public IrrfCR BuscarIrrfCR(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, string inCodigoReceita)
         {
-            var lSelect = processoTrabalhistaDAL.BuscarIrrfPorCR(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita);
+            var lSelect = processoTrabalhistaDAL.BuscarIrrfPorCR(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita);
 
             if (lSelect.Count == 0) return null;
 
             var lIrrfPorCR = new IrrfCR
             {
-                IdEmpregador = inIdempregador,
+                IdEmpregador = inIdEmpregador,
                 NumeroProcesso = inNumeroProcesso,
                 CpfFuncionario = inCpfFuncionario,
                 Competencia = inCompetencia,
@@ -843,15 +843,15 @@ namespace eSocial.BLL
             return lIrrfPorCR;
         }
 
-        public List<Advogado> ListarAdvogados(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita)
+        public List<Advogado> ListarAdvogados(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita)
         {
-            var lSelect = processoTrabalhistaDAL.ListarAdvogados(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy());
+            var lSelect = processoTrabalhistaDAL.ListarAdvogados(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy());
             var lAdvogados = new List<Advogado>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lAdvogado = new Advogado
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -867,15 +867,15 @@ namespace eSocial.BLL
             return lAdvogados;
         }
 
-        public List<DeducaoPensao> ListarDeducoesPensoes(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, IndicativoSimNao inDeducao)
+        public List<DeducaoPensao> ListarDeducoesPensoes(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, IndicativoSimNao inDeducao)
         {
-            var lSelect = processoTrabalhistaDAL.ListarDeducoesPensoes(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inDeducao);
+            var lSelect = processoTrabalhistaDAL.ListarDeducoesPensoes(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inDeducao);
             var lDeducPens = new List<DeducaoPensao>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lDeducaoPensao = new DeducaoPensao
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -892,15 +892,15 @@ namespace eSocial.BLL
             return lDeducPens;
         }
 
-        public List<ProcessoNaoRetencao> ListarProcessosNaoRetencao(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita)
+        public List<ProcessoNaoRetencao> ListarProcessosNaoRetencao(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita)
         {
-            var lSelect = processoTrabalhistaDAL.ListarProcessosNaoRetencao(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy());
+            var lSelect = processoTrabalhistaDAL.ListarProcessosNaoRetencao(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy());
             var lProcessosNaoRetencao = new List<ProcessoNaoRetencao>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lProcessoRetencao = new ProcessoNaoRetencao
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -915,15 +915,15 @@ namespace eSocial.BLL
             return lProcessosNaoRetencao;
         }
 
-        public List<ValorProcessoNaoRetencao> ListarValoresProcessoNaoRetencao(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, int inProcessoRetencaoID)
+        public List<ValorProcessoNaoRetencao> ListarValoresProcessoNaoRetencao(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, int inProcessoRetencaoID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarValoresProcessoNaoRetencao(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inProcessoRetencaoID);
+            var lSelect = processoTrabalhistaDAL.ListarValoresProcessoNaoRetencao(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inProcessoRetencaoID);
             var lValoresProcRetencao = new List<ValorProcessoNaoRetencao>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lValorProcRetencao = new ValorProcessoNaoRetencao
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -941,15 +941,15 @@ namespace eSocial.BLL
             return lValoresProcRetencao;
         }
 
-        public List<DeducaoSuspensa> ListarDeducoesSuspensas(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, int inProcessoRetencaoID, IndicativoApuracao inIndicativoApuracao)
+        public List<DeducaoSuspensa> ListarDeducoesSuspensas(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, int inProcessoRetencaoID, IndicativoApuracao inIndicativoApuracao)
         {
-            var lSelect = processoTrabalhistaDAL.ListarDeducoesSuspensas(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inProcessoRetencaoID, inIndicativoApuracao.ToString("d"));
+            var lSelect = processoTrabalhistaDAL.ListarDeducoesSuspensas(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inProcessoRetencaoID, inIndicativoApuracao.ToString("d"));
             var lDeducoesSuspensas = new List<DeducaoSuspensa>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lDeducaoSuspensa = new DeducaoSuspensa
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,
@@ -965,15 +965,15 @@ namespace eSocial.BLL
             return lDeducoesSuspensas;
         }
 
-        public List<BeneficiarioDeducao> ListarBeneficiariosDeducao(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, int inProcessoRetencaoID, IndicativoApuracao inIndicativoApuracao, int inDeducaoSuspensaID)
+        public List<BeneficiarioDeducao> ListarBeneficiariosDeducao(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, string inCompetencia, CodigoReceitaIRRF inCodigoReceita, int inProcessoRetencaoID, IndicativoApuracao inIndicativoApuracao, int inDeducaoSuspensaID)
         {
-            var lSelect = processoTrabalhistaDAL.ListarBeneficiariosDeducao(inIdempregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inProcessoRetencaoID, inIndicativoApuracao.ToString("d"), inDeducaoSuspensaID);
+            var lSelect = processoTrabalhistaDAL.ListarBeneficiariosDeducao(inIdEmpregador, inNumeroProcesso, inCpfFuncionario, inCompetencia, inCodigoReceita.ToCodigoReceitaIRRFBuddy(), inProcessoRetencaoID, inIndicativoApuracao.ToString("d"), inDeducaoSuspensaID);
             var lBeneficiariosDeducao = new List<BeneficiarioDeducao>();
             foreach (SelectStatementResultRow row in lSelect)
             {
                 var lBeneficiario = new BeneficiarioDeducao
                 {
-                    IdEmpregador = inIdempregador,
+                    IdEmpregador = inIdEmpregador,
                     NumeroProcesso = inNumeroProcesso,
                     CpfFuncionario = inCpfFuncionario,
                     Competencia = inCompetencia,

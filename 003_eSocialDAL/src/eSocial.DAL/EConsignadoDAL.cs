@@ -98,7 +98,7 @@ namespace eSocial.DAL
 			return tbRetorno;
 		}
 
-		public DataTable BuscarVinculosAtivos(string inIdempregador, string inCpf, string inMatricula)
+		public DataTable BuscarVinculosAtivos(string inIdEmpregador, string inCpf, string inMatricula)
 		{
 			StringBuilder sql = new StringBuilder();
 			string compInvertida = Parametro.CompetenciaEConsignado.Substring(2) + Parametro.CompetenciaEConsignado.Substring(0, 2);
@@ -119,7 +119,7 @@ namespace eSocial.DAL
             sql.AppendLine("          on ec.empresa = f.empresa ");
 			sql.AppendLine("         and ec.competencia = '" + Parametro.Competencia + "' ");
             sql.AppendLine("         and coalesce(ec.fpas, 0) <> 868 ");
-            sql.AppendLine("       where e.idempregador = '" + Escapar(inIdempregador) + "' ");
+            sql.AppendLine("       where e.idempregador = '" + Escapar(inIdEmpregador) + "' ");
 			sql.AppendLine("         and f.cpf = '" + Escapar(inCpf) + "' ");
 			sql.AppendLine("         and f.matriculaesocial = '" + Escapar(inMatricula) + "' ");
 			sql.AppendLine("         and to_char(f.dataadmissao, 'yyyymm') <= '" + compInvertida + "' ");

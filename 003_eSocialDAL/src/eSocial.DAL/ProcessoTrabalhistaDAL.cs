@@ -238,7 +238,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarProcessoseSocial(string inIdempregador)
+        public List<SelectStatementResultRow> BuscarProcessoseSocial(string inIdEmpregador)
         {
             #region SQL
 
@@ -246,7 +246,7 @@ namespace eSocial.DAL
 
             sql.AppendLine("  select nrprocesso ");
             sql.AppendLine("    from processosesocial");
-            sql.AppendLine("  where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("  where idempregador = '" + inIdEmpregador + "' ");
 
             #endregion SQL
 
@@ -255,7 +255,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarDadosSuspensao(string inIdempregador, string inNumeroProcesso)
+        public List<SelectStatementResultRow> BuscarDadosSuspensao(string inIdEmpregador, string inNumeroProcesso)
         {
             #region SQL
 
@@ -268,7 +268,7 @@ namespace eSocial.DAL
             sql.AppendLine("    join tabaux t ");
             sql.AppendLine("      on t.codigo = p.indsuspensao ");
             sql.AppendLine("     and t.tabela = 'IndicativoSuspensao' ");
-            sql.AppendLine("  where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("  where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("    and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
 
             #endregion SQL
@@ -725,7 +725,7 @@ namespace eSocial.DAL
             return Convert.ToInt32(queryResult.ResultSet[1].Rows[0].Values[0]);
         }
 
-        public List<SelectStatementResultRow> BuscarProcessoTrabalhista(string inIdempregador, string inNumeroProcesso)
+        public List<SelectStatementResultRow> BuscarProcessoTrabalhista(string inIdEmpregador, string inNumeroProcesso)
         {
             #region SQL
 
@@ -743,7 +743,7 @@ namespace eSocial.DAL
             sql.AppendLine("       cnpjccp, ");
             sql.AppendLine("       cotapatronal ");
             sql.AppendLine("  from processostrabalhistas ");
-            sql.AppendLine("where idempregador = '" + Escapar(inIdempregador) + "' ");
+            sql.AppendLine("where idempregador = '" + Escapar(inIdEmpregador) + "' ");
             sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
 
             #endregion SQL
@@ -753,7 +753,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarFuncionarios(string inIdempregador, string inNumeroProcesso)
+        public List<SelectStatementResultRow> ListarFuncionarios(string inIdEmpregador, string inNumeroProcesso)
         {
             #region SQL
 
@@ -764,7 +764,7 @@ namespace eSocial.DAL
             sql.AppendLine("       statusesocial, ");
             sql.AppendLine("       coalesce(incluiuesocial, 0) ");
             sql.AppendLine("  from proctrabfuncionarios ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
 
             #endregion SQL
@@ -774,7 +774,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarFuncionario(string inIdempregador, string inNumeroProcesso, string inCpf)
+        public List<SelectStatementResultRow> BuscarFuncionario(string inIdEmpregador, string inNumeroProcesso, string inCpf)
         {
             #region SQL
 
@@ -789,7 +789,7 @@ namespace eSocial.DAL
             sql.AppendLine("       statusesocial,");
             sql.AppendLine("       coalesce(incluiuesocial, 0) ");
             sql.AppendLine("  from proctrabfuncionarios ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
 
@@ -854,7 +854,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarContratos(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario)
+        public List<SelectStatementResultRow> ListarContratos(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario)
         {
             #region SQL
 
@@ -868,7 +868,7 @@ namespace eSocial.DAL
             sql.AppendLine("       indnaturezaatividade, ");
             sql.AppendLine("       indmotivodeslig ");
             sql.AppendLine("  from proctrabfunccontratos ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
 
@@ -879,7 +879,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarContrato(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID)
+        public List<SelectStatementResultRow> BuscarContrato(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID)
         {
             #region SQL
 
@@ -927,7 +927,7 @@ namespace eSocial.DAL
             sql.AppendLine("          percpensao, ");
             sql.AppendLine("          vlrpensao ");
             sql.AppendLine("     from proctrabfunccontratos ");
-            sql.AppendLine("   where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("     and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
@@ -940,7 +940,7 @@ namespace eSocial.DAL
         }
 
 
-        public List<SelectStatementResultRow> ListarRemuneracoes(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID)
+        public List<SelectStatementResultRow> ListarRemuneracoes(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID)
         {
             #region SQL
 
@@ -951,7 +951,7 @@ namespace eSocial.DAL
             sql.AppendLine("       undsalariofixo, ");
             sql.AppendLine("       vlrsalariofixo ");
             sql.AppendLine("  from proctrabfunccontrremuneracoes ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -963,7 +963,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarRemuneracao(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID, int inRemuneracaoID)
+        public List<SelectStatementResultRow> BuscarRemuneracao(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID, int inRemuneracaoID)
         {
             #region SQL
 
@@ -974,7 +974,7 @@ namespace eSocial.DAL
             sql.AppendLine("          undsalariofixo, ");
             sql.AppendLine("          descsalvariavel ");
             sql.AppendLine("     from proctrabfunccontrremuneracoes ");
-            sql.AppendLine("   where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("     and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
@@ -987,7 +987,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarObservacoes(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID)
+        public List<SelectStatementResultRow> ListarObservacoes(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID)
         {
             #region SQL
 
@@ -996,7 +996,7 @@ namespace eSocial.DAL
             sql.AppendLine("select numeroobservacao, ");
             sql.AppendLine("       observacao ");
             sql.AppendLine("  from proctrabfunccontrobservacoes ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -1008,7 +1008,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarMudancasCategoria(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<SelectStatementResultRow> ListarMudancasCategoria(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
             #region SQL
 
@@ -1019,7 +1019,7 @@ namespace eSocial.DAL
             sql.AppendLine("       natatividade, ");
             sql.AppendLine("       dtmudanca ");
             sql.AppendLine("  from proctrabfunccontrmudancacat ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -1031,7 +1031,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarMudancaCategoria(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inMudancaID)
+        public List<SelectStatementResultRow> BuscarMudancaCategoria(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inMudancaID)
         {
             #region SQL
 
@@ -1041,7 +1041,7 @@ namespace eSocial.DAL
             sql.AppendLine("          natatividade, ");
             sql.AppendLine("          dtmudanca ");
             sql.AppendLine("     from proctrabfunccontrmudancacat ");
-            sql.AppendLine("   where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("     and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
@@ -1054,7 +1054,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarUnicidadesContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
+        public List<SelectStatementResultRow> ListarUnicidadesContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID)
         {
             #region SQL
 
@@ -1065,7 +1065,7 @@ namespace eSocial.DAL
             sql.AppendLine("       categoriaesocial, ");
             sql.AppendLine("       dtinicio ");
             sql.AppendLine("  from proctrabfunccontrunicidade ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -1078,7 +1078,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarUnicidadeContrato(string inIdempregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inUnicidadeID)
+        public List<SelectStatementResultRow> BuscarUnicidadeContrato(string inIdEmpregador, string inNumeroProcesso, string inCpfFuncionario, int inContratoID, int inUnicidadeID)
         {
             #region SQL
 
@@ -1088,7 +1088,7 @@ namespace eSocial.DAL
             sql.AppendLine("          categoriaesocial, ");
             sql.AppendLine("          dtinicio ");
             sql.AppendLine("     from proctrabfunccontrunicidade ");
-            sql.AppendLine("   where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("     and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
@@ -1101,7 +1101,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarAbonos(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID)
+        public List<SelectStatementResultRow> ListarAbonos(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID)
         {
             #region SQL
 
@@ -1109,7 +1109,7 @@ namespace eSocial.DAL
 
             sql.AppendLine("select anobase ");
             sql.AppendLine("  from proctrabfunccontrabonos ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -1122,7 +1122,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarPeriodos(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID)
+        public List<SelectStatementResultRow> ListarPeriodos(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID)
         {
             #region SQL
 
@@ -1132,7 +1132,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrbasecpmensal, ");
             sql.AppendLine("       vlrbasecp13 ");
             sql.AppendLine("  from proctrabfunccontrperiodo ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -1145,7 +1145,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarPeriodo(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID, string inPeriodo)
+        public List<SelectStatementResultRow> BuscarPeriodo(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID, string inPeriodo)
         {
             #region SQL
 
@@ -1160,7 +1160,7 @@ namespace eSocial.DAL
             sql.AppendLine("          categoriaesocial, ");
             sql.AppendLine("          vlrbasecalccprev ");
             sql.AppendLine("     from proctrabfunccontrperiodo ");
-            sql.AppendLine("   where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("     and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
@@ -1173,7 +1173,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarInformacoesIntermitente(string inIdempregador, string inNumeroProcesso, string inCpf, int inContratoID, string inCompetencia)
+        public List<SelectStatementResultRow> ListarInformacoesIntermitente(string inIdEmpregador, string inNumeroProcesso, string inCpf, int inContratoID, string inCompetencia)
         {
             #region SQL
 
@@ -1182,7 +1182,7 @@ namespace eSocial.DAL
             sql.AppendLine("select dia, ");
             sql.AppendLine("       horastrabalhadas ");
             sql.AppendLine("  from proctrabfunccontrinterm ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
@@ -1195,7 +1195,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarTributos(string inIdempregador, string inNumeroProcesso)
+        public List<SelectStatementResultRow> ListarTributos(string inIdEmpregador, string inNumeroProcesso)
         {
             #region SQL
 
@@ -1211,7 +1211,7 @@ namespace eSocial.DAL
             sql.AppendLine("    on pf.idempregador = p.idempregador ");
             sql.AppendLine("   and pf.nrprocesso = p.nrprocesso ");
             sql.AppendLine("   and pf.cpf = p.cpf");
-            sql.AppendLine("where p.idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where p.idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and p.nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
 
             #endregion SQL
@@ -1221,7 +1221,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarTributo(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia)
+        public List<SelectStatementResultRow> BuscarTributo(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia)
         {
             #region SQL
 
@@ -1237,7 +1237,7 @@ namespace eSocial.DAL
             sql.AppendLine("    on pf.idempregador = p.idempregador ");
             sql.AppendLine("   and pf.nrprocesso = p.nrprocesso ");
             sql.AppendLine("   and pf.cpf = p.cpf");
-            sql.AppendLine("where p.idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where p.idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and p.nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and p.cpf = '" + inCpf + "' ");
             sql.AppendLine("  and p.competencia = '" + inCompetencia + "' ");
@@ -1249,7 +1249,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarPeriodosReferencia(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia)
+        public List<SelectStatementResultRow> ListarPeriodosReferencia(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia)
         {
             #region SQL
 
@@ -1259,7 +1259,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrbasecpmensal, ");
             sql.AppendLine("       vlrrendirrf ");
             sql.AppendLine("  from proctrabfuncinfotribreferencia ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1271,7 +1271,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarPeriodoReferencia(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCompetenciaReferencia)
+        public List<SelectStatementResultRow> BuscarPeriodoReferencia(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCompetenciaReferencia)
         {
             #region SQL
 
@@ -1282,7 +1282,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrrendirrf, ");
             sql.AppendLine("       vlrrendirrf13 ");
             sql.AppendLine("  from proctrabfuncinfotribreferencia ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1295,7 +1295,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarContribuicoesPorCR(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCompetenciaReferencia)
+        public List<SelectStatementResultRow> ListarContribuicoesPorCR(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCompetenciaReferencia)
         {
             #region SQL
 
@@ -1304,7 +1304,7 @@ namespace eSocial.DAL
             sql.AppendLine("select codigoreceita, ");
             sql.AppendLine("       vlrcodigoreceita ");
             sql.AppendLine("  from proctrabfuncinfotribcrcp ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1317,7 +1317,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarIrrfPorCR(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia)
+        public List<SelectStatementResultRow> ListarIrrfPorCR(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia)
         {
             #region SQL
 
@@ -1326,7 +1326,7 @@ namespace eSocial.DAL
             sql.AppendLine("select codigoreceita, ");
             sql.AppendLine("       vlrcodigoreceita ");
             sql.AppendLine("  from proctrabfuncinfotribcrirrf ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1338,7 +1338,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> BuscarIrrfPorCR(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita)
+        public List<SelectStatementResultRow> BuscarIrrfPorCR(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita)
         {
             #region SQL
 
@@ -1368,7 +1368,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrdespesascustas, ");
             sql.AppendLine("       vlrdespesasadvogados ");
             sql.AppendLine("  from proctrabfuncinfotribcrirrf ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1381,7 +1381,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarAdvogados(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita)
+        public List<SelectStatementResultRow> ListarAdvogados(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita)
         {
             #region SQL
 
@@ -1393,7 +1393,7 @@ namespace eSocial.DAL
             sql.AppendLine("       nome, ");
             sql.AppendLine("       vlrdespesa ");
             sql.AppendLine("  from proctrabadvogados ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1406,7 +1406,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarDeducoesPensoes(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, IndicativoSimNao inDeducao)
+        public List<SelectStatementResultRow> ListarDeducoesPensoes(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, IndicativoSimNao inDeducao)
         {
             #region SQL
 
@@ -1419,7 +1419,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrdeducao, ");
             sql.AppendLine("       vlrpensao ");
             sql.AppendLine("  from proctrabdeducoespensoes ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1437,7 +1437,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarProcessosNaoRetencao(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita)
+        public List<SelectStatementResultRow> ListarProcessosNaoRetencao(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita)
         {
             #region SQL
 
@@ -1454,7 +1454,7 @@ namespace eSocial.DAL
             sql.AppendLine("  left join tabaux t");
             sql.AppendLine("    on t.codigo = p.indsuspensao");
             sql.AppendLine("   and t.tabela = 'IndicativoSuspensao'");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1468,7 +1468,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarValoresProcessoNaoRetencao(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, int inProcessoRetencaoID)
+        public List<SelectStatementResultRow> ListarValoresProcessoNaoRetencao(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, int inProcessoRetencaoID)
         {
             #region SQL
 
@@ -1481,7 +1481,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrcompensacaoanoant, ");
             sql.AppendLine("       vlrrendimentosusp ");
             sql.AppendLine("  from proctrabinfovalores ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1495,7 +1495,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarDeducoesSuspensas(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, int inProcessoRetencaoID, string inIndicativoApuracao)
+        public List<SelectStatementResultRow> ListarDeducoesSuspensas(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, int inProcessoRetencaoID, string inIndicativoApuracao)
         {
             #region SQL
 
@@ -1505,7 +1505,7 @@ namespace eSocial.DAL
             sql.AppendLine("       tipodeducao, ");
             sql.AppendLine("       vlrdeducao ");
             sql.AppendLine("  from proctrabdedsuspensas ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1521,7 +1521,7 @@ namespace eSocial.DAL
             return queryResult.ResultSet[1].Rows.ToList();
         }
 
-        public List<SelectStatementResultRow> ListarBeneficiariosDeducao(string inIdempregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, int inProcessoRetencaoID, string inIndicativoApuracao, int inDeducaoSuspensaID)
+        public List<SelectStatementResultRow> ListarBeneficiariosDeducao(string inIdEmpregador, string inNumeroProcesso, string inCpf, string inCompetencia, string inCodigoReceita, int inProcessoRetencaoID, string inIndicativoApuracao, int inDeducaoSuspensaID)
         {
             #region SQL
 
@@ -1532,7 +1532,7 @@ namespace eSocial.DAL
             sql.AppendLine("       nome, ");
             sql.AppendLine("       vlrdeducao ");
             sql.AppendLine("  from proctrabbenefpensao ");
-            sql.AppendLine("where idempregador = '" + inIdempregador + "' ");
+            sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
             sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
