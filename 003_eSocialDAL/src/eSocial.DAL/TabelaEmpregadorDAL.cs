@@ -420,17 +420,17 @@ namespace eSocial.DAL
 
             if (inStringConexao != null)
             {
-                DataTable sellectedData = eSocialDAO.Query(comando.ToString(), inStringConexao);
-                if (sellectedData.Rows.Count == 0) return null;
+                DataTable selectedData = eSocialDAO.Query(comando.ToString(), inStringConexao);
+                if (selectedData.Rows.Count == 0) return null;
 
-                dados = sellectedData.Rows[0].ItemArray;
+                dados = selectedData.Rows[0].ItemArray;
             }
             else
             {
-                SelectedData sellectedData = eSocialDAO.Query(comando.ToString());
-                if (sellectedData.ResultSet[1].Rows.Length == 0) return null;
+                SelectedData selectedData = eSocialDAO.Query(comando.ToString());
+                if (selectedData.ResultSet[1].Rows.Length == 0) return null;
 
-                dados = sellectedData.ResultSet[1].Rows[0].Values;
+                dados = selectedData.ResultSet[1].Rows[0].Values;
             }
 
             evento.IdEmpregador = inIdEmpregador;
