@@ -200,7 +200,7 @@ namespace eSocial.BLL
                 {
                     ["metadados"] = metadados,
                     ["ideevento"] = new JObject { ["tpamb"] = (int)Parametro.TipoAmbiente },
-                    ["ideempregador"] = new JObject { ["tpinsc"] = idEmpregador.Length == 8 ? 1 : 2, ["nrinsc"] = idEmpregador },
+                    ["ideempregador"] = new JObject { ["tpinsc"] = idEmpregador.Length == 8 ? (int)TipoInscricao.CNPJ : (int)TipoInscricao.CPF, ["nrinsc"] = idEmpregador },
                     ["infoexclusao"] = infoExclusao
                 };
 
