@@ -132,7 +132,7 @@ namespace eSocial.BLL
             eConsignadoDAL.GravarLogConsulta(logConsulta);
 
             var idLogConsulta = eConsignadoDAL.BuscarIdLogConsulta(logConsulta.IdEmpregador, logConsulta.Competencia, logConsulta.DataConsulta);
-            var id = idLogConsulta == null ? null : ((object[])idLogConsulta[0].Values)[0].ToString();
+            var id = idLogConsulta == null ? null : idLogConsulta[0].Values[0].ToString();
             logConsulta.Id = Int32.Parse(id);
 
             return logConsulta;
@@ -183,7 +183,7 @@ namespace eSocial.BLL
         private void GravarLogEmprestimo(string inEmpresa, string inFuncionario, int inSequencial, DateTime inDataConsulta, EConsignado inEmprestimo)
         {
             var idLogConsulta = eConsignadoDAL.BuscarIdLogConsulta(inEmprestimo.NumeroInscricaoEmpregador, inEmprestimo.Competencia.Replace("/", ""), inDataConsulta);
-            var idConsulta = idLogConsulta == null ? null : ((object[])idLogConsulta[0].Values)[0].ToString();
+            var idConsulta = idLogConsulta == null ? null : idLogConsulta[0].Values[0].ToString();
             if (string.IsNullOrEmpty(idConsulta)) return;
 
             var logEmprestimo = new LogEmprestimo(inEmpresa, inFuncionario, inSequencial)
@@ -213,7 +213,7 @@ namespace eSocial.BLL
         private void ComplementarLogEmprestimo(LogEmprestimo logEmprestimo)
         {
             var result = eConsignadoDAL.BuscarUltimoLogEmprestimo(logEmprestimo.Empresa, logEmprestimo.Funcionario, logEmprestimo.Contrato);
-            var ultimoLogEmprestimo = result == null ? null : ((object[])result[0].Values)[0]?.ToString();
+            var ultimoLogEmprestimo = result == null ? null : result[0].Values[0]?.ToString();
 
             if (ultimoLogEmprestimo == null) logEmprestimo.NovoContrato = -1;
             else
@@ -251,7 +251,7 @@ namespace eSocial.BLL
             {
                 try
                 {
-                    var logConsulta = JsonConvert.DeserializeObject<LogConsulta>(((object[])row.Values)[0].ToString());
+                    var logConsulta = JsonConvert.DeserializeObject<LogConsulta>(row.Values[0].ToString());
                     logConsulta.IdEmpregador = Mascara.IdEmpregador(logConsulta.IdEmpregador);
 
                     logsConsulta.Add(logConsulta);

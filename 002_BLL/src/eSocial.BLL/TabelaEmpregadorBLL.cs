@@ -520,10 +520,10 @@ namespace eSocial.BLL
         {
           Ocorrencia ocorrencia = new Ocorrencia()
           {
-            Tipo = ((object[])ocorrencias[j].Values)[0].ToString(),
-            Codigo = ((object[])ocorrencias[j].Values)[1].ToString(),
-            Descricao = ((object[])ocorrencias[j].Values)[2].ToString(),
-            LocalizacaoCampoInvalidoEsocial = ((object[])ocorrencias[j].Values)[3].ToString()
+            Tipo = ocorrencias[j].Values[0].ToString(),
+            Codigo = ocorrencias[j].Values[1].ToString(),
+            Descricao = ocorrencias[j].Values[2].ToString(),
+            LocalizacaoCampoInvalidoEsocial = ocorrencias[j].Values[3].ToString()
           };
 
           if (!string.IsNullOrEmpty(ocorrencia.LocalizacaoCampoInvalidoEsocial))
@@ -1154,7 +1154,7 @@ namespace eSocial.BLL
 
         Evento.CriarDiretoriosEnvio(TratamentoRegex.RgxNaoNumericos.Replace(empregadorExcluido.Id, string.Empty), tipoEvento);
 
-        JObject evento = (JObject)JsonConvert.DeserializeObject(((object[])resultRows[0].Values)[0].ToString());
+        JObject evento = (JObject)JsonConvert.DeserializeObject(resultRows[0].Values[0].ToString());
 
         List<Evento> eventos = new List<Evento>()
         {
@@ -1334,7 +1334,7 @@ namespace eSocial.BLL
 
       for (int i = 0; i < resultRows.Count; i++)
       {
-        JObject json = (JObject)JsonConvert.DeserializeObject(((object[])resultRows[i].Values)[0].ToString());
+        JObject json = (JObject)JsonConvert.DeserializeObject(resultRows[i].Values[0].ToString());
         string evento = TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(json, "metadados"), "evento");
         StatusEvento status = TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(json, "metadados"), "status").ToStatusEvento();
         notificacoes.Add(new Notificacao(evento, json, status));
@@ -1486,7 +1486,7 @@ namespace eSocial.BLL
     {
       List<string> empresas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCodigosEmpresas(inIdEmpregador);
-      resultados.ForEach(p => empresas.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => empresas.Add(p.Values[0].ToString()));
 
       return empresas;
     }
@@ -1495,7 +1495,7 @@ namespace eSocial.BLL
     {
       List<string> obras = new List<string>() { "-" };
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCodigosObras(inCodigoEmpresa);
-      resultados.ForEach(p => obras.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => obras.Add(p.Values[0].ToString()));
 
       return obras;
     }
@@ -1504,7 +1504,7 @@ namespace eSocial.BLL
     {
       List<string> eventos = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCodigosEventosGD();
-      resultados.ForEach(p => eventos.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => eventos.Add(p.Values[0].ToString()));
 
       return eventos;
     }
@@ -1523,7 +1523,7 @@ namespace eSocial.BLL
     {
       List<string> departamentos = new List<string>() { "-" };
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCodigosDepartamentos(inCodigoEmpresa);
-      resultados.ForEach(p => departamentos.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => departamentos.Add(p.Values[0].ToString()));
 
       return departamentos;
     }
@@ -1535,7 +1535,7 @@ namespace eSocial.BLL
 
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCodigosLotacoes(codigoEmpresas, inIdEmpregador);
       List<string> lotacoes = new List<string>();
-      resultados.ForEach(p => lotacoes.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => lotacoes.Add(p.Values[0].ToString()));
       lotacoes = lotacoes.OrderBy(l => l).ToList();
 
       return lotacoes;
@@ -1550,7 +1550,7 @@ namespace eSocial.BLL
     {
       List<string> processos = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarNumerosProcessos(inIdEmpregador, inTipoProcesso);
-      resultados.ForEach(p => processos.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => processos.Add(p.Values[0].ToString()));
 
       return processos;
     }
@@ -1559,7 +1559,7 @@ namespace eSocial.BLL
     {
       List<string> competencias = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCompetencias();
-      resultados.ForEach(p => competencias.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => competencias.Add(p.Values[0].ToString()));
 
       return competencias;
     }
@@ -1581,7 +1581,7 @@ namespace eSocial.BLL
     {
       List<string> datas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarDatasAfastamentos(inCodigoEmpresa, inCodigoFuncionario);
-      resultados.ForEach(p => datas.Add(Convert.ToDateTime(((object[])p.Values)[0]).ToString("yyyy-MM-dd")));
+      resultados.ForEach(p => datas.Add(Convert.ToDateTime(p.Values[0]).ToString("yyyy-MM-dd")));
 
       return datas;
     }
@@ -1590,7 +1590,7 @@ namespace eSocial.BLL
     {
       List<string> datas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarDatasFerias(inCodigoEmpresa, inCodigoFuncionario);
-      resultados.ForEach(p => datas.Add(Convert.ToDateTime(((object[])p.Values)[0]).ToString("yyyy-MM-dd")));
+      resultados.ForEach(p => datas.Add(Convert.ToDateTime(p.Values[0]).ToString("yyyy-MM-dd")));
 
       return datas;
     }
@@ -1621,7 +1621,7 @@ namespace eSocial.BLL
     {
       List<string> cpfs = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarCpfsAdmissoesPreliminares(inCodigoEmpresa);
-      resultados.ForEach(p => cpfs.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => cpfs.Add(p.Values[0].ToString()));
 
       return cpfs;
     }
@@ -1630,7 +1630,7 @@ namespace eSocial.BLL
     {
       List<string> datas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarDatasAdmissoesPreliminares(inCodigoEmpresa, inCpfFuncionario);
-      resultados.ForEach(p => datas.Add(Convert.ToDateTime(((object[])p.Values)[0]).ToString("yyyy-MM-dd")));
+      resultados.ForEach(p => datas.Add(Convert.ToDateTime(p.Values[0]).ToString("yyyy-MM-dd")));
 
       return datas;
     }
@@ -1647,7 +1647,7 @@ namespace eSocial.BLL
       {
         resultados = TabelaEmpregadorDAL.BuscarCodigosFuncionarios(inCodigoEmpresa, inTipoEvento);
       }
-      resultados.ForEach(p => funcionarios.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => funcionarios.Add(p.Values[0].ToString()));
 
       return funcionarios;
     }
@@ -1694,7 +1694,7 @@ namespace eSocial.BLL
     {
       List<string> datas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarDatasAcidente(inCodigoEmpresa, inCodigoFuncionario);
-      resultados.ForEach(p => datas.Add(Convert.ToDateTime(((object[])p.Values)[0]).ToString("yyyy-MM-dd")));
+      resultados.ForEach(p => datas.Add(Convert.ToDateTime(p.Values[0]).ToString("yyyy-MM-dd")));
 
       return datas;
     }
@@ -1703,7 +1703,7 @@ namespace eSocial.BLL
     {
       List<string> horas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarHorasAcidente(inCodigoEmpresa, inCodigoFuncionario, inDataAcidente);
-      resultados.ForEach(p => horas.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => horas.Add(p.Values[0].ToString()));
 
       return horas;
     }
@@ -1712,7 +1712,7 @@ namespace eSocial.BLL
     {
       List<string> tiposCAT = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarTipoCAT(inCodigoEmpresa, inCodigoFuncionario, inDataAcidente);
-      resultados.ForEach(p => tiposCAT.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => tiposCAT.Add(p.Values[0].ToString()));
 
       return tiposCAT;
     }
@@ -1721,7 +1721,7 @@ namespace eSocial.BLL
     {
       List<string> recibos = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarRecibosCATOrigem(inCodigoEmpresa, inCodigoFuncionario, inDataAcidente);
-      resultados.ForEach(p => recibos.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => recibos.Add(p.Values[0].ToString()));
 
       return recibos;
     }
@@ -1730,7 +1730,7 @@ namespace eSocial.BLL
     {
       List<string> iniciativasCAT = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarIniciativaCAT(inCodigoEmpresa, inCodigoFuncionario, inDataAcidente);
-      resultados.ForEach(p => iniciativasCAT.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => iniciativasCAT.Add(p.Values[0].ToString()));
 
       return iniciativasCAT;
     }
@@ -1739,7 +1739,7 @@ namespace eSocial.BLL
     {
       List<string> datas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarDatasExameToxicologico(inCodigoEmpresa, inCodigoFuncionario);
-      resultados.ForEach(p => datas.Add(Convert.ToDateTime(((object[])p.Values)[0]).ToString("yyyy-MM-dd")));
+      resultados.ForEach(p => datas.Add(Convert.ToDateTime(p.Values[0]).ToString("yyyy-MM-dd")));
 
       return datas;
     }
@@ -1748,7 +1748,7 @@ namespace eSocial.BLL
     {
       List<string> matriculas = new List<string>();
       List<SelectStatementResultRow> resultados = TabelaEmpregadorDAL.BuscarMatriculasAdmissoesPreliminares(inCodigoEmpresa, inCpf, inDataAdmissao);
-      resultados.ForEach(p => matriculas.Add(((object[])p.Values)[0].ToString()));
+      resultados.ForEach(p => matriculas.Add(p.Values[0].ToString()));
 
       return matriculas;
     }

@@ -108,7 +108,7 @@ namespace eSocial.DAL
                 return StatusEvento.None;
             }
 
-            return ((object[])inf.ResultSet[1].Rows[0].Values)[0].ToString().ToStatusEvento();
+            return inf.ResultSet[1].Rows[0].Values[0].ToString().ToStatusEvento();
         }
 
         public static void ConsistirContingencia(Evento inEvento, string inStringConexao)

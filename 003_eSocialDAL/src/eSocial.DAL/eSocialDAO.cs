@@ -412,11 +412,11 @@ namespace eSocial.DAL
 
                 for (int linha = 0; linha < resultado.ResultSet[1].Rows.Count(); linha++)
                 {
-                    for (int coluna = 0; coluna < ((object[])resultado.ResultSet[1].Rows[linha].Values).Count(); coluna++)
+                    for (int coluna = 0; coluna < resultado.ResultSet[1].Rows[linha].Values.Count(); coluna++)
                     {
-                        if (((object[])resultado.ResultSet[1].Rows[linha].Values)[coluna] == null)
+                        if (resultado.ResultSet[1].Rows[linha].Values[coluna] == null)
                         {
-                            ((object[])resultado.ResultSet[1].Rows[linha].Values)[coluna] = String.Empty;
+                            resultado.ResultSet[1].Rows[linha].Values[coluna] = String.Empty;
                         }
                     }
                 }
