@@ -1242,8 +1242,8 @@ namespace eSocial.BLL
 
     public bool HabilitarFechamento(string inIdEmpregador, IndicativoApuracao inIndicativoApuracao, IndicativoEmpregador inIndicativoEmpregador)
     {
-      StatusControleFechamento sc = TabelaEmpregadorDAL.BuscarStatusControleFechamento(inIdEmpregador, (int)inIndicativoApuracao);
-      return EmpregadorLiberadoTransmitirFechamento(inIndicativoEmpregador, sc) && AmbienteEmpregadorValido(inIdEmpregador);
+      StatusControleFechamento statusFechamento = TabelaEmpregadorDAL.BuscarStatusControleFechamento(inIdEmpregador, (int)inIndicativoApuracao);
+      return EmpregadorLiberadoTransmitirFechamento(inIndicativoEmpregador, statusFechamento) && AmbienteEmpregadorValido(inIdEmpregador);
     }
 
     public bool HabilitarReabertura(IndicativoEmpregador inIndicativoEmpregador, string inIdEmpregador, string inPeriodoApuracao)
