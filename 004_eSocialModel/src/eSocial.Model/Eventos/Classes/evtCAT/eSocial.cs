@@ -35,13 +35,13 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
             Newtonsoft.Json.Linq.JObject aux_ideEvento = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideevento");
             evtCAT.ideEvento = new T_ideEvento_trab();
             if (!TratamentoJson.TagNulaOuBranca(aux_ideEvento, "indretif")) {
-                evtCAT.ideEvento.indRetif = (sbyte)TratamentoJson.BuscarTagSbyte(aux_ideEvento, "indretif");
+                evtCAT.ideEvento.indRetif = TratamentoJson.BuscarTagSbyte(aux_ideEvento, "indretif");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_ideEvento, "nrrecibo")) {
                 evtCAT.ideEvento.nrRecibo =  TratamentoJson.BuscarTag<string>(aux_ideEvento, "nrrecibo");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_ideEvento, "tpamb")) {
-                evtCAT.ideEvento.tpAmb = (sbyte)TratamentoJson.BuscarTagSbyte(aux_ideEvento, "tpamb");
+                evtCAT.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(aux_ideEvento, "tpamb");
             }
             evtCAT.ideEvento.procEmi = (sbyte)1;
             evtCAT.ideEvento.verProc = Parametro.Versao.ToString();
@@ -51,7 +51,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
             Newtonsoft.Json.Linq.JObject aux_ideEmpregador = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(inNotificacao, "ideempregador");
             evtCAT.ideEmpregador = new T_ideEmpregador();
             if (!TratamentoJson.TagNulaOuBranca(aux_ideEmpregador, "tpinsc")){
-                evtCAT.ideEmpregador.tpInsc = (sbyte)TratamentoJson.BuscarTagSbyte(aux_ideEmpregador, "tpinsc");
+                evtCAT.ideEmpregador.tpInsc = TratamentoJson.BuscarTagSbyte(aux_ideEmpregador, "tpinsc");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_ideEmpregador, "nrinsc")) {
                 evtCAT.ideEmpregador.nrInsc = TratamentoJson.BuscarTag<string>(aux_ideEmpregador, "nrinsc");
@@ -81,7 +81,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                 evtCAT.cat.dtAcid = TratamentoJson.BuscarTagDateTime(aux_cat, "dtacid");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_cat, "tpacid")) {
-                evtCAT.cat.tpAcid = (sbyte)TratamentoJson.BuscarTagSbyte(aux_cat, "tpacid");
+                evtCAT.cat.tpAcid = TratamentoJson.BuscarTagSbyte(aux_cat, "tpacid");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_cat, "hracid")) {
                 evtCAT.cat.hrAcid = TratamentoJson.BuscarTag<string>(aux_cat, "hracid");
@@ -90,7 +90,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                 evtCAT.cat.hrsTrabAntesAcid = TratamentoJson.BuscarTag<string>(aux_cat, "hrstrabantesacid");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_cat, "tpcat")) {
-                evtCAT.cat.tpCat = (sbyte)TratamentoJson.BuscarTagSbyte(aux_cat, "tpcat");
+                evtCAT.cat.tpCat = TratamentoJson.BuscarTagSbyte(aux_cat, "tpcat");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_cat, "indcatobito")) {
                 evtCAT.cat.indCatObito = Conversores.ConversorEnumGenerico.ToEnum<TS_sim_nao>(TratamentoJson.BuscarTag<string>(aux_cat, "indcatobito"));
@@ -106,7 +106,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                 evtCAT.cat.codSitGeradora = TratamentoJson.BuscarTag<string>(aux_cat, "codsitgeradora");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_cat, "iniciatcat")) {
-                evtCAT.cat.iniciatCAT = (sbyte)TratamentoJson.BuscarTagSbyte(aux_cat, "iniciatcat");
+                evtCAT.cat.iniciatCAT = TratamentoJson.BuscarTagSbyte(aux_cat, "iniciatcat");
             }
             if (!TratamentoJson.TagNulaOuBranca(aux_cat, "obscat")) {
                 evtCAT.cat.obsCAT = TratamentoJson.BuscarTag<string>(aux_cat, "obscat");
@@ -123,7 +123,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                 Newtonsoft.Json.Linq.JObject aux_localAcidente = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "localacidente");
                 evtCAT.cat.localAcidente = new eSocialEvtCATCatLocalAcidente();
                 if (!TratamentoJson.TagNulaOuBranca(aux_localAcidente, "tplocal")) {
-                    evtCAT.cat.localAcidente.tpLocal = (sbyte)TratamentoJson.BuscarTagSbyte(aux_localAcidente, "tplocal");
+                    evtCAT.cat.localAcidente.tpLocal = TratamentoJson.BuscarTagSbyte(aux_localAcidente, "tplocal");
                 }
                 if (!TratamentoJson.TagNulaOuBranca(aux_localAcidente, "dsclocal")) {
                     evtCAT.cat.localAcidente.dscLocal = TratamentoJson.BuscarTag<string>(aux_localAcidente, "dsclocal");
@@ -166,7 +166,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                     Newtonsoft.Json.Linq.JObject aux_ideLocalAcid = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_localAcidente, "idelocalacid");
                     evtCAT.cat.localAcidente.ideLocalAcid = new eSocialEvtCATCatLocalAcidenteIdeLocalAcid();
                     if (!TratamentoJson.TagNulaOuBranca(aux_ideLocalAcid, "tpinsc")){
-                        evtCAT.cat.localAcidente.ideLocalAcid.tpInsc = (sbyte)TratamentoJson.BuscarTagSbyte(aux_ideLocalAcid, "tpinsc");
+                        evtCAT.cat.localAcidente.ideLocalAcid.tpInsc = TratamentoJson.BuscarTagSbyte(aux_ideLocalAcid, "tpinsc");
                     }
                     if (!TratamentoJson.TagNulaOuBranca(aux_ideLocalAcid, "nrinsc")) {
                         evtCAT.cat.localAcidente.ideLocalAcid.nrInsc = TratamentoJson.BuscarTag<string>(aux_ideLocalAcid, "nrinsc");
@@ -181,7 +181,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                         evtCAT.cat.parteAtingida.codParteAting = TratamentoJson.BuscarTag<string>(aux_parteAtingida, "codparteating");
                     }
                     if (!TratamentoJson.TagNulaOuBranca(aux_parteAtingida, "lateralidade")) {
-                        evtCAT.cat.parteAtingida.lateralidade = (sbyte)TratamentoJson.BuscarTagSbyte(aux_parteAtingida, "lateralidade");
+                        evtCAT.cat.parteAtingida.lateralidade = TratamentoJson.BuscarTagSbyte(aux_parteAtingida, "lateralidade");
                     }
                 }
                 if (!TratamentoJson.TagNulaOuBranca(aux_cat, "agentecausador") && aux_cat["agentecausador"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
@@ -231,7 +231,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                             evtCAT.cat.atestado.emitente.nmEmit = TratamentoJson.BuscarTag<string>(aux_emitente, "nmemit");
                         }
                         if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "ideoc")) {
-                            evtCAT.cat.atestado.emitente.ideOC = (sbyte)TratamentoJson.BuscarTagSbyte(aux_emitente, "ideoc");
+                            evtCAT.cat.atestado.emitente.ideOC = TratamentoJson.BuscarTagSbyte(aux_emitente, "ideoc");
                         }
                         if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "nroc")) {
                             evtCAT.cat.atestado.emitente.nrOC = TratamentoJson.BuscarTag<string>(aux_emitente, "nroc");

@@ -55,7 +55,7 @@ namespace eSocial.Model.Eventos.Classes.evtExclusao
             (
            "evtExclusao",
            "S3000",
-           (sbyte)2
+           2
            )
         {
 
@@ -72,7 +72,7 @@ namespace eSocial.Model.Eventos.Classes.evtExclusao
             (
            "evtExclusao",
            "S3000",
-           (sbyte)2,
+           2,
             TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "nrinsc"),
             TratamentoJson.BuscarTag<sbyte>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "tpinsc"),
             inTipoEventoNotificacao,

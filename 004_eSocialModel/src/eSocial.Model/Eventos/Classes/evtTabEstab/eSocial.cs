@@ -48,7 +48,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabEstab
         public eSocial() : base(
                 "evtTabEstab",
                 "S1005",
-                (sbyte)1)
+                1)
         { }
 
         public eSocial(
@@ -59,7 +59,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabEstab
             int inDigitoId = 0) : base(
                 "evtTabEstab",
                 "S1005",
-                (sbyte)1,
+                1,
                 TratamentoJson.BuscarTag<string>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "nrinsc"),
                 TratamentoJson.BuscarTag<sbyte>(TratamentoJson.BuscarTag<JObject>(inNotificacao, "ideempregador"), "tpinsc"),
                 inTipoEventoNotificacao,
