@@ -512,10 +512,10 @@ public class eSocial : Evento, IValidador {
                     for (int i = 0; i < treicap.Count; i++)
                     {
                         this.evtAdmissao.vinculo.infoContrato.treiCap[i] = new T_treiCap();
-                        T_treiCap noveltreicap = this.evtAdmissao.vinculo.infoContrato.treiCap[i];
+                        T_treiCap novotreicap = this.evtAdmissao.vinculo.infoContrato.treiCap[i];
                         JObject tr = treicap[i].Value<JObject>();
                         if (!TagNulaOuBranca(tr, "codtreicap"))
-                            noveltreicap.codTreiCap = BuscarTag<string>(tr, "codtreicap");
+                            novotreicap.codTreiCap = BuscarTag<string>(tr, "codtreicap");
                     }
                 }
             }
@@ -1068,8 +1068,8 @@ public class eSocial : Evento, IValidador {
             ocorrencia.IdentificarCampoInvalido(o, e);
             if (ocorrencia.PrimeiroPaiCampoInvalidoEsocial == "dependente")
             {
-                var i = (XElement)o;
-                ocorrencia.CampoInvalidoEsocial = ocorrencia.CampoInvalidoEsocial + " - " + i.Parent.Elements().FirstOrDefault(x => x.Name.LocalName == "nmDep")?.Value;
+                var elemento = (XElement)o;
+                ocorrencia.CampoInvalidoEsocial = ocorrencia.CampoInvalidoEsocial + " - " + elemento.Parent.Elements().FirstOrDefault(x => x.Name.LocalName == "nmDep")?.Value;
             }
             if (Parametro.TelaCargaInicial == TelaCargaInicial.CargaInicial)
             {

@@ -233,11 +233,11 @@ namespace eSocial.Model.Eventos.Classes.evtAltCadastral
 
                             if (!TratamentoJson.TagNulaOuBranca(brasil, "uf"))
                             {
-                                int iteUF = ConversorUF.ToCodigoUF(TratamentoJson.BuscarTag<string>(brasil, "uf"));
+                                int codigoUF = ConversorUF.ToCodigoUF(TratamentoJson.BuscarTag<string>(brasil, "uf"));
 
-                                if (iteUF != 99)
+                                if (codigoUF != 99)
                                 {
-                                    endBrasil.uf = (TS_uf)iteUF;
+                                    endBrasil.uf = (TS_uf)codigoUF;
                                 }
                             }
                         }

@@ -1183,10 +1183,10 @@ namespace eSocial.Model.Eventos.Classes.evtTSVInicio
 
                 if (vOcorrencia.PrimeiroPaiCampoInvalidoEsocial == "dependente")
                 {
-                    XElement _XElement = (XElement)o;
+                    XElement vElemento = (XElement)o;
                     vOcorrencia.CampoInvalidoEsocial = vOcorrencia.CampoInvalidoEsocial +
                                                        " - " +
-                                                       _XElement.Parent.Elements().FirstOrDefault(x => x.Name.LocalName == "nmDep")?.Value;
+                                                       vElemento.Parent.Elements().FirstOrDefault(x => x.Name.LocalName == "nmDep")?.Value;
                 }
 
                 if (Parametro.TelaCargaInicial == Enumeraveis.TelaCargaInicial.CargaInicial)

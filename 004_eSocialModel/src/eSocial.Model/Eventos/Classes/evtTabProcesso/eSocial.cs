@@ -223,10 +223,10 @@ namespace eSocial.Model.Eventos.Classes.evtTabProcesso
 
                     if (!TratamentoJson.TagNulaOuBranca(tagDadosProJud, "ufvara"))
                     {
-                        var result = ConversorUF.ToCodigoUF(TratamentoJson.BuscarTag<string>(tagDadosProJud, "ufvara"));
+                        var codigoUF = ConversorUF.ToCodigoUF(TratamentoJson.BuscarTag<string>(tagDadosProJud, "ufvara"));
 
-                        if (result != 99)
-                            dadosProc.dadosProcJud.ufVara = (TS_uf)result;
+                        if (codigoUF != 99)
+                            dadosProc.dadosProcJud.ufVara = (TS_uf)codigoUF;
                     }
 
                     if (!TratamentoJson.TagNulaOuBranca(tagDadosProJud, "codmunic"))
