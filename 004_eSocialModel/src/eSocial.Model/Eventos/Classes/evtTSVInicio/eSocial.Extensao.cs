@@ -1208,8 +1208,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVInicio
 
         public override Dictionary<string, string> BuscarValoresPorChave(Newtonsoft.Json.Linq.JObject inNotificacao)
         {
-            var _eSocialEvtAdmissao_ = new Model.Eventos.Classes.evtAdmissao.eSocial();
-            return _eSocialEvtAdmissao_.BuscarValoresPorChave(inNotificacao);
+            return new Model.Eventos.Classes.evtAdmissao.eSocial().BuscarValoresPorChave(inNotificacao);
         }
     }
 }
