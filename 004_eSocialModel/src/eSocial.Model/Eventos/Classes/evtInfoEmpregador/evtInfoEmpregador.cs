@@ -108,15 +108,15 @@ namespace eSocial.Model.Eventos.Classes.evtInfoEmpregador
                     var alteracao = new eSocialEvtInfoEmpregadorInfoEmpregadorAlteracao();
                     switch (tipoOperacao)
                     {
-                        case 1:
+                        case (sbyte)Enumeraveis.TipoOperacao.Inclusao:
                             this.PreencherInclusaoAlteracao(operacao, inclusao);
                             this.evtInfoEmpregador.infoEmpregador.Item = inclusao;
                             break;
-                        case 2:
+                        case (sbyte)Enumeraveis.TipoOperacao.Alteracao:
                             this.PreencherInclusaoAlteracao(operacao, alteracao);
                             this.evtInfoEmpregador.infoEmpregador.Item = alteracao;
                             break;
-                        case 3:
+                        case (sbyte)Enumeraveis.TipoOperacao.Exclusao:
                             this.PreencherExclusao(operacao);
                             break;
                     }

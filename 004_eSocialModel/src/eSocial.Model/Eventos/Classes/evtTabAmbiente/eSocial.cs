@@ -77,13 +77,13 @@ namespace eSocial.Model.Eventos.Classes.evtTabAmbiente
 
                     switch (TratamentoJson.BuscarTagSbyte(TratamentoJson.BuscarTag<JObject>(inNotificacao, "metadados"), "operacao"))
                     {
-                        case 1:
+                        case (sbyte)Enumeraveis.TipoOperacao.Inclusao:
                             eSocialEvtTabAmbienteInfoAmbienteInclusao inclusao = new eSocialEvtTabAmbienteInfoAmbienteInclusao();
                             inclusao.ideAmbiente = PreencherIdeAmbiente(tagOperacao);
                             inclusao.dadosAmbiente = PreencherDadosAmbiente(tagOperacao);
                             evtTabAmbiente.infoAmbiente.Item = inclusao;
                             break;
-                        case 2:
+                        case (sbyte)Enumeraveis.TipoOperacao.Alteracao:
                             eSocialEvtTabAmbienteInfoAmbienteAlteracao alteracao = new eSocialEvtTabAmbienteInfoAmbienteAlteracao();
                             alteracao.ideAmbiente = PreencherIdeAmbiente(tagOperacao);
                             alteracao.dadosAmbiente = PreencherDadosAmbiente(tagOperacao);
@@ -102,7 +102,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabAmbiente
 
                             evtTabAmbiente.infoAmbiente.Item = alteracao;
                             break;
-                        case 3:
+                        case (sbyte)Enumeraveis.TipoOperacao.Exclusao:
                             eSocialEvtTabAmbienteInfoAmbienteExclusao exclusao = new eSocialEvtTabAmbienteInfoAmbienteExclusao();
                             exclusao.ideAmbiente = PreencherIdeAmbiente(tagOperacao);
                             evtTabAmbiente.infoAmbiente.Item = exclusao;

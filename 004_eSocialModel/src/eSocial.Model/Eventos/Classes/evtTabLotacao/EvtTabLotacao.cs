@@ -142,15 +142,15 @@ namespace eSocial.Model.Eventos.Classes.evtTabLotacao
 
                     switch (operacao)
                     {
-                        case 1:
+                        case (sbyte)Enumeraveis.TipoOperacao.Inclusao:
                             PreencherInclusaoAlteracao(tagOperacao, infoLotacaoInclusao);
                             evtTabLotacao.infoLotacao.Item = infoLotacaoInclusao;
                             break;
-                        case 2:
+                        case (sbyte)Enumeraveis.TipoOperacao.Alteracao:
                             PreencherInclusaoAlteracao(tagOperacao, infoLotacaoAlteracao);
                             evtTabLotacao.infoLotacao.Item = infoLotacaoAlteracao;
                             break;
-                        case 3:
+                        case (sbyte)Enumeraveis.TipoOperacao.Exclusao:
                             PreencherExclusao(tagOperacao);
                             break;
                     }

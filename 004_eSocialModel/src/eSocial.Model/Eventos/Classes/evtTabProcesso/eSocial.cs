@@ -108,15 +108,15 @@ namespace eSocial.Model.Eventos.Classes.evtTabProcesso
                     eSocialEvtTabProcessoInfoProcessoAlteracao alteracao = new eSocialEvtTabProcessoInfoProcessoAlteracao();
                     switch (tipoOperacao)
                     {
-                        case 1:
+                        case (sbyte)Enumeraveis.TipoOperacao.Inclusao:
                             PreencherInclusaoAlteracao(tagOperacao, inclusao);
                             evtTabProcesso.infoProcesso.Item = inclusao;
                             break;
-                        case 2:
+                        case (sbyte)Enumeraveis.TipoOperacao.Alteracao:
                             PreencherInclusaoAlteracao(tagOperacao, alteracao);
                             evtTabProcesso.infoProcesso.Item = alteracao;
                             break;
-                        case 3:
+                        case (sbyte)Enumeraveis.TipoOperacao.Exclusao:
                             PreencherExclusao(tagOperacao);
                             break;
                     }

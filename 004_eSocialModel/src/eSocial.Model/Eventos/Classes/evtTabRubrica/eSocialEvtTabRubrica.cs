@@ -95,15 +95,15 @@ public class eSocial : Evento, IValidador {
                 eSocialEvtTabRubricaInfoRubricaInclusao inclusao = new eSocialEvtTabRubricaInfoRubricaInclusao();
                 eSocialEvtTabRubricaInfoRubricaAlteracao alteracao = new eSocialEvtTabRubricaInfoRubricaAlteracao();
                 switch (operacao) {
-                    case 1:
+                    case (sbyte)Enumeraveis.TipoOperacao.Inclusao:
                         PreencherInclusaoAlteracao(tagOperacao, inclusao);
                         this.evtTabRubrica.infoRubrica.Item = inclusao;
                         break;
-                    case 2:
+                    case (sbyte)Enumeraveis.TipoOperacao.Alteracao:
                         PreencherInclusaoAlteracao(tagOperacao, alteracao);
                         this.evtTabRubrica.infoRubrica.Item = alteracao;
                         break;
-                    case 3:
+                    case (sbyte)Enumeraveis.TipoOperacao.Exclusao:
                         PreencherExclusao(tagOperacao);
                         break;
                 }
