@@ -89,7 +89,7 @@ namespace eSocial.Model.Eventos.Classes.evtAdmPrelim
                 {
                     evtAdmPrelim.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
-                evtAdmPrelim.ideEvento.procEmi = 1;
+                evtAdmPrelim.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtAdmPrelim.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && (inNotificacao["ideempregador"].Type == JTokenType.Object))

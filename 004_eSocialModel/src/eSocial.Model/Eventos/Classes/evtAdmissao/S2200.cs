@@ -79,7 +79,7 @@ public class eSocial : Evento, IValidador {
                 this.evtAdmissao.ideEvento.nrRecibo = BuscarTag<string>(ideevento, "nrrecibo");
             if (!TagNulaOuBranca(ideevento, "tpamb"))
                 this.evtAdmissao.ideEvento.tpAmb = BuscarTagSbyte(ideevento, "tpamb");
-            this.evtAdmissao.ideEvento.procEmi = 1;
+            this.evtAdmissao.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
             this.evtAdmissao.ideEvento.verProc = Parametro.Versao.ToString();
         }
 

@@ -90,7 +90,7 @@ namespace eSocial.Model.Eventos.Classes.evtAfastTemp
                 if (!TratamentoJson.TagNulaOuBranca(ideEvento, "tpamb"))
                     this.evtAfastTemp.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
 
-                this.evtAfastTemp.ideEvento.procEmi = 1;
+                this.evtAfastTemp.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtAfastTemp.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

@@ -93,7 +93,7 @@ namespace eSocial.Model.Eventos.Classes.evtAltCadastral
                     this.evtAltCadastral.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
 
-                this.evtAltCadastral.ideEvento.procEmi = 1;
+                this.evtAltCadastral.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtAltCadastral.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

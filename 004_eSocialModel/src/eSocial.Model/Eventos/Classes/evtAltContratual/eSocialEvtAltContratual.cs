@@ -72,7 +72,7 @@ namespace eSocial.Model.Eventos.Classes.evtAltContratual {
                 if (!TratamentoJson.TagNulaOuBranca(tagIdeevento, "tpamb")) {
                     this.evtAltContratual.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(tagIdeevento, "tpamb");
                 }
-                this.evtAltContratual.ideEvento.procEmi = 1;
+                this.evtAltContratual.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtAltContratual.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!(TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") 

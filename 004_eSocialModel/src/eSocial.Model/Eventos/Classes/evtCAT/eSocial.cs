@@ -43,7 +43,7 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
             if (!TratamentoJson.TagNulaOuBranca(aux_ideEvento, "tpamb")) {
                 evtCAT.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(aux_ideEvento, "tpamb");
             }
-            evtCAT.ideEvento.procEmi = (sbyte)1;
+            evtCAT.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
             evtCAT.ideEvento.verProc = Parametro.Versao.ToString();
         }
         // ideEmpregador

@@ -104,7 +104,7 @@ namespace eSocial.Model.Eventos.Classes.evtComProd
                     evtComProd.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideevento, "tpamb");
                 }
 
-                evtComProd.ideEvento.procEmi = 1;
+                evtComProd.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtComProd.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

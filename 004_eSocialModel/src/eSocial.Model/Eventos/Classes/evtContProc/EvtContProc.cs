@@ -74,7 +74,7 @@ namespace eSocial.Model.Eventos.Classes.evtContProc {
                 if (!TratamentoJson.TagNulaOuBranca(ideEventoInfo, "tpamb"))
                     evtContProc.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEventoInfo, "tpamb");
 
-                evtContProc.ideEvento.procEmi = 1;
+                evtContProc.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtContProc.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

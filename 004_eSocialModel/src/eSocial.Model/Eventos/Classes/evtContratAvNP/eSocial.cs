@@ -101,7 +101,7 @@ namespace eSocial.Model.Eventos.Classes.evtContratAvNP
                     evtContratAvNP.ideEvento.tpAmb = Model.TratamentoJson.BuscarTagSbyte(jsonideEvento, "tpamb");
                 }
 
-                evtContratAvNP.ideEvento.procEmi = 1;
+                evtContratAvNP.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtContratAvNP.ideEvento.verProc = Model.Parametro.Versao.ToString();
             }
 

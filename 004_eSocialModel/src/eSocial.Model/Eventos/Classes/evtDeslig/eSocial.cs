@@ -105,7 +105,7 @@ namespace eSocial.Model.Eventos.Classes.evtDeslig
                     if (!lIdeEvento.TagNulaOuBranca("tpamb"))
                         evtDeslig.ideEvento.tpAmb = lIdeEvento.BuscarTagSbyte("tpamb");
 
-                    evtDeslig.ideEvento.procEmi = 1;
+                    evtDeslig.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                     evtDeslig.ideEvento.verProc = Parametro.Versao.ToString();
                 }
             }

@@ -52,7 +52,7 @@ namespace eSocial.Model.Eventos.Classes.evtExcProcTrab
                 {
                     evtExcProcTrab.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideevento, "tpamb");
                 }
-                evtExcProcTrab.ideEvento.procEmi = 1;
+                evtExcProcTrab.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtExcProcTrab.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador")

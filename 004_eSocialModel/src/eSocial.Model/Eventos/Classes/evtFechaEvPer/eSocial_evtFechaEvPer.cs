@@ -66,7 +66,7 @@ namespace eSocial.Model.Eventos.Classes.evtFechaEvPer
                 if (!TratamentoJson.TagNulaOuBranca(ideEvento, "tpamb")) {
                     evtFechaEvPer.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
-                evtFechaEvPer.ideEvento.procEmi = 1;
+                evtFechaEvPer.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtFechaEvPer.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type.Equals(Newtonsoft.Json.Linq.JTokenType.Object))

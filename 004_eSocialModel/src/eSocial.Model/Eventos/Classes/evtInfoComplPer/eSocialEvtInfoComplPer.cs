@@ -78,7 +78,7 @@ namespace eSocial.Model.Eventos.Classes.evtInfoComplPer {
                 {
                     evtInfoComplPer.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
-                evtInfoComplPer.ideEvento.procEmi = 1;
+                evtInfoComplPer.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtInfoComplPer.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

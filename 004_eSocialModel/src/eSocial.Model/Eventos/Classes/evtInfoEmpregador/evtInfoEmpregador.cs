@@ -73,7 +73,7 @@ namespace eSocial.Model.Eventos.Classes.evtInfoEmpregador
                     this.evtInfoEmpregador.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
 
-                this.evtInfoEmpregador.ideEvento.procEmi = 1;
+                this.evtInfoEmpregador.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtInfoEmpregador.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

@@ -103,7 +103,7 @@ namespace eSocial.Model.Eventos.Classes.evtPgtos
                     this.evtPgtos.ideEvento.tpAmb =
                         TratamentoJson.BuscarTagSbyte(jIdeEvento, "tpamb");
 
-                this.evtPgtos.ideEvento.procEmi = 1;
+                this.evtPgtos.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
 
                 this.evtPgtos.ideEvento.verProc = Parametro.Versao.ToString();
             }

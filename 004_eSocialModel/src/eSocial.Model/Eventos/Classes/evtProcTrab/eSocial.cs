@@ -76,7 +76,7 @@ this.evtProcTrab.ideEvento = new T_ideEvento_trab();
 if(!TratamentoJson.TagNulaOuBranca(ideEvento, "indretif")){this.evtProcTrab.ideEvento.indRetif = TratamentoJson.BuscarTagSbyte(ideEvento, "indretif");}
 if(!TratamentoJson.TagNulaOuBranca(ideEvento, "nrrecibo")){this.evtProcTrab.ideEvento.nrRecibo = TratamentoJson.BuscarTag < string > (ideEvento, "nrrecibo");}
 if(!TratamentoJson.TagNulaOuBranca(ideEvento, "tpamb")){this.evtProcTrab.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");}
-			this.evtProcTrab.ideEvento.procEmi = 1;
+			this.evtProcTrab.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
 			this.evtProcTrab.ideEvento.verProc = Parametro.Versao.ToString();}
 if(!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type == JTokenType.Object)
 {

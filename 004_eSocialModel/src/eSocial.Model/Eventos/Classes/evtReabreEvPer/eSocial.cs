@@ -63,7 +63,7 @@ namespace eSocial.Model.Eventos.Classes.evtReabreEvPer
                 if (!TratamentoJson.TagNulaOuBranca(ideEvento, "tpamb")) {
                     evtReabreEvPer.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
-                evtReabreEvPer.ideEvento.procEmi = 1;
+                evtReabreEvPer.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtReabreEvPer.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type.Equals(Newtonsoft.Json.Linq.JTokenType.Object))

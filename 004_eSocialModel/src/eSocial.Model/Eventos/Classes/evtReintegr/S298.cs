@@ -88,7 +88,7 @@ namespace eSocial.Model.Eventos.Classes.evtReintegr
                 {
                     this.evtReintegr.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
                 }
-                this.evtReintegr.ideEvento.procEmi = 1; //Processo de emissão é sempre através do aplicativo Empregador WEB ==> 1 na planilha
+                this.evtReintegr.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador; //Processo de emissão é sempre através do aplicativo Empregador WEB ==> 1 na planilha
                 this.evtReintegr.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

@@ -114,7 +114,7 @@ namespace eSocial.Model.Eventos.Classes.evtRemun
                     evtRemun.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(jIdeEvento, "tpamb");
                 }
 
-                evtRemun.ideEvento.procEmi = 1;
+                evtRemun.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtRemun.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type == JTokenType.Object)

@@ -78,7 +78,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVAltContr
                 {
                     this.evtTSVAltContr.ideEvento.tpAmb = jObjectIdeEvento.BuscarTagSbyte("tpamb");
                 }
-                this.evtTSVAltContr.ideEvento.procEmi = 1;
+                this.evtTSVAltContr.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtTSVAltContr.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!inNotificacao.TagNulaOuBranca("ideempregador") && inNotificacao["ideempregador"].Type == JTokenType.Object)

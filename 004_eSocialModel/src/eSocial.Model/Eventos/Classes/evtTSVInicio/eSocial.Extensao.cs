@@ -104,7 +104,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVInicio
                     this.evtTSVInicio.ideEvento.tpAmb = vIdeEvento.BuscarTagSbyte("tpamb");
                 }
 
-                this.evtTSVInicio.ideEvento.procEmi = 1; // nao contemplado
+                this.evtTSVInicio.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador; // nao contemplado
                 this.evtTSVInicio.ideEvento.verProc = Parametro.Versao.ToString(); // nao contemplado
             }
                         

@@ -108,7 +108,7 @@ namespace eSocial.Model.Eventos.Classes.evtTSVTermino
                 {
                     evtTSVTermino.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(lIdeEvento, "tpamb");
                 }
-                evtTSVTermino.ideEvento.procEmi = (byte)1;
+                evtTSVTermino.ideEvento.procEmi = (byte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtTSVTermino.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

@@ -47,7 +47,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabAmbiente
                 if (!TratamentoJson.TagNulaOuBranca(tagIdeEvento, "tpamb"))
                     evtTabAmbiente.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(tagIdeEvento, "tpamb");
 
-                evtTabAmbiente.ideEvento.procEmi = 1;
+                evtTabAmbiente.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtTabAmbiente.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

@@ -90,7 +90,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabLotacao
                 }
 
                 // Nota: Campo preenchido automaticamente.
-                evtTabLotacao.ideEvento.procEmi = 1;
+                evtTabLotacao.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
 
                 // Nota: Campo preenchido automaticamente.
                 evtTabLotacao.ideEvento.verProc = Parametro.Versao.ToString();

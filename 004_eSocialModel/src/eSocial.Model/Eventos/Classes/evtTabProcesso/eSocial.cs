@@ -75,7 +75,7 @@ namespace eSocial.Model.Eventos.Classes.evtTabProcesso
                 if (!TratamentoJson.TagNulaOuBranca(tagIdEvento, "tpamb"))
                     evtTabProcesso.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(tagIdEvento, "tpamb");
 
-                evtTabProcesso.ideEvento.procEmi = 1;
+                evtTabProcesso.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtTabProcesso.ideEvento.verProc = Parametro.Versao.ToString();
             }
 

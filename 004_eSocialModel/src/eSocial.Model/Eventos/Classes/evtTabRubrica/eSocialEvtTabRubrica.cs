@@ -71,7 +71,7 @@ public class eSocial : Evento, IValidador {
             if (!TratamentoJson.TagNulaOuBranca(ideEvento, "tpamb")) {
                 this.evtTabRubrica.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
             }
-            this.evtTabRubrica.ideEvento.procEmi = 1;
+            this.evtTabRubrica.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
             this.evtTabRubrica.ideEvento.verProc = Parametro.Versao.ToString();
         }
         if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && inNotificacao["ideempregador"].Type == JTokenType.Object) {

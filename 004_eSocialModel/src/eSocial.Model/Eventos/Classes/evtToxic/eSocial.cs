@@ -79,7 +79,7 @@ namespace eSocial.Model.Eventos.Classes.evtToxic
                 {
                     this.evtToxic.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(objectIdeEvento, "tpamb");
                 }
-                this.evtToxic.ideEvento.procEmi = 1;
+                this.evtToxic.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 this.evtToxic.ideEvento.verProc = Parametro.Versao.ToString();
             }
             if (!TratamentoJson.TagNulaOuBranca(inNotificacao, "ideempregador") && (inNotificacao["ideempregador"].Type == JTokenType.Object))

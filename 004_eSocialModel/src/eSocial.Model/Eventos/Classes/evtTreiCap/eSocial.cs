@@ -64,7 +64,7 @@ namespace eSocial.Model.Eventos.Classes.evtTreiCap
                     evtTreiCap.ideEvento.nrRecibo = TratamentoJson.BuscarTag<string>(ideEvento, "nrrecibo");
                 if (!TratamentoJson.TagNulaOuBranca(ideEvento, "tpamb"))
                     evtTreiCap.ideEvento.tpAmb = TratamentoJson.BuscarTagSbyte(ideEvento, "tpamb");
-                evtTreiCap.ideEvento.procEmi = 1;
+                evtTreiCap.ideEvento.procEmi = (sbyte)Parametro.ProcessoEmissor.AplicativoSeuEmpregador;
                 evtTreiCap.ideEvento.verProc = Parametro.Versao.ToString();
             }
 
