@@ -375,9 +375,9 @@ namespace eSocial.Model.Eventos.Classes.evtComProd
             arquivo.Validate(BuscaEsquema.BuscarEsquema("evtComProd"), (o, e) =>
             {
                 // Inicializando o objeto erro
-                Ocorrencia temp = new Ocorrencia();
-                temp.IdentificarCampoInvalido(o, e);
-                ocorrencias.Add(temp);
+                Ocorrencia ocorrencia = new Ocorrencia();
+                ocorrencia.IdentificarCampoInvalido(o, e);
+                ocorrencias.Add(ocorrencia);
             });
 
             return ocorrencias;

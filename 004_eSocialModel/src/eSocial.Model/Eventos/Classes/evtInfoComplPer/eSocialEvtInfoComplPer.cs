@@ -117,13 +117,13 @@ namespace eSocial.Model.Eventos.Classes.evtInfoComplPer {
 
             if (TratamentoJson.TagNulaOuBranca(inNotificacao, "infosubstpatropport") == false && inNotificacao["infosubstpatropport"].Type == Newtonsoft.Json.Linq.JTokenType.Array)
             {
-                var arrAux = inNotificacao?.BuscarTag<Newtonsoft.Json.Linq.JArray>("infosubstpatropport");
-                evtInfoComplPer.infoSubstPatrOpPort = new Eventos.Classes.evtInfoComplPer.eSocialEvtInfoComplPerInfoSubstPatrOpPort[arrAux.Count];
-                for (var i = 0; i < arrAux.Count; i++)
+                var arrayInfoSubstPatrOpPort = inNotificacao?.BuscarTag<Newtonsoft.Json.Linq.JArray>("infosubstpatropport");
+                evtInfoComplPer.infoSubstPatrOpPort = new Eventos.Classes.evtInfoComplPer.eSocialEvtInfoComplPerInfoSubstPatrOpPort[arrayInfoSubstPatrOpPort.Count];
+                for (var i = 0; i < arrayInfoSubstPatrOpPort.Count; i++)
                 {
                     evtInfoComplPer.infoSubstPatrOpPort[i] = new Eventos.Classes.evtInfoComplPer.eSocialEvtInfoComplPerInfoSubstPatrOpPort();
                     var itemInfoSubstPatrOpPort = evtInfoComplPer.infoSubstPatrOpPort[i];
-                    var obj = Newtonsoft.Json.Linq.Extensions.Value<Newtonsoft.Json.Linq.JObject>(arrAux[i]);
+                    var obj = Newtonsoft.Json.Linq.Extensions.Value<Newtonsoft.Json.Linq.JObject>(arrayInfoSubstPatrOpPort[i]);
                     
                     if (TratamentoJson.TagNulaOuBranca(obj, "codlotacao") == false)
                     {
