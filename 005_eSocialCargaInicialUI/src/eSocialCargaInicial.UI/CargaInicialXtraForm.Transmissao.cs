@@ -348,12 +348,12 @@ namespace eSocialCargaInicial.UI
 
 				UtilitariosTelaSplash.Close(SplashScreenManager);
 
-				List<EmpregadorCargaInicial> empregadoresConBuddy = empregadoresTransmissao.Where(p => p.Ocorrencias != null && p.Ocorrencias.Count > 0).ToList();
+				List<EmpregadorCargaInicial> empregadoresComOcorrencias = empregadoresTransmissao.Where(p => p.Ocorrencias != null && p.Ocorrencias.Count > 0).ToList();
 				EmpregadoresGridControl.RefreshDataSource();
 				AtualizarSimpleButton.PerformClick();
 				#endregion
 
-				if (empregadoresConBuddy.Count == 0)
+				if (empregadoresComOcorrencias.Count == 0)
 				{
 					List<EmpregadorCargaInicial> empregadoresPendentes = new List<EmpregadorCargaInicial>();
 					if (Faseamento2CheckEdit.Checked)
@@ -380,7 +380,7 @@ namespace eSocialCargaInicial.UI
 				}
 				else //FALHOU
 				{
-					RelatarFalhasValidacao(empregadoresConBuddy);
+					RelatarFalhasValidacao(empregadoresComOcorrencias);
 				}
 			}
 			catch (Exception ex)
