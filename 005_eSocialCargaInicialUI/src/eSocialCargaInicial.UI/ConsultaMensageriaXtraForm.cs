@@ -237,7 +237,7 @@ namespace eSocialCargaInicial.UI
         private void SearchLookUpEdit_Popup(object sender, EventArgs e)
         {
             IPopupControl obj = (sender as IPopupControl);
-            Control popup = (obj as IPopupControl).PopupWindow;
+            Control popup = obj.PopupWindow;
             SearchEditLookUpPopup popupControl = popup.Controls[3] as SearchEditLookUpPopup;
             LayoutControl layoutControl1 = popupControl.Controls[0] as DevExpress.XtraLayout.LayoutControl;
             LayoutControlGroup layoutControlRoot = layoutControl1.Items[0] as LayoutControlGroup;
