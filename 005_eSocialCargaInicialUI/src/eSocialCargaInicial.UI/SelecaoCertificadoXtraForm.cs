@@ -90,9 +90,9 @@ namespace eSocialCargaInicial.UI
                 Confirmar = true;
                 Close();
             }
-            catch (System.Security.Cryptography.CryptographicException red)
+            catch (System.Security.Cryptography.CryptographicException ex)
             {
-                XtraMessageBox.Show(Parametro.MensagemErro(red, true), Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(Parametro.MensagemErro(ex, true), Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
