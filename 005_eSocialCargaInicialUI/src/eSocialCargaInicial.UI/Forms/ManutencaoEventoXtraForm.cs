@@ -57,7 +57,7 @@ namespace eSocialCargaInicial.UI
 
         private void ManutencaoEventoXtraForm_Load(object sender, EventArgs e)
         {
-            bool isEvento0 = TipoEvento == "S1000" || TipoEvento == "S1005" ||
+            bool ehEventoDeTabela = TipoEvento == "S1000" || TipoEvento == "S1005" ||
                              TipoEvento == "S1010" || TipoEvento == "S1020" ||
                              TipoEvento == "S1030" || TipoEvento == "S1050" ||
                              TipoEvento == "S1070";
@@ -77,11 +77,11 @@ namespace eSocialCargaInicial.UI
                 case TipoManutencaoEvento.IncluirEvento:
 
                     this.Text = "Incluir";
-                    OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = isEvento0 ? "Inclusão" : "Original", Value = "1" });
+                    OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = ehEventoDeTabela ? "Inclusão" : "Original", Value = "1" });
 
                     if (Parametro.TelaCargaInicial == TelaCargaInicial.ConsultaMensageria && TipoEvento != "S1295" && TipoEvento != "S1298" && TipoEvento != "S1299")
                     {
-                        OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = isEvento0 ? "Alteração" : "Retificação", Value = "2" });
+                        OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = ehEventoDeTabela ? "Alteração" : "Retificação", Value = "2" });
                     }
 
                     break;
@@ -102,8 +102,8 @@ namespace eSocialCargaInicial.UI
                     }
                     else
                     {
-                        OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = isEvento0 ? "Inclusão" : "Original", Value = "1" });
-                        OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = isEvento0 ? "Alteração" : "Retificação", Value = "2" });
+                        OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = ehEventoDeTabela ? "Inclusão" : "Original", Value = "1" });
+                        OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = ehEventoDeTabela ? "Alteração" : "Retificação", Value = "2" });
                         OperacaoComboBoxEdit.Properties.Items.Add(new ItemComboBoxEdit { Text = "Exclusão", Value = "3" });
                     }
 
