@@ -513,9 +513,9 @@ namespace eSocialCargaInicial.UI
                 return;
 
             string seqAtivo = EventoTabbedView.ActiveDocument.Caption;
-            bool ehS2200outS2300 = seqAtivo.Equals(TipoEventoConstante.TipoEventoS2200) || seqAtivo.Equals(TipoEventoConstante.TipoEventoS2300);
+            bool ehS2200ouS2300 = seqAtivo.Equals(TipoEventoConstante.TipoEventoS2200) || seqAtivo.Equals(TipoEventoConstante.TipoEventoS2300);
 
-            ExcluirFuncionarioBarButtonItem.Enabled = ehS2200outS2300 && TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador);
+            ExcluirFuncionarioBarButtonItem.Enabled = ehS2200ouS2300 && TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador);
         }
 
         private bool EhConsultaAtual(ConsultaEvento inConsulta)
