@@ -33,7 +33,7 @@ namespace eSocialCargaInicial.UI
                 UtilitariosTelaSplash.Show(SplashScreenManager);
 
                 List<ConsultaEvento> lConsultaEvento = new List<ConsultaEvento>();
-                foreach (EmpregadorMensageria lEmpregadoresMensageria1 in lEmpregadoresMensageria)
+                foreach (EmpregadorMensageria lEmpregadorMensageria in lEmpregadoresMensageria)
                 {
                     List<ConsultaEvento> lConsultaEventoAux = new List<ConsultaEvento>();
                     foreach (String lEventoAux in TabelasControle.ListarEventos())
@@ -41,8 +41,8 @@ namespace eSocialCargaInicial.UI
                         if (lEventoAux == "S1200A" && !Parametro.EhDezembro()) continue;//Só ocorre em dezembro
                         List<ConsultaEvento> lConsultaEventoAux1 =
                             TabelaEmpregadorBLL.BuscarTransmissoesPorTabela(lEventoAux,
-                                RgxNaoNumericos.Replace(lEmpregadoresMensageria1.Id, string.Empty),
-                                lEmpregadoresMensageria1.RazaoSocialMatriz, false, false);
+                                RgxNaoNumericos.Replace(lEmpregadorMensageria.Id, string.Empty),
+                                lEmpregadorMensageria.RazaoSocialMatriz, false, false);
                         lConsultaEventoAux.AddRange(lConsultaEventoAux1);
                     }
                     lConsultaEvento.AddRange(lConsultaEventoAux.FindAll(p => p.Ocorrencias.Count > 0));
