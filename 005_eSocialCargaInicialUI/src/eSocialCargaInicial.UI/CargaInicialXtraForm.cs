@@ -292,7 +292,7 @@ namespace eSocialCargaInicial.UI
                                                          p.GrupoEstabelecimentoMatriz == (Grupo2CheckEdit.Checked ? GrupoFaseamento.Grupo2 : 0) ||
                                                          p.GrupoEstabelecimentoMatriz == (Grupo3CheckEdit.Checked ? GrupoFaseamento.Grupo3 : 0) ||
                                                          p.GrupoEstabelecimentoMatriz == (Grupo8CheckEdit.Checked ? GrupoFaseamento.Grupo8 : 0) ||
-                                                         p.GrupoEstabelecimentoMatriz == 0)).ToList();
+                                                         p.GrupoEstabelecimentoMatriz == GrupoFaseamento.None)).ToList();
         }
 
         private void CheckEdits_CheckedChanged(object sender, EventArgs e)

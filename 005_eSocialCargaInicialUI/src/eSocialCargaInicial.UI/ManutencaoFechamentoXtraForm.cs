@@ -6,6 +6,7 @@ namespace eSocialCargaInicial.UI
     using eSocial.Model.Dicionarios;
     using eSocial.Model.Eventos.Suporte;
     using eSocial.Model.Enumeraveis;
+    using eSocialCargaInicial.UI.Constante;
     using static eSocial.Model.TratamentoRegex;
     using System;
     using System.Collections.Generic;
@@ -282,7 +283,7 @@ namespace eSocialCargaInicial.UI
             {
                 this.IndicativoComercializacaoComboBoxEdit.Properties.Items.Add("S");
             }
-            else if (TipoPessoa == 2)
+            else if (TipoPessoa == (int)TipoPessoaAberturaEmpregador.PessoaFisica)
             {
                 this.IndicativoComercializacaoComboBoxEdit.Properties.Items.Add("N");
                 this.IndicativoComercializacaoComboBoxEdit.Properties.Items.Add("S");
