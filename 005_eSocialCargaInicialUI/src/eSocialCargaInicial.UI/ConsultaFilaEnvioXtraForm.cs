@@ -68,9 +68,7 @@ namespace eSocialCargaInicial.UI
             // De-Marca todos
             DesmarcarTodosSimpleButton.PerformClick();
 
-            var inEventos = Eventos;
-
-            EventosGridControl.DataSource = VerificarCheckEdits(inEventos);
+            EventosGridControl.DataSource = VerificarCheckEdits(Eventos);
             EventosGridView.BestFitColumns();
             EventosGridControl.RefreshDataSource();
         }
