@@ -199,7 +199,7 @@ namespace eSocialCargaInicial.UI
                                                                 && p.StatusEvento != StatusEvento.Aguardando1Envio
                                                                 && p.StatusEvento != StatusEvento.EnvioInterrompido);
 
-                string inMensagem = string.Empty;
+                string mensagem = string.Empty;
 
                 // Caso todos estejam aptos a serem removidos passa, caso contrario exibe uma mensagem avisando.
                 if (itensNaoAptos.Count >= 1)
@@ -209,14 +209,14 @@ namespace eSocialCargaInicial.UI
                     // Verifica se todos os eventos selecionados não estão mais fila de envio
                     if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.None).Count == itensSelecionados.Count)
                     {
-                        inMensagem = "Os eventos já não se encontram mais na Fila de Envio.";
+                        mensagem = "Os eventos já não se encontram mais na Fila de Envio.";
                     }
                     else
                     {
-                        inMensagem = "Um ou mais eventos não podem ser removidos, apenas eventos que estão com status <b>Processando</b>, <b>Aguardando Reenvio</b>, <b>Aguardando 1º Envio</b> ou <b>Envio Interrompido</b> podem ser removidos. Favor verificar!";
+                        mensagem = "Um ou mais eventos não podem ser removidos, apenas eventos que estão com status <b>Processando</b>, <b>Aguardando Reenvio</b>, <b>Aguardando 1º Envio</b> ou <b>Envio Interrompido</b> podem ser removidos. Favor verificar!";
                     }
 
-                    XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     AtualizarSimpleButton.PerformClick();
                     return;
@@ -227,9 +227,9 @@ namespace eSocialCargaInicial.UI
 
                     var multiplosEventos = itensSelecionados.Count > 1 ? true : false;
 
-                    inMensagem = multiplosEventos ? $"Confirma a remoção dos {itensSelecionados.Count} eventos selecionados?" : "Confirma a remoção do evento selecionado?";
+                    mensagem = multiplosEventos ? $"Confirma a remoção dos {itensSelecionados.Count} eventos selecionados?" : "Confirma a remoção do evento selecionado?";
 
-                    DialogResult diResult = XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult diResult = XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (diResult != DialogResult.Yes)
                         return;
 
@@ -241,9 +241,9 @@ namespace eSocialCargaInicial.UI
 
                     UtilitariosTelaSplash.Close(SplashScreenManager);
 
-                    inMensagem = multiplosEventos ? "Eventos removidos com sucesso." : "Evento removido com sucesso.";
+                    mensagem = multiplosEventos ? "Eventos removidos com sucesso." : "Evento removido com sucesso.";
 
-                    XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     AtualizarSimpleButton.PerformClick();
                 }
             }
@@ -271,7 +271,7 @@ namespace eSocialCargaInicial.UI
                 var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.AguardandoReenvio
                                                                 && p.StatusEvento != StatusEvento.Aguardando1Envio);
 
-                string inMensagem = string.Empty;
+                string mensagem = string.Empty;
 
                 // Caso todos estejam aptos a serem interrompidos, passa caso contrario exibe uma mensagem avisando.
                 if (itensNaoAptos.Count >= 1)
@@ -280,22 +280,22 @@ namespace eSocialCargaInicial.UI
 
                     if (itensSelecionados.Count == 1 && itensNaoAptos[0].StatusEvento == StatusEvento.EnvioInterrompido)
                     {
-                        inMensagem = "O evento já está interrompido.";
+                        mensagem = "O evento já está interrompido.";
                     }
                     else if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.EnvioInterrompido).Count == itensSelecionados.Count)
                     {
-                        inMensagem = "Os eventos já estão interrompidos.";
+                        mensagem = "Os eventos já estão interrompidos.";
                     }
                     else if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.None).Count == itensSelecionados.Count)
                     {
-                        inMensagem = "Os eventos já não se encontram mais na Fila de Envio.";
+                        mensagem = "Os eventos já não se encontram mais na Fila de Envio.";
                     }
                     else
                     {
-                        inMensagem = "Um ou mais eventos não podem ser interrompidos, apenas eventos que estão com status <b>Aguardando Reenvio</b> ou <b>Aguardando 1º Envio</b> podem ser interrompidos. Favor verificar!";
+                        mensagem = "Um ou mais eventos não podem ser interrompidos, apenas eventos que estão com status <b>Aguardando Reenvio</b> ou <b>Aguardando 1º Envio</b> podem ser interrompidos. Favor verificar!";
                     }
 
-                    XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     AtualizarSimpleButton.PerformClick();
                     return;
@@ -306,9 +306,9 @@ namespace eSocialCargaInicial.UI
 
                     var multiplosEventos = itensSelecionados.Count > 1 ? true : false;
 
-                    inMensagem = multiplosEventos ? $"Confirma a interrupção dos {itensSelecionados.Count} eventos selecionados?" : "Confirma a interrupção do evento selecionado?";
+                    mensagem = multiplosEventos ? $"Confirma a interrupção dos {itensSelecionados.Count} eventos selecionados?" : "Confirma a interrupção do evento selecionado?";
 
-                    DialogResult diResult = XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult diResult = XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (diResult != DialogResult.Yes)
                         return;
 
@@ -320,9 +320,9 @@ namespace eSocialCargaInicial.UI
 
                     UtilitariosTelaSplash.Close(SplashScreenManager);
 
-                    inMensagem = multiplosEventos ? "Eventos interrompidos com sucesso." : "Evento interrompido com sucesso.";
+                    mensagem = multiplosEventos ? "Eventos interrompidos com sucesso." : "Evento interrompido com sucesso.";
 
-                    XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     AtualizarSimpleButton.PerformClick();
                 }
             }
@@ -349,7 +349,7 @@ namespace eSocialCargaInicial.UI
                 // Faz um crossCheck para verificar se os eventos selecionados já foram enviados, estão na lista de remoção ou já foram apagados
                 var itensNaoAptos = itensSelecionados.FindAll(p => p.StatusEvento != StatusEvento.EnvioInterrompido);
 
-                string inMensagem = string.Empty;
+                string mensagem = string.Empty;
 
                 // Caso todos estejam aptos a serem liberados, passa caso contrario exibe uma mensagem avisando.
                 if (itensNaoAptos.Count >= 1)
@@ -358,14 +358,14 @@ namespace eSocialCargaInicial.UI
 
                     if (itensNaoAptos.FindAll(p => p.StatusEvento == StatusEvento.None).Count == itensSelecionados.Count)
                     {
-                        inMensagem = "Os eventos já não se encontram mais na Fila de Envio.";
+                        mensagem = "Os eventos já não se encontram mais na Fila de Envio.";
                     }
                     else
                     {
-                        inMensagem = "Um ou mais eventos não podem ser liberados, apenas eventos que estão com status <b>Envio Interrompido</b> podem ser liberados. Favor verificar!";
+                        mensagem = "Um ou mais eventos não podem ser liberados, apenas eventos que estão com status <b>Envio Interrompido</b> podem ser liberados. Favor verificar!";
                     }
 
-                    XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     AtualizarSimpleButton.PerformClick();
                     return;
@@ -376,9 +376,9 @@ namespace eSocialCargaInicial.UI
 
                     var multiplosEventos = itensSelecionados.Count > 1 ? true : false;
 
-                    inMensagem = multiplosEventos ? $"Confirma a liberação dos {itensSelecionados.Count} eventos selecionados?" : "Confirma a liberação do evento selecionado?";
+                    mensagem = multiplosEventos ? $"Confirma a liberação dos {itensSelecionados.Count} eventos selecionados?" : "Confirma a liberação do evento selecionado?";
 
-                    DialogResult diResult = XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult diResult = XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (diResult != DialogResult.Yes)
                         return;
 
@@ -390,9 +390,9 @@ namespace eSocialCargaInicial.UI
 
                     UtilitariosTelaSplash.Close(SplashScreenManager);
 
-                    inMensagem = multiplosEventos ? "Eventos liberados com sucesso." : "Evento liberado com sucesso.";
+                    mensagem = multiplosEventos ? "Eventos liberados com sucesso." : "Evento liberado com sucesso.";
 
-                    XtraMessageBox.Show(inMensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show(mensagem, Parametro.VersaoIxsatro, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     AtualizarSimpleButton.PerformClick();
                 }
             }
