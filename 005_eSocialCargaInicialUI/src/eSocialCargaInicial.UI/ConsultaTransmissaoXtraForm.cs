@@ -319,21 +319,21 @@ namespace eSocialCargaInicial.UI
             }
             else
             {
-                GridView inView = BuscarGridViewAbaEvento(inAbaEvento);
-                if (inView == null)
+                GridView view = BuscarGridViewAbaEvento(inAbaEvento);
+                if (view == null)
                 {
                     inAbaEvento.Controls.Clear();
                     InicializarGridAba(inAbaEvento, consultas, ConsultaTransmissaoColunas.CriarColunasEvento(inTipoEvento), inTipoEvento);
                 }
                 else
                 {
-                    inView.GridControl.DataSource = consultas;
-                    inView.RefreshData();
-                    inView.BestFitColumns();
+                    view.GridControl.DataSource = consultas;
+                    view.RefreshData();
+                    view.BestFitColumns();
 
-                    if (ConsultaEventosAccordionControl.SelectedElement.Tag.ToString() == inView.Name.Replace("GridView", string.Empty))
+                    if (ConsultaEventosAccordionControl.SelectedElement.Tag.ToString() == view.Name.Replace("GridView", string.Empty))
                     {
-                        AtribuirTituloExibidosBarStaticItemCaption(inView.DataRowCount);
+                        AtribuirTituloExibidosBarStaticItemCaption(view.DataRowCount);
                     }
                 }
             }
@@ -459,8 +459,8 @@ namespace eSocialCargaInicial.UI
 
         private void ConsultaGridView_ColumnFilterChanged(object sender, EventArgs e)
         {
-            GridView inView = (GridView)sender;
-            AtribuirTituloExibidosBarStaticItemCaption(inView.DataRowCount);
+            GridView view = (GridView)sender;
+            AtribuirTituloExibidosBarStaticItemCaption(view.DataRowCount);
         }
 
         private void AtribuirTituloExibidosBarStaticItemCaption(int inCount)
