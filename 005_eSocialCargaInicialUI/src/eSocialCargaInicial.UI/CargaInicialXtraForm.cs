@@ -308,10 +308,10 @@ namespace eSocialCargaInicial.UI
 
             if (lstEmpregadores.Count > 0)
             {
-                var inIndiceInicial = lstEmpregadores.FindIndex(p => p.Id == EmpregadorInicialSearchLookUpEdit.EditValue.ToString());
-                var inIndiceFinal = lstEmpregadores.FindIndex(p => p.Id == EmpregadorFinalSearchLookUpEdit.EditValue.ToString());
-                var qtItensPesquisados = inIndiceFinal + 1 - inIndiceInicial;
-                lstEmpregadores = lstEmpregadores.GetRange(inIndiceInicial, qtItensPesquisados < 0 ? 0 : qtItensPesquisados);
+                var indiceInicial = lstEmpregadores.FindIndex(p => p.Id == EmpregadorInicialSearchLookUpEdit.EditValue.ToString());
+                var indiceFinal = lstEmpregadores.FindIndex(p => p.Id == EmpregadorFinalSearchLookUpEdit.EditValue.ToString());
+                var qtItensPesquisados = indiceFinal + 1 - indiceInicial;
+                lstEmpregadores = lstEmpregadores.GetRange(indiceInicial, qtItensPesquisados < 0 ? 0 : qtItensPesquisados);
 
                 EmpregadoresGridControl.DataSource = VerificarCheckEdits(lstEmpregadores);
             }
