@@ -390,13 +390,13 @@ namespace eSocialCargaInicial.UI
 
                 if (item.Control.GetType() == typeof(ComboBoxEdit))
                 {
-                    ComboBoxEdit inComboBox = (ComboBoxEdit)item.Control;
-                    nomeCampos += ", '" + EscaparLiteral((inComboBox.SelectedItem == null) ? string.Empty : ((ItemComboBoxEdit)inComboBox.SelectedItem).Value) + "'";
+                    ComboBoxEdit comboBox = (ComboBoxEdit)item.Control;
+                    nomeCampos += ", '" + EscaparLiteral((comboBox.SelectedItem == null) ? string.Empty : ((ItemComboBoxEdit)comboBox.SelectedItem).Value) + "'";
                 }
                 else if (item.Control.GetType() == typeof(ValidateTextEdit))
                 {
-                    ValidateTextEdit inTextEdit = (ValidateTextEdit)item.Control;
-                    nomeCampos += String.IsNullOrEmpty(inTextEdit.Text) ? ", null" : ", '" + EscaparLiteral(inTextEdit.Text.Replace("/", string.Empty)) + "'";
+                    ValidateTextEdit textEdit = (ValidateTextEdit)item.Control;
+                    nomeCampos += String.IsNullOrEmpty(textEdit.Text) ? ", null" : ", '" + EscaparLiteral(textEdit.Text.Replace("/", string.Empty)) + "'";
                 }
             }
 
@@ -410,7 +410,7 @@ namespace eSocialCargaInicial.UI
 
         private Dictionary<string, string> BuscarValorPorChaveIncluirEvento()
         {
-            Dictionary<string, string> inKeysAndValues = new Dictionary<string, string>();
+            Dictionary<string, string> valoresPorChave = new Dictionary<string, string>();
 
             foreach (LayoutControlItem item in ComplementoLayoutControlGroup.Items)
             {
@@ -424,16 +424,16 @@ namespace eSocialCargaInicial.UI
                     ComboBoxEdit comboBox = item.Control as ComboBoxEdit;
                     ItemComboBoxEdit comboBoxItem = (comboBox.SelectedItem as ItemComboBoxEdit);
 
-                    inKeysAndValues.Add(comboBox.Name.Replace("ComboBox", string.Empty).ToLower(), (comboBoxItem == null) ? string.Empty : comboBoxItem.Value);
+                    valoresPorChave.Add(comboBox.Name.Replace("ComboBox", string.Empty).ToLower(), (comboBoxItem == null) ? string.Empty : comboBoxItem.Value);
                 }
                 else if (item.Control.GetType() == typeof(ValidateTextEdit))
                 {
                     ValidateTextEdit textEdit = (ValidateTextEdit)item.Control;
-                    inKeysAndValues.Add(textEdit.Name.Replace("TextEdit", string.Empty).ToLower(), String.IsNullOrEmpty(textEdit.Text) ? null : textEdit.Text.Replace("/", string.Empty));
+                    valoresPorChave.Add(textEdit.Name.Replace("TextEdit", string.Empty).ToLower(), String.IsNullOrEmpty(textEdit.Text) ? null : textEdit.Text.Replace("/", string.Empty));
                 }
             }
 
-            return inKeysAndValues;
+            return valoresPorChave;
         }
 
         private List<string> BuscarValoresChaveForcarEvento()
@@ -449,14 +449,14 @@ namespace eSocialCargaInicial.UI
 
                 if (item.Control.GetType() == typeof(ComboBoxEdit))
                 {
-                    ComboBoxEdit inComboBox = (ComboBoxEdit)item.Control;                    
-                    nomeCampos.Add(((ItemComboBoxEdit)inComboBox.SelectedItem).Value);
+                    ComboBoxEdit comboBox = (ComboBoxEdit)item.Control;                    
+                    nomeCampos.Add(((ItemComboBoxEdit)comboBox.SelectedItem).Value);
                 }
                 else if (item.Control.GetType() == typeof(ValidateTextEdit))
                 {
-                    ValidateTextEdit inTextEdit = (ValidateTextEdit)item.Control;
+                    ValidateTextEdit textEdit = (ValidateTextEdit)item.Control;
 
-                    nomeCampos.Add(inTextEdit.Text.Replace(".", string.Empty).Replace("-", string.Empty));
+                    nomeCampos.Add(textEdit.Text.Replace(".", string.Empty).Replace("-", string.Empty));
                 }
             }
 
@@ -470,7 +470,7 @@ namespace eSocialCargaInicial.UI
 
         public void CustomizarLayoutControlItem(ComboBoxEdit inComboBox)
         {
-            string inNomeCampoAtualizar = inComboBox.Name.Replace("ComboBox", string.Empty);
+            string nomeCampoAtualizar = inComboBox.Name.Replace("ComboBox", string.Empty);
             string valueComboBoxClicada = string.IsNullOrEmpty(inComboBox.Text) ? string.Empty : ((ItemComboBoxEdit)inComboBox.SelectedItem).Value;
 
             Dictionary<string, List<string>> campos = new Dictionary<string, List<string>>
@@ -492,7 +492,7 @@ namespace eSocialCargaInicial.UI
 
             foreach (KeyValuePair<string, List<string>> campo in campos)
             {
-                if (inNomeCampoAtualizar == campo.Key)
+                if (nomeCampoAtualizar == campo.Key)
                 {
                     foreach (string campoCarregar in campo.Value)
                     {
@@ -760,20 +760,20 @@ namespace eSocialCargaInicial.UI
 
             if (item.Control.GetType().Name == "ValidateTextEdit")
             {
-                TextEdit inTextEdit = (TextEdit)item.Control;
+                TextEdit textEdit = (TextEdit)item.Control;
 
-                valueCampoBuscar = inTextEdit.Text;                
+                valueCampoBuscar = textEdit.Text;                
             }
             else
             {
-                ComboBoxEdit inComboBox = (ComboBoxEdit)item.Control;
+                ComboBoxEdit comboBox = (ComboBoxEdit)item.Control;
 
-                if (string.IsNullOrEmpty(inComboBox.Text))
+                if (string.IsNullOrEmpty(comboBox.Text))
                 {
                     return string.Empty;
                 }
 
-                valueCampoBuscar = ((ItemComboBoxEdit)inComboBox.SelectedItem).Value;
+                valueCampoBuscar = ((ItemComboBoxEdit)comboBox.SelectedItem).Value;
             }
 
             return valueCampoBuscar;
