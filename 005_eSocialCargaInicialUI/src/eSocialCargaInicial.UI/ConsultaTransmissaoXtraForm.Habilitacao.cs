@@ -512,8 +512,8 @@ namespace eSocialCargaInicial.UI
             if (EventoTabbedView.ActiveDocument == null)
                 return;
 
-            string seqAtivo = EventoTabbedView.ActiveDocument.Caption;
-            bool ehS2200ouS2300 = seqAtivo.Equals(TipoEventoConstante.TipoEventoS2200) || seqAtivo.Equals(TipoEventoConstante.TipoEventoS2300);
+            string tipoEventoAtivo = EventoTabbedView.ActiveDocument.Caption;
+            bool ehS2200ouS2300 = tipoEventoAtivo.Equals(TipoEventoConstante.TipoEventoS2200) || tipoEventoAtivo.Equals(TipoEventoConstante.TipoEventoS2300);
 
             ExcluirFuncionarioBarButtonItem.Enabled = ehS2200ouS2300 && TabelaEmpregadorBLL.AmbienteEmpregadorValido(IdEmpregador);
         }
