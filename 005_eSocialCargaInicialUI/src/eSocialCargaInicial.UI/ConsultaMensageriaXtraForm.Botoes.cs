@@ -39,11 +39,10 @@ namespace eSocialCargaInicial.UI
                     foreach (String lEventoAux in TabelasControle.ListarEventos())
                     {
                         if (lEventoAux == "S1200A" && !Parametro.EhDezembro()) continue;//Só ocorre em dezembro
-                        List<ConsultaEvento> lConsultaEventoAux1 =
+                        lConsultaEventoAux.AddRange(
                             TabelaEmpregadorBLL.BuscarTransmissoesPorTabela(lEventoAux,
                                 RgxNaoNumericos.Replace(lEmpregadorMensageria.Id, string.Empty),
-                                lEmpregadorMensageria.RazaoSocialMatriz, false, false);
-                        lConsultaEventoAux.AddRange(lConsultaEventoAux1);
+                                lEmpregadorMensageria.RazaoSocialMatriz, false, false));
                     }
                     lConsultaEvento.AddRange(lConsultaEventoAux.FindAll(p => p.Ocorrencias.Count > 0));
                 }
