@@ -55,7 +55,7 @@ namespace eSocial.DAL
                         TratamentoJson.BuscarTag<JObject>(retornoMensageria, "ideevento"), "tpamb"));
 
                 var tiposEvento = inNotificacoes.Select(p => p.TipoEvento).Distinct().ToList();
-                tiposEvento.Sort(new OrdernarFolha());
+                tiposEvento.Sort(new OrdenarFolha());
                 #endregion
 
                 foreach (var tipo in tiposEvento)

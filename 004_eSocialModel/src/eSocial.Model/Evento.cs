@@ -176,7 +176,7 @@ namespace eSocial.Model
         #endregion
     }
 
-    public class OrdernarFolha : IComparer<string>
+    public class OrdenarFolha : IComparer<string>
     {
         public int Compare(string x, string y)
         {
