@@ -35,21 +35,6 @@ namespace eSocial.DAL
                 {
                     conexao.Open();
                 }
-                catch (TimeoutException)
-                {
-                    conexao.Dispose();
-                    ConexoesInativas.Add(new ConexaoMensageriaUI
-                    {
-                        Provedor = conexaoString.ProviderName,
-                        Nome = conexaoString.Name,
-                        Servidor = conexaoString.ConnectionString.Split(';')[0].Split('=')[1],
-                        Porta = conexaoString.ConnectionString.Split(';')[1].Split('=')[1],
-                        BaseDados = conexaoString.ConnectionString.Split(';')[2].Split('=')[1],
-                        Usuario = conexaoString.ConnectionString.Split(';')[3].Split('=')[1],
-                        Senha = conexaoString.ConnectionString.Split(';')[4].Split('=')[1]
-                    });
-                    continue;
-                }
                 catch (Exception)
                 {
                     conexao.Dispose();
@@ -85,21 +70,6 @@ namespace eSocial.DAL
                 try
                 {
                     conexao.Open();
-                }
-                catch (TimeoutException)
-                {
-                    conexao.Dispose();
-                    ConexoesInativas.Add(new ConexaoMensageriaUI
-                    {
-                        Provedor = conexaoString.ProviderName,
-                        Nome = conexaoString.Name,
-                        Servidor = conexaoString.ConnectionString.Split(';')[0].Split('=')[1],
-                        Porta = conexaoString.ConnectionString.Split(';')[1].Split('=')[1],
-                        BaseDados = conexaoString.ConnectionString.Split(';')[2].Split('=')[1],
-                        Usuario = conexaoString.ConnectionString.Split(';')[3].Split('=')[1],
-                        Senha = conexaoString.ConnectionString.Split(';')[4].Split('=')[1]
-                    });
-                    continue;
                 }
                 catch (Exception)
                 {
