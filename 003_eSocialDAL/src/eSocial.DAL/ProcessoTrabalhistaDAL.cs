@@ -59,7 +59,7 @@ namespace eSocial.DAL
                 return "null";
 
             if (valor.GetType().Name == "String")
-                return string.Format("'{0}'", valor.ToString().Replace("'", "''"));
+                return string.Format("'{0}'", Escapar(valor));
             else if (valor.GetType().Name == "DateTime")
                 return string.Format("'{0:u}'", DateTime.Parse(valor.ToString()));
             else if (valor.GetType().Name == "Double")
