@@ -269,7 +269,7 @@ namespace eSocial.DAL
             sql.AppendLine("      on t.codigo = p.indsuspensao ");
             sql.AppendLine("     and t.tabela = 'IndicativoSuspensao' ");
             sql.AppendLine("  where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("    and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("    and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
 
             #endregion SQL
 
@@ -360,7 +360,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(dependente), 0) + 1 ");
             sql.AppendLine("    from proctrabdependentes ");
             sql.AppendLine("   where idempregador = '" + inDependente.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inDependente.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inDependente.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inDependente.CpfFuncionario + "' ");
 
 
@@ -380,7 +380,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(contrato), 0) + 1 ");
             sql.AppendLine("    from proctrabfunccontratos ");
             sql.AppendLine("   where idempregador = '" + inContrato.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inContrato.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inContrato.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inContrato.CpfFuncionario + "' ");
 
 
@@ -400,7 +400,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(remuneracao), 0) + 1 ");
             sql.AppendLine("    from proctrabfunccontrremuneracoes ");
             sql.AppendLine("   where idempregador = '" + inRemuneracao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inRemuneracao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inRemuneracao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inRemuneracao.CpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inRemuneracao.ContratoID));
 
@@ -421,7 +421,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(numeroobservacao), 0) + 1 ");
             sql.AppendLine("    from proctrabfunccontrobservacoes ");
             sql.AppendLine("   where idempregador = '" + inObservacao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inObservacao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inObservacao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inObservacao.CpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inObservacao.ContratoID));
 
@@ -442,7 +442,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(mudanca), 0) + 1 ");
             sql.AppendLine("    from proctrabfunccontrmudancacat ");
             sql.AppendLine("   where idempregador = '" + inMudanca.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inMudanca.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inMudanca.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inMudanca.CpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inMudanca.ContratoID));
 
@@ -463,7 +463,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(unicidade), 0) + 1 ");
             sql.AppendLine("    from proctrabfunccontrunicidade ");
             sql.AppendLine("   where idempregador = '" + inUnicidade.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inUnicidade.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inUnicidade.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inUnicidade.CpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inUnicidade.ContratoID));
 
@@ -484,7 +484,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(advogado), 0) + 1 ");
             sql.AppendLine("    from proctrabadvogados ");
             sql.AppendLine("   where idempregador = '" + inAdvogado.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inAdvogado.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inAdvogado.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inAdvogado.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inAdvogado.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inAdvogado.CodigoReceita) + "' ");
@@ -505,7 +505,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(sequencial), 0) + 1 ");
             sql.AppendLine("    from proctrabdeducoespensoes ");
             sql.AppendLine("   where idempregador = '" + inDeducaoPensao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inDeducaoPensao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inDeducaoPensao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inDeducaoPensao.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inDeducaoPensao.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoPensao.CodigoReceita) + "' ");
@@ -527,7 +527,7 @@ namespace eSocial.DAL
             sql.AppendLine("   select ");
             sql.AppendLine("    from proctrabdeducoespensoes ");
             sql.AppendLine("   where idempregador = '" + inDeducaoPensao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inDeducaoPensao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inDeducaoPensao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inDeducaoPensao.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inDeducaoPensao.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoPensao.CodigoReceita) + "' ");
@@ -554,7 +554,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(processoret), 0) + 1 ");
             sql.AppendLine("    from proctrabprocret ");
             sql.AppendLine("   where idempregador = '" + inProcessoNaoRetencao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inProcessoNaoRetencao.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inProcessoNaoRetencao.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inProcessoNaoRetencao.CodigoReceita) + "' ");
@@ -576,7 +576,7 @@ namespace eSocial.DAL
             sql.AppendLine("   select ");
             sql.AppendLine("    from proctrabprocret ");
             sql.AppendLine("   where idempregador = '" + inProcessoNaoRetencao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inProcessoNaoRetencao.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inProcessoNaoRetencao.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inProcessoNaoRetencao.CodigoReceita) + "' ");
@@ -600,7 +600,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(deducao), 0) + 1 ");
             sql.AppendLine("    from proctrabdedsuspensas ");
             sql.AppendLine("   where idempregador = '" + inDeducaoSuspensa.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inDeducaoSuspensa.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inDeducaoSuspensa.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inDeducaoSuspensa.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inDeducaoSuspensa.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoSuspensa.CodigoReceita) + "' ");
@@ -624,7 +624,7 @@ namespace eSocial.DAL
             sql.AppendLine("   select ");
             sql.AppendLine("    from proctrabdedsuspensas ");
             sql.AppendLine("   where idempregador = '" + inDeducaoSuspensa.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inDeducaoSuspensa.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inDeducaoSuspensa.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inDeducaoSuspensa.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inDeducaoSuspensa.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoSuspensa.CodigoReceita) + "' ");
@@ -648,7 +648,7 @@ namespace eSocial.DAL
             sql.AppendLine("  select coalesce(max(beneficiario), 0) + 1 ");
             sql.AppendLine("    from proctrabbenefpensao ");
             sql.AppendLine("   where idempregador = '" + inBeneficiarioDeducao.IdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inBeneficiarioDeducao.NumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inBeneficiarioDeducao.NumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inBeneficiarioDeducao.CpfFuncionario + "' ");
             sql.AppendLine("     and competencia = '" + inBeneficiarioDeducao.Competencia + "' ");
             sql.AppendLine("     and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inBeneficiarioDeducao.CodigoReceita) + "' ");
@@ -765,7 +765,7 @@ namespace eSocial.DAL
             sql.AppendLine("       coalesce(incluiuesocial, 0) ");
             sql.AppendLine("  from proctrabfuncionarios ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
 
             #endregion SQL
 
@@ -790,7 +790,7 @@ namespace eSocial.DAL
             sql.AppendLine("       coalesce(incluiuesocial, 0) ");
             sql.AppendLine("  from proctrabfuncionarios ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
 
             #endregion SQL
@@ -816,7 +816,7 @@ namespace eSocial.DAL
             sql.AppendLine("       dependenteirrf ");
             sql.AppendLine("  from proctrabdependentes ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
 
@@ -843,7 +843,7 @@ namespace eSocial.DAL
             sql.AppendLine("       dependenteirrf ");
             sql.AppendLine("  from proctrabdependentes ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("  and dependente = '{0}' ", inDependenteID));
 
@@ -869,7 +869,7 @@ namespace eSocial.DAL
             sql.AppendLine("       indmotivodeslig ");
             sql.AppendLine("  from proctrabfunccontratos ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
 
             #endregion SQL
@@ -928,7 +928,7 @@ namespace eSocial.DAL
             sql.AppendLine("          vlrpensao ");
             sql.AppendLine("     from proctrabfunccontratos ");
             sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
 
@@ -952,7 +952,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrsalariofixo ");
             sql.AppendLine("  from proctrabfunccontrremuneracoes ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
 
@@ -975,7 +975,7 @@ namespace eSocial.DAL
             sql.AppendLine("          descsalvariavel ");
             sql.AppendLine("     from proctrabfunccontrremuneracoes ");
             sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
             sql.AppendLine(string.Format("     and remuneracao = {0} ", inRemuneracaoID));
@@ -997,7 +997,7 @@ namespace eSocial.DAL
             sql.AppendLine("       observacao ");
             sql.AppendLine("  from proctrabfunccontrobservacoes ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
 
@@ -1020,7 +1020,7 @@ namespace eSocial.DAL
             sql.AppendLine("       dtmudanca ");
             sql.AppendLine("  from proctrabfunccontrmudancacat ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
 
@@ -1042,7 +1042,7 @@ namespace eSocial.DAL
             sql.AppendLine("          dtmudanca ");
             sql.AppendLine("     from proctrabfunccontrmudancacat ");
             sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
             sql.AppendLine(string.Format("     and mudanca = {0} ", inMudancaID));
@@ -1066,7 +1066,7 @@ namespace eSocial.DAL
             sql.AppendLine("       dtinicio ");
             sql.AppendLine("  from proctrabfunccontrunicidade ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
 
@@ -1089,7 +1089,7 @@ namespace eSocial.DAL
             sql.AppendLine("          dtinicio ");
             sql.AppendLine("     from proctrabfunccontrunicidade ");
             sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inCpfFuncionario + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
             sql.AppendLine(string.Format("     and unicidade = {0} ", inUnicidadeID));
@@ -1110,7 +1110,7 @@ namespace eSocial.DAL
             sql.AppendLine("select anobase ");
             sql.AppendLine("  from proctrabfunccontrabonos ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
 
@@ -1133,7 +1133,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrbasecp13 ");
             sql.AppendLine("  from proctrabfunccontrperiodo ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
 
@@ -1161,7 +1161,7 @@ namespace eSocial.DAL
             sql.AppendLine("          vlrbasecalccprev ");
             sql.AppendLine("     from proctrabfunccontrperiodo ");
             sql.AppendLine("   where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("     and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("     and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("     and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("     and contrato = {0} ", inContratoID));
             sql.AppendLine("     and competencia = '" + inPeriodo + "' ");
@@ -1183,7 +1183,7 @@ namespace eSocial.DAL
             sql.AppendLine("       horastrabalhadas ");
             sql.AppendLine("  from proctrabfunccontrinterm ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine(string.Format("  and contrato = {0} ", inContratoID));
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
@@ -1212,7 +1212,7 @@ namespace eSocial.DAL
             sql.AppendLine("   and pf.nrprocesso = p.nrprocesso ");
             sql.AppendLine("   and pf.cpf = p.cpf");
             sql.AppendLine("where p.idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and p.nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and p.nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
 
             #endregion SQL
 
@@ -1238,7 +1238,7 @@ namespace eSocial.DAL
             sql.AppendLine("   and pf.nrprocesso = p.nrprocesso ");
             sql.AppendLine("   and pf.cpf = p.cpf");
             sql.AppendLine("where p.idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and p.nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and p.nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and p.cpf = '" + inCpf + "' ");
             sql.AppendLine("  and p.competencia = '" + inCompetencia + "' ");
 
@@ -1260,7 +1260,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrrendirrf ");
             sql.AppendLine("  from proctrabfuncinfotribreferencia ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
 
@@ -1283,7 +1283,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrrendirrf13 ");
             sql.AppendLine("  from proctrabfuncinfotribreferencia ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and competenciareferencia = '" + inCompetenciaReferencia + "' ");
@@ -1305,7 +1305,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrcodigoreceita ");
             sql.AppendLine("  from proctrabfuncinfotribcrcp ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and competenciareferencia = '" + inCompetenciaReferencia + "' ");
@@ -1327,7 +1327,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrcodigoreceita ");
             sql.AppendLine("  from proctrabfuncinfotribcrirrf ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
 
@@ -1369,7 +1369,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrdespesasadvogados ");
             sql.AppendLine("  from proctrabfuncinfotribcrirrf ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -1394,7 +1394,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrdespesa ");
             sql.AppendLine("  from proctrabadvogados ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -1420,7 +1420,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrpensao ");
             sql.AppendLine("  from proctrabdeducoespensoes ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -1455,7 +1455,7 @@ namespace eSocial.DAL
             sql.AppendLine("    on t.codigo = p.indsuspensao");
             sql.AppendLine("   and t.tabela = 'IndicativoSuspensao'");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -1482,7 +1482,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrrendimentosusp ");
             sql.AppendLine("  from proctrabinfovalores ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -1506,7 +1506,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrdeducao ");
             sql.AppendLine("  from proctrabdedsuspensas ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -1533,7 +1533,7 @@ namespace eSocial.DAL
             sql.AppendLine("       vlrdeducao ");
             sql.AppendLine("  from proctrabbenefpensao ");
             sql.AppendLine("where idempregador = '" + inIdEmpregador + "' ");
-            sql.AppendLine("  and nrprocesso = '\" + Escapar(inNumeroProcesso) + \"' ");
+            sql.AppendLine("  and nrprocesso = '" + Escapar(inNumeroProcesso) + "' ");
             sql.AppendLine("  and cpf = '" + inCpf + "' ");
             sql.AppendLine("  and competencia = '" + inCompetencia + "' ");
             sql.AppendLine("  and codigoreceita = '" + inCodigoReceita + "' ");
@@ -2184,7 +2184,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inFuncionario.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inFuncionario.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inFuncionario.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inFuncionario.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inFuncionario.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf  = '" + inFuncionario.CpfFuncionario + "' ");
 
             #endregion UpdateSql
@@ -2209,7 +2209,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inDependente.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inDependente.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inDependente.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inDependente.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inDependente.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf  = '" + inDependente.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and dependente = {0} ", inDependente.DependenteID));
 
@@ -2269,7 +2269,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inContrato.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inContrato.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inContrato.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inContrato.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inContrato.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inContrato.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inContrato.ContratoID));
 
@@ -2293,7 +2293,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inRemuneracao.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inRemuneracao.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inRemuneracao.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inRemuneracao.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inRemuneracao.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inRemuneracao.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inRemuneracao.ContratoID));
             updateSql.AppendLine(string.Format("  and remuneracao = {0} ", inRemuneracao.RemuneracaoID));
@@ -2314,7 +2314,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inObservacao.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inObservacao.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inObservacao.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inObservacao.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inObservacao.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inObservacao.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inObservacao.ContratoID));
             updateSql.AppendLine(string.Format("  and numeroobservacao = {0} ", inObservacao.ObservacaoID));
@@ -2337,7 +2337,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inMudanca.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inMudanca.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inMudanca.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inMudanca.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inMudanca.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inMudanca.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inMudanca.ContratoID));
             updateSql.AppendLine(string.Format("  and mudanca = {0} ", inMudanca.MudancaID));
@@ -2360,7 +2360,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inUnicidade.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inUnicidade.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inUnicidade.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inUnicidade.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inUnicidade.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inUnicidade.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inUnicidade.ContratoID));
             updateSql.AppendLine(string.Format("  and unicidade = {0} ", inUnicidade.UnicidadeID));
@@ -2388,7 +2388,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inPeriodoContrato.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inPeriodoContrato.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inPeriodoContrato.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inPeriodoContrato.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inPeriodoContrato.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inPeriodoContrato.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inPeriodoContrato.ContratoID));
             updateSql.AppendLine("  and competencia = '" + inPeriodoContrato.Competencia + "' ");
@@ -2409,7 +2409,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inInformacaoIntermitente.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inInformacaoIntermitente.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inInformacaoIntermitente.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inInformacaoIntermitente.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inInformacaoIntermitente.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inInformacaoIntermitente.CpfFuncionario + "' ");
             updateSql.AppendLine(string.Format("  and contrato = {0} ", inInformacaoIntermitente.ContratoID));
             updateSql.AppendLine("  and competencia = '" + inInformacaoIntermitente.Competencia + "' ");
@@ -2432,7 +2432,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inTributo.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inTributo.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inTributo.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inTributo.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inTributo.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inTributo.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inTributo.Competencia + "' ");
 
@@ -2455,7 +2455,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inPeriodoTributo.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inPeriodoTributo.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inPeriodoTributo.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inPeriodoTributo.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inPeriodoTributo.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inPeriodoTributo.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inPeriodoTributo.Competencia + "' ");
             updateSql.AppendLine("  and competenciareferencia = '" + inPeriodoTributo.CompetenciaReferencia + "' ");
@@ -2476,7 +2476,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inCpCr.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inCpCr.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inCpCr.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inCpCr.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inCpCr.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inCpCr.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inCpCr.Competencia + "' ");
             updateSql.AppendLine("  and competenciareferencia = '" + inCpCr.CompetenciaReferencia + "' ");
@@ -2520,7 +2520,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inIrrfCr.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inIrrfCr.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inIrrfCr.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inIrrfCr.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inIrrfCr.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inIrrfCr.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inIrrfCr.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inIrrfCr.CodigoReceita) + "' ");
@@ -2544,7 +2544,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inAdvogado.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inAdvogado.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inAdvogado.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inAdvogado.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inAdvogado.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inAdvogado.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inAdvogado.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inAdvogado.CodigoReceita) + "' ");
@@ -2570,7 +2570,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inDeducaoPensao.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inDeducaoPensao.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inDeducaoPensao.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inDeducaoPensao.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inDeducaoPensao.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inDeducaoPensao.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inDeducaoPensao.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoPensao.CodigoReceita) + "' ");
@@ -2594,7 +2594,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inProcessoNaoRetencao.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inProcessoNaoRetencao.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inProcessoNaoRetencao.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inProcessoNaoRetencao.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inProcessoNaoRetencao.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inProcessoNaoRetencao.CodigoReceita) + "' ");
@@ -2620,7 +2620,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inValorProcessoNaoRetencao.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inValorProcessoNaoRetencao.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inValorProcessoNaoRetencao.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inValorProcessoNaoRetencao.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inValorProcessoNaoRetencao.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inValorProcessoNaoRetencao.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inValorProcessoNaoRetencao.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inValorProcessoNaoRetencao.CodigoReceita) + "' ");
@@ -2644,7 +2644,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inDeducaoSuspensa.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inDeducaoSuspensa.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inDeducaoSuspensa.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inDeducaoSuspensa.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inDeducaoSuspensa.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inDeducaoSuspensa.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inDeducaoSuspensa.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoSuspensa.CodigoReceita) + "' ");
@@ -2670,7 +2670,7 @@ namespace eSocial.DAL
             updateSql.AppendLine("      altuser = " + TratarValor(inBeneficiarioDeducao.UsuarioAlteracao) + ", ");
             updateSql.AppendLine("      altdata = " + TratarValor(inBeneficiarioDeducao.DataAlteracao) + " ");
             updateSql.AppendLine("where idempregador = '" + inBeneficiarioDeducao.IdEmpregador + "' ");
-            updateSql.AppendLine("  and nrprocesso = '\" + Escapar(inBeneficiarioDeducao.NumeroProcesso) + \"' ");
+            updateSql.AppendLine("  and nrprocesso = '" + Escapar(inBeneficiarioDeducao.NumeroProcesso) + "' ");
             updateSql.AppendLine("  and cpf = '" + inBeneficiarioDeducao.CpfFuncionario + "' ");
             updateSql.AppendLine("  and competencia = '" + inBeneficiarioDeducao.Competencia + "' ");
             updateSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inBeneficiarioDeducao.CodigoReceita) + "' ");
@@ -2691,12 +2691,12 @@ namespace eSocial.DAL
             StringBuilder deleteSql = new StringBuilder();
 
             deleteSql.AppendLine("delete from processostrabalhistas ");
-            deleteSql.AppendLine("where idempregador = '" + Escapar(inProcessoTrabalhista.IdEmpregador) + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inProcessoTrabalhista.NumeroProcesso) + "' ");
+            deleteSql.AppendLine("where idempregador = @idempregador ");
+            deleteSql.AppendLine("  and nrprocesso = @nrprocesso ");
 
             #endregion DeleteSql
 
-            eSocialDAO.NonQuery(deleteSql.ToString());
+            eSocialDAO.NonQuery(deleteSql.ToString(), null, new[] { "@idempregador", "@nrprocesso" }, new object[] { inProcessoTrabalhista.IdEmpregador, inProcessoTrabalhista.NumeroProcesso });
         }
 
         public void ExcluirFuncionario(Funcionario inFuncionario)
@@ -2707,7 +2707,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfuncionarios ");
             deleteSql.AppendLine("where idempregador = '" + inFuncionario.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inFuncionario.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inFuncionario.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inFuncionario.CpfFuncionario + "' ");
 
             #endregion DeleteSql
@@ -2723,7 +2723,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabdependentes ");
             deleteSql.AppendLine("where idempregador = '" + inDependente.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inDependente.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inDependente.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inDependente.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and dependente = {0} ", inDependente.DependenteID));
 
@@ -2740,7 +2740,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontratos ");
             deleteSql.AppendLine("where idempregador = '" + inContrato.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inContrato.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inContrato.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inContrato.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inContrato.ContratoID));
 
@@ -2757,7 +2757,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrremuneracoes ");
             deleteSql.AppendLine("where idempregador = '" + inRemuneracao.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inRemuneracao.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inRemuneracao.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inRemuneracao.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inRemuneracao.ContratoID));
             deleteSql.AppendLine(string.Format("  and remuneracao = {0} ", inRemuneracao.RemuneracaoID));
@@ -2775,7 +2775,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrobservacoes ");
             deleteSql.AppendLine("where idempregador = '" + inObservacao.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inObservacao.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inObservacao.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inObservacao.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inObservacao.ContratoID));
             deleteSql.AppendLine(string.Format("  and numeroobservacao = {0} ", inObservacao.ObservacaoID));
@@ -2793,7 +2793,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrmudancacat ");
             deleteSql.AppendLine("where idempregador = '" + inMudanca.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inMudanca.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inMudanca.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inMudanca.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inMudanca.ContratoID));
             deleteSql.AppendLine(string.Format("  and mudanca = {0} ", inMudanca.MudancaID));
@@ -2811,7 +2811,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrunicidade ");
             deleteSql.AppendLine("where idempregador = '" + inUnicidade.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inUnicidade.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inUnicidade.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inUnicidade.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inUnicidade.ContratoID));
             deleteSql.AppendLine(string.Format("  and unicidade = {0} ", inUnicidade.UnicidadeID));
@@ -2829,7 +2829,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrabonos ");
             deleteSql.AppendLine("where idempregador = '" + inAbono.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inAbono.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inAbono.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inAbono.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inAbono.ContratoID));
             deleteSql.AppendLine(string.Format("  and anobase = {0} ", inAbono.AnoBase));
@@ -2847,7 +2847,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrperiodo ");
             deleteSql.AppendLine("where idempregador = '" + inPeriodoContrato.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inPeriodoContrato.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inPeriodoContrato.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inPeriodoContrato.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inPeriodoContrato.ContratoID));
             deleteSql.AppendLine("  and competencia = '" + inPeriodoContrato.Competencia + "' ");
@@ -2865,7 +2865,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfunccontrinterm ");
             deleteSql.AppendLine("where idempregador = '" + inInformacaoIntermitente.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inInformacaoIntermitente.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inInformacaoIntermitente.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inInformacaoIntermitente.CpfFuncionario + "' ");
             deleteSql.AppendLine(string.Format("  and contrato = {0} ", inInformacaoIntermitente.ContratoID));
             deleteSql.AppendLine("  and competencia = '" + inInformacaoIntermitente.Competencia + "' ");
@@ -2884,7 +2884,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfuncinfotributos ");
             deleteSql.AppendLine("where idempregador = '" + inTributo.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inTributo.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inTributo.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inTributo.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inTributo.Competencia + "' ");
 
@@ -2901,7 +2901,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfuncinfotribreferencia ");
             deleteSql.AppendLine("where idempregador = '" + inPeriodoTributo.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inPeriodoTributo.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inPeriodoTributo.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inPeriodoTributo.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inPeriodoTributo.Competencia + "' ");
             deleteSql.AppendLine("  and competenciareferencia = '" + inPeriodoTributo.CompetenciaReferencia + "' ");
@@ -2919,7 +2919,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfuncinfotribcrcp ");
             deleteSql.AppendLine("where idempregador = '" + inCpCr.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inCpCr.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inCpCr.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inCpCr.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inCpCr.Competencia + "' ");
             deleteSql.AppendLine("  and competenciareferencia = '" + inCpCr.CompetenciaReferencia + "' ");
@@ -2938,7 +2938,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabfuncinfotribcrirrf ");
             deleteSql.AppendLine("where idempregador = '" + inIrrfCr.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inIrrfCr.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inIrrfCr.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inIrrfCr.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inIrrfCr.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inIrrfCr.CodigoReceita) + "' ");
@@ -2956,7 +2956,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabadvogados ");
             deleteSql.AppendLine("where idempregador = '" + inAdvogado.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inAdvogado.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inAdvogado.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inAdvogado.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inAdvogado.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inAdvogado.CodigoReceita) + "' ");
@@ -2975,7 +2975,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabdeducoespensoes ");
             deleteSql.AppendLine("where idempregador = '" + inDeducaoPensao.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inDeducaoPensao.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inDeducaoPensao.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inDeducaoPensao.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inDeducaoPensao.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoPensao.CodigoReceita) + "' ");
@@ -2994,7 +2994,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabprocret ");
             deleteSql.AppendLine("where idempregador = '" + inProcessoNaoRetencao.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inProcessoNaoRetencao.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inProcessoNaoRetencao.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inProcessoNaoRetencao.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inProcessoNaoRetencao.CodigoReceita) + "' ");
@@ -3013,7 +3013,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabinfovalores ");
             deleteSql.AppendLine("where idempregador = '" + inValorProcessoNaoRetencao.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inValorProcessoNaoRetencao.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inValorProcessoNaoRetencao.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inValorProcessoNaoRetencao.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inValorProcessoNaoRetencao.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inValorProcessoNaoRetencao.CodigoReceita) + "' ");
@@ -3033,7 +3033,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabdedsuspensas ");
             deleteSql.AppendLine("where idempregador = '" + inDeducaoSuspensa.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inDeducaoSuspensa.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inDeducaoSuspensa.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inDeducaoSuspensa.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inDeducaoSuspensa.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inDeducaoSuspensa.CodigoReceita) + "' ");
@@ -3054,7 +3054,7 @@ namespace eSocial.DAL
 
             deleteSql.AppendLine("delete from proctrabbenefpensao ");
             deleteSql.AppendLine("where idempregador = '" + inBeneficiarioDeducao.IdEmpregador + "' ");
-            deleteSql.AppendLine("  and nrprocesso = '\" + Escapar(inBeneficiarioDeducao.NumeroProcesso) + \"' ");
+            deleteSql.AppendLine("  and nrprocesso = '" + Escapar(inBeneficiarioDeducao.NumeroProcesso) + "' ");
             deleteSql.AppendLine("  and cpf = '" + inBeneficiarioDeducao.CpfFuncionario + "' ");
             deleteSql.AppendLine("  and competencia = '" + inBeneficiarioDeducao.Competencia + "' ");
             deleteSql.AppendLine("  and codigoreceita = '" + ConvertModel.ToCodigoReceitaIRRFBuddy(inBeneficiarioDeducao.CodigoReceita) + "' ");

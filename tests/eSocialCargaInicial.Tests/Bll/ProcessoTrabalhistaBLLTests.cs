@@ -114,5 +114,20 @@ namespace eSocialCargaInicial.Tests.Bll
 
             fila.ExcluirEventos(new List<EventoFilaEnvio> { s2501 });
         }
+
+        [Fact]
+        public void ExclusaoDoProcessoApagaTrabalhadorContratoETributos()
+        {
+            ProcessoTrabalhistaBLL bll = new ProcessoTrabalhistaBLL();
+            const string Processo = "00067890120245020003";
+            IncluirProcessoComContrato(bll, Processo);
+            IncluirTributos(bll, Processo);
+            Assert.Single(bll.ListarContratos("12345678", Processo, Cpf));
+
+            bll.ExcluirProcessoTrabalhista(new ProcessoTrabalhista { IdEmpregador = "12345678", NumeroProcesso = Processo });
+
+            foreach (string tabela in new[] { "processostrabalhistas", "proctrabfuncionarios", "proctrabfunccontratos", "proctrabfunccontrremuneracoes", "proctrabfuncinfotributos", "proctrabfuncinfotribcrirrf" })
+                Assert.Equal(0L, BancoTeste.Linha("select count(*) from " + tabela + " where nrprocesso = '" + Processo + "'")[0]);
+        }
     }
 }
