@@ -69,6 +69,16 @@ namespace eSocialCargaInicial.Tests.Model
         }
 
         [Fact]
+        public void CatSemLocalDoAcidenteLevaAParteAtingidaEOAtestado()
+        {
+            Evento evento = Gerar("S2210.json", p => p["cat"]["localacidente"].Parent.Remove());
+
+            XDocument xml = XDocument.Load(evento.DiretorioEvento.FullName);
+            Assert.Contains(xml.Descendants(), p => p.Name.LocalName == "parteAtingida");
+            Assert.Contains(xml.Descendants(), p => p.Name.LocalName == "atestado");
+        }
+
+        [Fact]
         public void EventosDeTabelaSaoValidos() => ValidarGrupo("S10");
 
         [Fact]

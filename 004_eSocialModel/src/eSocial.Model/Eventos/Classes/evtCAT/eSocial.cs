@@ -174,83 +174,83 @@ public class eSocial: Evento, global::eSocial.Model.Interfaces.IValidador {
                         return;
                     }
                 }
-                if (!TratamentoJson.TagNulaOuBranca(aux_cat, "parteatingida") && aux_cat["parteatingida"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
-                    Newtonsoft.Json.Linq.JObject aux_parteAtingida = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "parteatingida");
-                    evtCAT.cat.parteAtingida = new eSocialEvtCATCatParteAtingida();
-                    if (!TratamentoJson.TagNulaOuBranca(aux_parteAtingida, "codparteating")) {
-                        evtCAT.cat.parteAtingida.codParteAting = TratamentoJson.BuscarTag<string>(aux_parteAtingida, "codparteating");
+            }
+            if (!TratamentoJson.TagNulaOuBranca(aux_cat, "parteatingida") && aux_cat["parteatingida"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
+                Newtonsoft.Json.Linq.JObject aux_parteAtingida = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "parteatingida");
+                evtCAT.cat.parteAtingida = new eSocialEvtCATCatParteAtingida();
+                if (!TratamentoJson.TagNulaOuBranca(aux_parteAtingida, "codparteating")) {
+                    evtCAT.cat.parteAtingida.codParteAting = TratamentoJson.BuscarTag<string>(aux_parteAtingida, "codparteating");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_parteAtingida, "lateralidade")) {
+                    evtCAT.cat.parteAtingida.lateralidade = TratamentoJson.BuscarTagSbyte(aux_parteAtingida, "lateralidade");
+                }
+            }
+            if (!TratamentoJson.TagNulaOuBranca(aux_cat, "agentecausador") && aux_cat["agentecausador"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
+                Newtonsoft.Json.Linq.JObject aux_agenteCausador = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "agentecausador");
+                evtCAT.cat.agenteCausador = new eSocialEvtCATCatAgenteCausador();
+                if (!TratamentoJson.TagNulaOuBranca(aux_agenteCausador, "codagntcausador")) {
+                    evtCAT.cat.agenteCausador.codAgntCausador = TratamentoJson.BuscarTag<string>(aux_agenteCausador, "codagntcausador");
+                }
+            }
+            if (!TratamentoJson.TagNulaOuBranca(aux_cat, "atestado") && aux_cat["atestado"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
+                Newtonsoft.Json.Linq.JObject aux_atestado = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "atestado");
+                evtCAT.cat.atestado = new eSocialEvtCATCatAtestado();
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "dtatendimento")) {
+                    evtCAT.cat.atestado.dtAtendimento = TratamentoJson.BuscarTagDateTime(aux_atestado, "dtatendimento");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "hratendimento")) {
+                    evtCAT.cat.atestado.hrAtendimento = TratamentoJson.BuscarTag<string>(aux_atestado, "hratendimento");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "indinternacao")) {
+                    evtCAT.cat.atestado.indInternacao = Conversores.ConversorEnumGenerico.ToEnum<TS_sim_nao>(TratamentoJson.BuscarTag<string>(aux_atestado, "indinternacao"));
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "durtrat")) {
+                    evtCAT.cat.atestado.durTrat = TratamentoJson.BuscarTag<string>(aux_atestado, "durtrat");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "indafast")) {
+                    evtCAT.cat.atestado.indAfast = Conversores.ConversorEnumGenerico.ToEnum<TS_sim_nao>(TratamentoJson.BuscarTag<string>(aux_atestado, "indafast"));
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "dsclesao")) {
+                    evtCAT.cat.atestado.dscLesao = TratamentoJson.BuscarTag<string>(aux_atestado, "dsclesao");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "dsccomplesao")) {
+                    evtCAT.cat.atestado.dscCompLesao = TratamentoJson.BuscarTag<string>(aux_atestado, "dsccomplesao");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "diagprovavel")) {
+                    evtCAT.cat.atestado.diagProvavel = TratamentoJson.BuscarTag<string>(aux_atestado, "diagprovavel");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "codcid")) {
+                    evtCAT.cat.atestado.codCID = TratamentoJson.BuscarTag<string>(aux_atestado, "codcid");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "observacao")) {
+                    evtCAT.cat.atestado.observacao = TratamentoJson.BuscarTag<string>(aux_atestado, "observacao");
+                }
+                if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "emitente") && aux_atestado["emitente"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
+                    Newtonsoft.Json.Linq.JObject aux_emitente = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_atestado, "emitente");
+                    evtCAT.cat.atestado.emitente = new eSocialEvtCATCatAtestadoEmitente();
+                    if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "nmemit")) {
+                        evtCAT.cat.atestado.emitente.nmEmit = TratamentoJson.BuscarTag<string>(aux_emitente, "nmemit");
                     }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_parteAtingida, "lateralidade")) {
-                        evtCAT.cat.parteAtingida.lateralidade = TratamentoJson.BuscarTagSbyte(aux_parteAtingida, "lateralidade");
+                    if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "ideoc")) {
+                        evtCAT.cat.atestado.emitente.ideOC = TratamentoJson.BuscarTagSbyte(aux_emitente, "ideoc");
+                    }
+                    if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "nroc")) {
+                        evtCAT.cat.atestado.emitente.nrOC = TratamentoJson.BuscarTag<string>(aux_emitente, "nroc");
+                    }
+                    if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "ufoc")) {
+                        int auxUF = Conversores.ConversorUF.ToCodigoUF(TratamentoJson.BuscarTag<string>(aux_emitente, "ufoc"));
+                        if (auxUF != 99) {
+                            evtCAT.cat.atestado.emitente.ufOC = (TS_uf)auxUF;
+                            evtCAT.cat.atestado.emitente.ufOCSpecified = true;
+                        }
                     }
                 }
-                if (!TratamentoJson.TagNulaOuBranca(aux_cat, "agentecausador") && aux_cat["agentecausador"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
-                    Newtonsoft.Json.Linq.JObject aux_agenteCausador = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "agentecausador");
-                    evtCAT.cat.agenteCausador = new eSocialEvtCATCatAgenteCausador();
-                    if (!TratamentoJson.TagNulaOuBranca(aux_agenteCausador, "codagntcausador")) {
-                        evtCAT.cat.agenteCausador.codAgntCausador = TratamentoJson.BuscarTag<string>(aux_agenteCausador, "codagntcausador");
-                    }
-                }
-                if (!TratamentoJson.TagNulaOuBranca(aux_cat, "atestado") && aux_cat["atestado"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
-                    Newtonsoft.Json.Linq.JObject aux_atestado = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "atestado");
-                    evtCAT.cat.atestado = new eSocialEvtCATCatAtestado();
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "dtatendimento")) {
-                        evtCAT.cat.atestado.dtAtendimento = TratamentoJson.BuscarTagDateTime(aux_atestado, "dtatendimento");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "hratendimento")) {
-                        evtCAT.cat.atestado.hrAtendimento = TratamentoJson.BuscarTag<string>(aux_atestado, "hratendimento");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "indinternacao")) {
-                        evtCAT.cat.atestado.indInternacao = Conversores.ConversorEnumGenerico.ToEnum<TS_sim_nao>(TratamentoJson.BuscarTag<string>(aux_atestado, "indinternacao"));
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "durtrat")) {
-                        evtCAT.cat.atestado.durTrat = TratamentoJson.BuscarTag<string>(aux_atestado, "durtrat");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "indafast")) {
-                        evtCAT.cat.atestado.indAfast = Conversores.ConversorEnumGenerico.ToEnum<TS_sim_nao>(TratamentoJson.BuscarTag<string>(aux_atestado, "indafast"));
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "dsclesao")) {
-                        evtCAT.cat.atestado.dscLesao = TratamentoJson.BuscarTag<string>(aux_atestado, "dsclesao");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "dsccomplesao")) {
-                        evtCAT.cat.atestado.dscCompLesao = TratamentoJson.BuscarTag<string>(aux_atestado, "dsccomplesao");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "diagprovavel")) {
-                        evtCAT.cat.atestado.diagProvavel = TratamentoJson.BuscarTag<string>(aux_atestado, "diagprovavel");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "codcid")) {
-                        evtCAT.cat.atestado.codCID = TratamentoJson.BuscarTag<string>(aux_atestado, "codcid");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "observacao")) {
-                        evtCAT.cat.atestado.observacao = TratamentoJson.BuscarTag<string>(aux_atestado, "observacao");
-                    }
-                    if (!TratamentoJson.TagNulaOuBranca(aux_atestado, "emitente") && aux_atestado["emitente"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
-                        Newtonsoft.Json.Linq.JObject aux_emitente = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_atestado, "emitente");
-                        evtCAT.cat.atestado.emitente = new eSocialEvtCATCatAtestadoEmitente();
-                        if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "nmemit")) {
-                            evtCAT.cat.atestado.emitente.nmEmit = TratamentoJson.BuscarTag<string>(aux_emitente, "nmemit");
-                        }
-                        if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "ideoc")) {
-                            evtCAT.cat.atestado.emitente.ideOC = TratamentoJson.BuscarTagSbyte(aux_emitente, "ideoc");
-                        }
-                        if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "nroc")) {
-                            evtCAT.cat.atestado.emitente.nrOC = TratamentoJson.BuscarTag<string>(aux_emitente, "nroc");
-                        }
-                        if (!TratamentoJson.TagNulaOuBranca(aux_emitente, "ufoc")) {
-                            int auxUF = Conversores.ConversorUF.ToCodigoUF(TratamentoJson.BuscarTag<string>(aux_emitente, "ufoc"));
-                            if (auxUF != 99) {
-                                evtCAT.cat.atestado.emitente.ufOC = (TS_uf)auxUF;
-                                evtCAT.cat.atestado.emitente.ufOCSpecified = true;
-                            }
-                        }
-                    }
-                }
-                if (!TratamentoJson.TagNulaOuBranca(aux_cat, "catorigem") && aux_cat["catorigem"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
-                    Newtonsoft.Json.Linq.JObject aux_catOrigem = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "catorigem");
-                    evtCAT.cat.catOrigem = new eSocialEvtCATCatCatOrigem();
-                    if (!TratamentoJson.TagNulaOuBranca(aux_catOrigem, "nrreccatorig")) {
-                        evtCAT.cat.catOrigem.nrRecCatOrig = TratamentoJson.BuscarTag<string>(aux_catOrigem, "nrreccatorig");
-                    }
+            }
+            if (!TratamentoJson.TagNulaOuBranca(aux_cat, "catorigem") && aux_cat["catorigem"].Type == Newtonsoft.Json.Linq.JTokenType.Object) {
+                Newtonsoft.Json.Linq.JObject aux_catOrigem = TratamentoJson.BuscarTag<Newtonsoft.Json.Linq.JObject>(aux_cat, "catorigem");
+                evtCAT.cat.catOrigem = new eSocialEvtCATCatCatOrigem();
+                if (!TratamentoJson.TagNulaOuBranca(aux_catOrigem, "nrreccatorig")) {
+                    evtCAT.cat.catOrigem.nrRecCatOrig = TratamentoJson.BuscarTag<string>(aux_catOrigem, "nrreccatorig");
                 }
             }
         }
