@@ -833,8 +833,7 @@ namespace eSocial.DAL
 
             StringBuilder sql = new StringBuilder();
 
-            sql.AppendLine("select dependente, ");
-            sql.AppendLine("       cpfdependente, ");
+            sql.AppendLine("select cpfdependente, ");
             sql.AppendLine("       nomedependente, ");
             sql.AppendLine("       tipo, ");
             sql.AppendLine("       descricao, ");
@@ -1084,7 +1083,8 @@ namespace eSocial.DAL
 
             StringBuilder sql = new StringBuilder();
 
-            sql.AppendLine("   select matriculaesocial, ");
+            sql.AppendLine("   select unicidade, ");
+            sql.AppendLine("          matriculaesocial, ");
             sql.AppendLine("          categoriaesocial, ");
             sql.AppendLine("          dtinicio ");
             sql.AppendLine("     from proctrabfunccontrunicidade ");

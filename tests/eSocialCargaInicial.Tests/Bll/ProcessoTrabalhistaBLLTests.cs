@@ -116,6 +116,24 @@ namespace eSocialCargaInicial.Tests.Bll
         }
 
         [Fact]
+        public void DependenteEUnicidadeDoContratoGravadosVoltamNaBusca()
+        {
+            ProcessoTrabalhistaBLL bll = new ProcessoTrabalhistaBLL();
+            const string Processo = "00024680220245020004";
+            IncluirProcessoComContrato(bll, Processo);
+            int contrato = Assert.Single(bll.ListarContratos("12345678", Processo, Cpf)).ContratoID;
+            bll.IncluirDependente(new Dependente("12345678", Processo, Cpf, "032024") { CpfDependente = "11122233396", NomeDependente = "LUCAS SOUZA",
+                Tipo = TipoDependente.Conjuge, DataNascimento = new DateTime(1986, 6, 10), DependenteIRRF = IndicativoSimNao.Sim });
+            bll.IncluirUnicidadeContrato(new UnicidadeContrato("12345678", Processo, Cpf, contrato) { MatriculaEsocial = "000458", CategoriaEsocial = 101, DataInicio = new DateTime(2017, 1, 2) });
+
+            Dependente dependente = bll.BuscarDependente("12345678", Processo, Cpf, 1);
+            Assert.Equal("11122233396 LUCAS SOUZA Conjuge 032024", $"{dependente.CpfDependente} {dependente.NomeDependente} {dependente.Tipo} {dependente.Competencia}");
+            Assert.Equal(new DateTime(1986, 6, 10), dependente.DataNascimento);
+            UnicidadeContrato unicidade = bll.BuscarUnicidadeContrato("12345678", Processo, Cpf, contrato, 1);
+            Assert.Equal("1 000458 101", $"{unicidade.UnicidadeID} {unicidade.MatriculaEsocial} {unicidade.CategoriaEsocial}");
+        }
+
+        [Fact]
         public void ExclusaoDoProcessoApagaTrabalhadorContratoETributos()
         {
             ProcessoTrabalhistaBLL bll = new ProcessoTrabalhistaBLL();
